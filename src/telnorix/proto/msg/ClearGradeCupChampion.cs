@@ -1,0 +1,15 @@
+using ProtoBuf;
+
+namespace telnorix.proto.msg{
+[ProtoContract()]
+[global::System.Serializable]
+public class ClearGradeCupChampion : IExtensible
+{
+    public ClearGradeCupChampion(){}
+
+    private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        => Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+}
+
+}

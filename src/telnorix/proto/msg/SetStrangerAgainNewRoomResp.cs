@@ -1,0 +1,36 @@
+#pragma warning disable CS1591, CS0612, CS3021
+#region Designer generated code
+
+using scg = global::System.Collections.Generic;
+namespace telnorix.proto.msg {
+
+  [global::ProtoBuf.ProtoContract(Name=@"SetStrangerAgainNewRoomResp")]
+  [global::System.Serializable]
+  public class SetStrangerAgainNewRoomResp : global::ProtoBuf.IExtensible {
+    public SetStrangerAgainNewRoomResp() {}
+
+    private uint _flag;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"flag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValueAttribute(default(uint))]
+    public uint flag {
+      get { return _flag; }
+      set { _flag = value; }
+    }
+
+    private uint _result;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValueAttribute(default(uint))]
+    public uint result {
+      get { return _result; }
+      set { _result = value; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+  }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS3021
+#endregion
