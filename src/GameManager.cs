@@ -166,14 +166,14 @@ public class GameManager
     }
     
     /// <summary>
-    /// Only onGameReady has a handler, which calls MainPlayer's onCheckUpdate callback when one is
+    /// Only MainPlayeronCheckUpdate has a handler, which calls MainPlayer's onCheckUpdate callback when one is
     /// set, and any other event is dequeued and dropped.
     /// </summary>
     void execute(GameManagerEvent evt)
     {
         switch (evt)
         {
-            case GameManagerEvent.onGameReady:
+            case GameManagerEvent.MainPlayeronCheckUpdate:
                 if (Singleton<MainPlayer>.Instance.onCheckUpdate != null)
                     Singleton<MainPlayer>.Instance.onCheckUpdate();
                 break;

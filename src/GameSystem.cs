@@ -1,0 +1,28 @@
+/*
+ * The program's root component. The host puts it on a GameObject; Awake creates the engine
+ * framework that runs coroutines and the network manager, and Update ticks the game manager's
+ * event queue every frame.
+ */
+using UnityEngine;
+
+public class GameSystem : MonoBehaviour
+{
+    public static GameSystem Instance;
+
+    public EngineFramework mEngineFramework;
+    public NetworkManager mNetworkManager;
+
+    void Awake()
+    {
+        Instance = this;
+        DontDestroyOnLoad(gameObject);
+        mEngineFramework = EngineFramework.Instance;
+        mNetworkManager = new NetworkManager();
+        Debug.Log("GameSystem started");
+    }
+
+    void Update()
+    {
+        GameManager.Instance.Update(Time.deltaTime);
+    }
+}

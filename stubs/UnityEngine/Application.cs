@@ -1,0 +1,109 @@
+/*
+ * Stand-in for UnityEngine.Application. dataPath is the project's Assets/ folder (found upward from
+ * the program's folder, or set by the host), streamingAssetsPath is Assets/StreamingAssets, and
+ * persistentDataPath is the folder the host chooses (a temp folder by default). Quit ends
+ * EngineLoop.Run after the current frame.
+ */
+using System;
+using System.IO;
+
+namespace UnityEngine
+{
+    public enum RuntimePlatform
+    {
+        OSXEditor = 0,
+        OSXPlayer = 1,
+        WindowsPlayer = 2,
+        WindowsEditor = 7,
+        IPhonePlayer = 8,
+        Android = 11,
+        LinuxPlayer = 13,
+        LinuxEditor = 16,
+    }
+
+    public static class Application
+    {
+        private static string assetsPath;
+        private static string persistentPath;
+
+        public delegate void LogCallback(string condition, string stackTrace, LogType type);
+
+        public static event LogCallback logMessageReceived;
+
+        public static int targetFrameRate = 30;
+        public static bool runInBackground;
+        public static string version = "1.0.0";
+        public static string productName = "Game";
+
+        public static RuntimePlatform platform
+        {
+            get { return RuntimePlatform.LinuxPlayer; }
+        }
+
+        public static bool isEditor
+        {
+            get { return false; }
+        }
+
+        public static bool isPlaying
+        {
+            get { return true; }
+        }
+
+        public static bool isMobilePlatform
+        {
+            get { return false; }
+        }
+
+        /// <summary>The Assets/ folder; the host may set it, else it is searched for upward from the
+        /// program's folder and the working folder.</summary>
+        public static string dataPath
+        {
+            get
+            {
+                if (assetsPath == null) assetsPath = FindAssets(AppContext.BaseDirectory) ?? FindAssets(Directory.GetCurrentDirectory()) ?? Path.GetFullPath("Assets");
+                return assetsPath;
+            }
+            set { assetsPath = value; }
+        }
+
+        public static string streamingAssetsPath
+        {
+            get { return Path.Combine(dataPath, "StreamingAssets"); }
+        }
+
+        public static string persistentDataPath
+        {
+            get
+            {
+                if (persistentPath == null) persistentDataPath = Path.Combine(Path.GetTempPath(), "game-persistent");
+                return persistentPath;
+            }
+            set
+            {
+                persistentPath = value;
+                Directory.CreateDirectory(value);
+            }
+        }
+
+        public static void Quit()
+        {
+            EngineLoop.quitRequested = true;
+        }
+
+        internal static void RaiseLog(string message, LogType type)
+        {
+            logMessageReceived?.Invoke(message, "", type);
+        }
+
+        private static string FindAssets(string start)
+        {
+            for (DirectoryInfo dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
+            {
+                string candidate = Path.Combine(dir.FullName, "Assets");
+                if (Directory.Exists(Path.Combine(candidate, "Resources"))) return candidate;
+            }
+            return null;
+        }
+    }
+}

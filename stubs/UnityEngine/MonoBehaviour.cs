@@ -1,0 +1,81 @@
+/*
+ * Stand-in for UnityEngine.MonoBehaviour: the engine calls its messages (Awake, OnEnable, Start,
+ * Update, LateUpdate, OnDisable, OnDestroy, OnApplicationQuit) through EngineLoop, and it runs
+ * coroutines that stop when it is destroyed.
+ */
+using System.Collections;
+
+namespace UnityEngine
+{
+    public class MonoBehaviour : Behaviour
+    {
+        public bool useGUILayout = true;
+
+        public Coroutine StartCoroutine(IEnumerator routine)
+        {
+            return EngineLoop.StartCoroutine(this, routine);
+        }
+
+        public Coroutine StartCoroutine(string methodName)
+        {
+            var method = EngineLoop.FindMessage(GetType(), methodName);
+            return StartCoroutine((IEnumerator)method.Invoke(this, null));
+        }
+
+        public void StopCoroutine(Coroutine routine)
+        {
+            EngineLoop.StopCoroutine(routine);
+        }
+
+        public void StopCoroutine(IEnumerator routine)
+        {
+            EngineLoop.StopCoroutine(this, routine);
+        }
+
+        public void StopAllCoroutines()
+        {
+            EngineLoop.StopAllCoroutines(this);
+        }
+
+        public void Invoke(string methodName, float time)
+        {
+            EngineLoop.StartCoroutine(this, InvokeLater(methodName, time, -1f)).invokeName = methodName;
+        }
+
+        public void InvokeRepeating(string methodName, float time, float repeatRate)
+        {
+            EngineLoop.StartCoroutine(this, InvokeLater(methodName, time, repeatRate)).invokeName = methodName;
+        }
+
+        public bool IsInvoking(string methodName)
+        {
+            return EngineLoop.IsInvoking(this, methodName);
+        }
+
+        public void CancelInvoke()
+        {
+            EngineLoop.StopInvokes(this, null);
+        }
+
+        public void CancelInvoke(string methodName)
+        {
+            EngineLoop.StopInvokes(this, methodName);
+        }
+
+        private IEnumerator InvokeLater(string methodName, float time, float repeatRate)
+        {
+            yield return new WaitForSeconds(time);
+            do
+            {
+                EngineLoop.SendMessage(this, methodName);
+                if (repeatRate < 0f) yield break;
+                yield return new WaitForSeconds(repeatRate);
+            } while (true);
+        }
+
+        public static void print(object message)
+        {
+            Debug.Log(message);
+        }
+    }
+}

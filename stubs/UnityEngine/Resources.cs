@@ -1,0 +1,79 @@
+/*
+ * Stand-ins for UnityEngine.Resources and TextAsset: Load reads a file under Assets/Resources by its
+ * path without extension, the way the engine finds an asset.
+ */
+using System;
+using System.IO;
+using System.Text;
+
+namespace UnityEngine
+{
+    public class TextAsset : Object
+    {
+        private readonly byte[] data;
+
+        public TextAsset(string text) : this(Encoding.UTF8.GetBytes(text)) { }
+
+        internal TextAsset(byte[] data)
+        {
+            this.data = data;
+        }
+
+        public string text
+        {
+            get { return Encoding.UTF8.GetString(data); }
+        }
+
+        public byte[] bytes
+        {
+            get { return data; }
+        }
+    }
+
+    public static class Resources
+    {
+        /// <summary>The file under Assets/Resources whose path, less its extension, is path.</summary>
+        internal static string Locate(string path)
+        {
+            string full = Path.Combine(Application.dataPath, "Resources", path.Replace('\\', '/'));
+            string dir = Path.GetDirectoryName(full);
+            if (!Directory.Exists(dir)) return null;
+            string file = Path.GetFileName(full);
+            foreach (string candidate in Directory.GetFiles(dir, file + ".*"))
+                if (Path.GetFileNameWithoutExtension(candidate) == file) return candidate;
+            return File.Exists(full) ? full : null;
+        }
+
+        public static Object Load(string path)
+        {
+            return Load(path, typeof(Object));
+        }
+
+        public static Object Load(string path, Type type)
+        {
+            string file = Locate(path);
+            if (file == null) return null;
+            if (type == typeof(Object) || type == typeof(TextAsset))
+            {
+                TextAsset asset = new TextAsset(File.ReadAllBytes(file));
+                asset.name = Path.GetFileNameWithoutExtension(file);
+                return asset;
+            }
+            return null;
+        }
+
+        public static T Load<T>(string path) where T : Object
+        {
+            return Load(path, typeof(T)) as T;
+        }
+
+        public static void UnloadAsset(Object asset)
+        {
+        }
+
+        public static AsyncOperation UnloadUnusedAssets()
+        {
+            return new AsyncOperation { isDone = true, progress = 1f };
+        }
+    }
+}

@@ -1,0 +1,34 @@
+// The engine stand-in and the game's singletons are process-wide, so tests run one at a time and
+// each starts from an empty scene.
+using System;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public abstract class EngineTest : IDisposable
+{
+    protected EngineTest()
+    {
+        EngineLoop.Reset();
+        GameSystem.Instance = null;
+        GameManager.Destroy();
+    }
+
+    /// <summary>Boots the program the way the host does.</summary>
+    protected static GameSystem Boot()
+    {
+        new GameObject("GameSystem", typeof(GameSystem));
+        return GameSystem.Instance;
+    }
+
+    protected static void Frames(int count, float deltaTime = 1f / 30f)
+    {
+        for (int i = 0; i < count; i++) EngineLoop.Frame(deltaTime);
+    }
+
+    public virtual void Dispose()
+    {
+        EngineLoop.Reset();
+    }
+}
