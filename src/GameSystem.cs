@@ -1,7 +1,7 @@
 /*
  * The program's root component. The host puts it on a GameObject; Awake creates the engine
- * framework that runs coroutines and the network manager, and Update ticks the game manager's
- * event queue every frame.
+ * framework that runs coroutines, the Lua state with every wrapper bound, and the network manager,
+ * and Update ticks the game manager's event queue every frame.
  */
 using UnityEngine;
 
@@ -11,12 +11,15 @@ public class GameSystem : MonoBehaviour
 
     public EngineFramework mEngineFramework;
     public NetworkManager mNetworkManager;
+    public LuaScriptMgr mLuaScriptMgr;
 
     void Awake()
     {
         Instance = this;
         DontDestroyOnLoad(gameObject);
         mEngineFramework = EngineFramework.Instance;
+        mLuaScriptMgr = new LuaScriptMgr();
+        LuaBinder.Bind(mLuaScriptMgr.lua.L);
         mNetworkManager = new NetworkManager();
         Debug.Log("GameSystem started");
     }

@@ -19,6 +19,7 @@ namespace UnityEngine
         Android = 11,
         LinuxPlayer = 13,
         LinuxEditor = 16,
+        WebGLPlayer = 17,
     }
 
     public static class Application

@@ -13,6 +13,7 @@ public abstract class EngineTest : IDisposable
         EngineLoop.Reset();
         GameSystem.Instance = null;
         GameManager.Destroy();
+        if (LuaScriptMgr.Instance != null) LuaScriptMgr.Instance.Destroy();
     }
 
     /// <summary>Boots the program the way the host does.</summary>

@@ -1,0 +1,43 @@
+/*
+ * Stand-ins for NGUI's UIPanel (a draw layer ordered by depth), UICamera (the camera that takes UI
+ * input) and NGUITools' panel ordering: BringForward raises the panels under an object above all
+ * others, NormalizePanelDepths renumbers every panel's depth 0, 1, 2... in the same order.
+ */
+using System;
+using System.Linq;
+using UnityEngine;
+
+public class UIPanel : MonoBehaviour
+{
+    public int depth;
+}
+
+public class UICamera : MonoBehaviour
+{
+}
+
+public static class NGUITools
+{
+    public static void BringForward(GameObject go)
+    {
+        UIPanel[] raised = go.GetComponentsInChildren<UIPanel>(true);
+        UIPanel[] all = Array.ConvertAll(UnityEngine.Object.FindObjectsOfType(typeof(UIPanel)), o => (UIPanel)o);
+        int top = all.Except(raised).Select(p => p.depth).DefaultIfEmpty(-1).Max();
+        int lowest = raised.Select(p => p.depth).DefaultIfEmpty(0).Min();
+        foreach (UIPanel panel in raised) panel.depth += top + 1 - lowest;
+        NormalizePanelDepths();
+    }
+
+    public static void NormalizePanelDepths()
+    {
+        UIPanel[] all = Array.ConvertAll(UnityEngine.Object.FindObjectsOfType(typeof(UIPanel)), o => (UIPanel)o);
+        int next = -1;
+        int last = int.MinValue;
+        foreach (UIPanel panel in all.OrderBy(p => p.depth))
+        {
+            if (panel.depth != last) next++;
+            last = panel.depth;
+            panel.depth = next;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+/*
+ * Stand-in for UnityEngine.Light: a light component held as plain state; nothing is lit.
+ */
+namespace UnityEngine
+{
+    public class Light : Behaviour
+    {
+    }
+}
