@@ -105,7 +105,6 @@ namespace telnorix.proto.msg {
     }
     #region Implementation of IExtensible
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     #endregion
@@ -132,7 +131,6 @@ namespace telnorix.proto.msg {
     }
     #region Implementation of IExtensible
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     #endregion
@@ -271,7 +269,6 @@ namespace telnorix.proto.msg {
     }
     #region Implementation of IExtensible
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     #endregion
@@ -341,7 +338,6 @@ namespace telnorix.proto.msg {
 		}
 		#region Implementation of IExtensible
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 		#endregion
 	}
@@ -487,7 +483,6 @@ namespace telnorix.proto.msg {
 		}
 		#region Implementation of IExtensible
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 		#endregion
 	}
@@ -576,7 +571,6 @@ namespace telnorix.proto.msg {
 		}
 		#region Implementation of IExtensible
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 		#endregion
 	}
@@ -600,7 +594,6 @@ namespace telnorix.proto.msg {
   
     #region Implementation of IExtensible
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     #endregion
@@ -619,7 +612,6 @@ namespace telnorix.proto.msg {
     }
     #region Implementation of IExtensible
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     #endregion
@@ -664,7 +656,6 @@ namespace telnorix.proto.msg {
 		}
 		#region Implementation of IExtensible
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 		#endregion
 	}

@@ -3,44 +3,44 @@ using System.Collections.Generic;
 
 namespace telnorix.proto.msg.core.conv
 {
-    public class Converter
+    public static class Converter
     {
-        public Converter()
+        static Converter()
         {
 
         }
 
         // -------------------------------------------------------
         // BadgeCG -> origin
-        public static telnorix.proto.msg.BadgeCG ToOrigin(BadgeCG cust_value)
+        public static telnorix.proto.msg.BadgeCG ToOrigin(this BadgeCG cust_value)
         {
             return (telnorix.proto.msg.BadgeCG)cust_value;
         }
 
         // -------------------------------------------------------
         // BadgeCG -> customized
-        public static BadgeCG ToCore(telnorix.proto.msg.BadgeCG cust_value)
+        public static BadgeCG ToCore(this telnorix.proto.msg.BadgeCG cust_value)
         {
             return (BadgeCG)cust_value;
         }
 
         // -------------------------------------------------------
         // BadgeSlotStatus -> origin
-        public static telnorix.proto.msg.BadgeSlotStatus ToOrigin(BadgeSlotStatus cust_value)
+        public static telnorix.proto.msg.BadgeSlotStatus ToOrigin(this BadgeSlotStatus cust_value)
         {
             return (telnorix.proto.msg.BadgeSlotStatus)cust_value;
         }
 
         // -------------------------------------------------------
         // BadgeSlotStatus -> customized
-        public static BadgeSlotStatus ToCore(telnorix.proto.msg.BadgeSlotStatus cust_value)
+        public static BadgeSlotStatus ToCore(this telnorix.proto.msg.BadgeSlotStatus cust_value)
         {
             return (BadgeSlotStatus)cust_value;
         }
  
         // -------------------------------------------------------
         // BadgeSlot -> origin
-        public static telnorix.proto.msg.BadgeSlot ToOrigin(BadgeSlot cust_value)
+        public static telnorix.proto.msg.BadgeSlot ToOrigin(this BadgeSlot cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -58,7 +58,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // BadgeSlot -> customized
-        public static BadgeSlot ToCore(telnorix.proto.msg.BadgeSlot orig_value)
+        public static BadgeSlot ToCore(this telnorix.proto.msg.BadgeSlot orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -76,7 +76,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // BadgeBook -> origin
-        public static telnorix.proto.msg.BadgeBook ToOrigin(BadgeBook cust_value)
+        public static telnorix.proto.msg.BadgeBook ToOrigin(this BadgeBook cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -105,7 +105,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // BadgeBook -> customized
-        public static BadgeBook ToCore(telnorix.proto.msg.BadgeBook orig_value)
+        public static BadgeBook ToCore(this telnorix.proto.msg.BadgeBook orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -134,7 +134,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // BadgeInfo -> origin
-        public static telnorix.proto.msg.BadgeInfo ToOrigin(BadgeInfo cust_value)
+        public static telnorix.proto.msg.BadgeInfo ToOrigin(this BadgeInfo cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -155,7 +155,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // BadgeInfo -> customized
-        public static BadgeInfo ToCore(telnorix.proto.msg.BadgeInfo orig_value)
+        public static BadgeInfo ToCore(this telnorix.proto.msg.BadgeInfo orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -176,7 +176,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // ClassList -> origin
-        public static telnorix.proto.msg.ClassList ToOrigin(ClassList cust_value)
+        public static telnorix.proto.msg.ClassList ToOrigin(this ClassList cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -191,7 +191,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // ClassList -> customized
-        public static ClassList ToCore(telnorix.proto.msg.ClassList orig_value)
+        public static ClassList ToCore(this telnorix.proto.msg.ClassList orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -206,7 +206,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // VocationList -> origin
-        public static telnorix.proto.msg.VocationList ToOrigin(VocationList cust_value)
+        public static telnorix.proto.msg.VocationList ToOrigin(this VocationList cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -233,7 +233,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // VocationList -> customized
-        public static VocationList ToCore(telnorix.proto.msg.VocationList orig_value)
+        public static VocationList ToCore(this telnorix.proto.msg.VocationList orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -260,7 +260,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // DrillInfo -> origin
-        public static telnorix.proto.msg.DrillInfo ToOrigin(DrillInfo cust_value)
+        public static telnorix.proto.msg.DrillInfo ToOrigin(this DrillInfo cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -281,7 +281,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // DrillInfo -> customized
-        public static DrillInfo ToCore(telnorix.proto.msg.DrillInfo orig_value)
+        public static DrillInfo ToCore(this telnorix.proto.msg.DrillInfo orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -302,7 +302,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // VocationCurClass -> origin
-        public static telnorix.proto.msg.VocationCurClass ToOrigin(VocationCurClass cust_value)
+        public static telnorix.proto.msg.VocationCurClass ToOrigin(this VocationCurClass cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -317,7 +317,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // VocationCurClass -> customized
-        public static VocationCurClass ToCore(telnorix.proto.msg.VocationCurClass orig_value)
+        public static VocationCurClass ToCore(this telnorix.proto.msg.VocationCurClass orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -332,7 +332,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // GetDrillInfoReq -> origin
-        public static telnorix.proto.msg.GetDrillInfoReq ToOrigin(GetDrillInfoReq cust_value)
+        public static telnorix.proto.msg.GetDrillInfoReq ToOrigin(this GetDrillInfoReq cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -346,7 +346,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // GetDrillInfoReq -> customized
-        public static GetDrillInfoReq ToCore(telnorix.proto.msg.GetDrillInfoReq orig_value)
+        public static GetDrillInfoReq ToCore(this telnorix.proto.msg.GetDrillInfoReq orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -360,7 +360,7 @@ namespace telnorix.proto.msg.core.conv
   
         // -------------------------------------------------------
         // GetDrillInfoResp -> origin
-        public static telnorix.proto.msg.GetDrillInfoResp ToOrigin(GetDrillInfoResp cust_value)
+        public static telnorix.proto.msg.GetDrillInfoResp ToOrigin(this GetDrillInfoResp cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -377,7 +377,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // GetDrillInfoResp -> customized
-        public static GetDrillInfoResp ToCore(telnorix.proto.msg.GetDrillInfoResp orig_value)
+        public static GetDrillInfoResp ToCore(this telnorix.proto.msg.GetDrillInfoResp orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -394,7 +394,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // AddPropLevelReq -> origin
-        public static telnorix.proto.msg.AddPropLevelReq ToOrigin(AddPropLevelReq cust_value)
+        public static telnorix.proto.msg.AddPropLevelReq ToOrigin(this AddPropLevelReq cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -412,7 +412,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // AddPropLevelReq -> customized
-        public static AddPropLevelReq ToCore(telnorix.proto.msg.AddPropLevelReq orig_value)
+        public static AddPropLevelReq ToCore(this telnorix.proto.msg.AddPropLevelReq orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -430,7 +430,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // AddPropLevelResp -> origin
-        public static telnorix.proto.msg.AddPropLevelResp ToOrigin(AddPropLevelResp cust_value)
+        public static telnorix.proto.msg.AddPropLevelResp ToOrigin(this AddPropLevelResp cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -452,7 +452,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // AddPropLevelResp -> customized
-        public static AddPropLevelResp ToCore(telnorix.proto.msg.AddPropLevelResp orig_value)
+        public static AddPropLevelResp ToCore(this telnorix.proto.msg.AddPropLevelResp orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -474,7 +474,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // AddClassReq -> origin
-        public static telnorix.proto.msg.AddClassReq ToOrigin(AddClassReq cust_value)
+        public static telnorix.proto.msg.AddClassReq ToOrigin(this AddClassReq cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -488,7 +488,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // AddClassReq -> customized
-        public static AddClassReq ToCore(telnorix.proto.msg.AddClassReq orig_value)
+        public static AddClassReq ToCore(this telnorix.proto.msg.AddClassReq orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -502,7 +502,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // AddClassResp -> origin
-        public static telnorix.proto.msg.AddClassResp ToOrigin(AddClassResp cust_value)
+        public static telnorix.proto.msg.AddClassResp ToOrigin(this AddClassResp cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -522,7 +522,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // AddClassResp -> customized
-        public static AddClassResp ToCore(telnorix.proto.msg.AddClassResp orig_value)
+        public static AddClassResp ToCore(this telnorix.proto.msg.AddClassResp orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -542,7 +542,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // ResetDrillPointReq -> origin
-        public static telnorix.proto.msg.ResetDrillPointReq ToOrigin(ResetDrillPointReq cust_value)
+        public static telnorix.proto.msg.ResetDrillPointReq ToOrigin(this ResetDrillPointReq cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -556,7 +556,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // ResetDrillPointReq -> customized
-        public static ResetDrillPointReq ToCore(telnorix.proto.msg.ResetDrillPointReq orig_value)
+        public static ResetDrillPointReq ToCore(this telnorix.proto.msg.ResetDrillPointReq orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -570,7 +570,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // ResetDrillPointResp -> origin
-        public static telnorix.proto.msg.ResetDrillPointResp ToOrigin(ResetDrillPointResp cust_value)
+        public static telnorix.proto.msg.ResetDrillPointResp ToOrigin(this ResetDrillPointResp cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -590,7 +590,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // ResetDrillPointResp -> customized
-        public static ResetDrillPointResp ToCore(telnorix.proto.msg.ResetDrillPointResp orig_value)
+        public static ResetDrillPointResp ToCore(this telnorix.proto.msg.ResetDrillPointResp orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -610,7 +610,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // FashionSlotProto -> origin
-        public static telnorix.proto.msg.FashionSlotProto ToOrigin(FashionSlotProto cust_value)
+        public static telnorix.proto.msg.FashionSlotProto ToOrigin(this FashionSlotProto cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -628,7 +628,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // FashionSlotProto -> customized
-        public static FashionSlotProto ToCore(telnorix.proto.msg.FashionSlotProto orig_value)
+        public static FashionSlotProto ToCore(this telnorix.proto.msg.FashionSlotProto orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -646,7 +646,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // GoalShowSlotProto -> origin
-        public static telnorix.proto.msg.GoalShowSlotProto ToOrigin(GoalShowSlotProto cust_value)
+        public static telnorix.proto.msg.GoalShowSlotProto ToOrigin(this GoalShowSlotProto cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -664,7 +664,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // GoalShowSlotProto -> customized
-        public static GoalShowSlotProto ToCore(telnorix.proto.msg.GoalShowSlotProto orig_value)
+        public static GoalShowSlotProto ToCore(this telnorix.proto.msg.GoalShowSlotProto orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -682,49 +682,49 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // GoodsCategory -> origin
-        public static telnorix.proto.msg.GoodsCategory ToOrigin(GoodsCategory cust_value)
+        public static telnorix.proto.msg.GoodsCategory ToOrigin(this GoodsCategory cust_value)
         {
             return (telnorix.proto.msg.GoodsCategory)cust_value;
         }
  
         // -------------------------------------------------------
         // GoodsCategory -> customized
-        public static GoodsCategory ToCore(telnorix.proto.msg.GoodsCategory cust_value)
+        public static GoodsCategory ToCore(this telnorix.proto.msg.GoodsCategory cust_value)
         {
             return (GoodsCategory)cust_value;
         }
  
         // -------------------------------------------------------
         // GoodsSubCategory -> origin
-        public static telnorix.proto.msg.GoodsSubCategory ToOrigin(GoodsSubCategory cust_value)
+        public static telnorix.proto.msg.GoodsSubCategory ToOrigin(this GoodsSubCategory cust_value)
         {
             return (telnorix.proto.msg.GoodsSubCategory)cust_value;
         }
  
         // -------------------------------------------------------
         // GoodsSubCategory -> customized
-        public static GoodsSubCategory ToCore(telnorix.proto.msg.GoodsSubCategory cust_value)
+        public static GoodsSubCategory ToCore(this telnorix.proto.msg.GoodsSubCategory cust_value)
         {
             return (GoodsSubCategory)cust_value;
         }
  
         // -------------------------------------------------------
         // GoodsQuality -> origin
-        public static telnorix.proto.msg.GoodsQuality ToOrigin(GoodsQuality cust_value)
+        public static telnorix.proto.msg.GoodsQuality ToOrigin(this GoodsQuality cust_value)
         {
             return (telnorix.proto.msg.GoodsQuality)cust_value;
         }
  
         // -------------------------------------------------------
         // GoodsQuality -> customized
-        public static GoodsQuality ToCore(telnorix.proto.msg.GoodsQuality cust_value)
+        public static GoodsQuality ToCore(this telnorix.proto.msg.GoodsQuality cust_value)
         {
             return (GoodsQuality)cust_value;
         }
  
         // -------------------------------------------------------
         // GoodsProto -> origin
-        public static telnorix.proto.msg.GoodsProto ToOrigin(GoodsProto cust_value)
+        public static telnorix.proto.msg.GoodsProto ToOrigin(this GoodsProto cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -761,7 +761,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // GoodsProto -> customized
-        public static GoodsProto ToCore(telnorix.proto.msg.GoodsProto orig_value)
+        public static GoodsProto ToCore(this telnorix.proto.msg.GoodsProto orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -798,133 +798,133 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // Area -> origin
-        public static telnorix.proto.msg.Area ToOrigin(Area cust_value)
+        public static telnorix.proto.msg.Area ToOrigin(this Area cust_value)
         {
             return (telnorix.proto.msg.Area)cust_value;
         }
  
         // -------------------------------------------------------
         // Area -> customized
-        public static Area ToCore(telnorix.proto.msg.Area cust_value)
+        public static Area ToCore(this telnorix.proto.msg.Area cust_value)
         {
             return (Area)cust_value;
         }
  
         // -------------------------------------------------------
         // PositionType -> origin
-        public static telnorix.proto.msg.PositionType ToOrigin(PositionType cust_value)
+        public static telnorix.proto.msg.PositionType ToOrigin(this PositionType cust_value)
         {
             return (telnorix.proto.msg.PositionType)cust_value;
         }
  
         // -------------------------------------------------------
         // PositionType -> customized
-        public static PositionType ToCore(telnorix.proto.msg.PositionType cust_value)
+        public static PositionType ToCore(this telnorix.proto.msg.PositionType cust_value)
         {
             return (PositionType)cust_value;
         }
  
         // -------------------------------------------------------
         // MatchType -> origin
-        public static telnorix.proto.msg.MatchType ToOrigin(MatchType cust_value)
+        public static telnorix.proto.msg.MatchType ToOrigin(this MatchType cust_value)
         {
             return (telnorix.proto.msg.MatchType)cust_value;
         }
  
         // -------------------------------------------------------
         // MatchType -> customized
-        public static MatchType ToCore(telnorix.proto.msg.MatchType cust_value)
+        public static MatchType ToCore(this telnorix.proto.msg.MatchType cust_value)
         {
             return (MatchType)cust_value;
         }
  
         // -------------------------------------------------------
         // LeagueType -> origin
-        public static telnorix.proto.msg.LeagueType ToOrigin(LeagueType cust_value)
+        public static telnorix.proto.msg.LeagueType ToOrigin(this LeagueType cust_value)
         {
             return (telnorix.proto.msg.LeagueType)cust_value;
         }
  
         // -------------------------------------------------------
         // LeagueType -> customized
-        public static LeagueType ToCore(telnorix.proto.msg.LeagueType cust_value)
+        public static LeagueType ToCore(this telnorix.proto.msg.LeagueType cust_value)
         {
             return (LeagueType)cust_value;
         }
  
         // -------------------------------------------------------
         // ExitMatchType -> origin
-        public static telnorix.proto.msg.ExitMatchType ToOrigin(ExitMatchType cust_value)
+        public static telnorix.proto.msg.ExitMatchType ToOrigin(this ExitMatchType cust_value)
         {
             return (telnorix.proto.msg.ExitMatchType)cust_value;
         }
  
         // -------------------------------------------------------
         // ExitMatchType -> customized
-        public static ExitMatchType ToCore(telnorix.proto.msg.ExitMatchType cust_value)
+        public static ExitMatchType ToCore(this telnorix.proto.msg.ExitMatchType cust_value)
         {
             return (ExitMatchType)cust_value;
         }
  
         // -------------------------------------------------------
         // AnimType -> origin
-        public static telnorix.proto.msg.AnimType ToOrigin(AnimType cust_value)
+        public static telnorix.proto.msg.AnimType ToOrigin(this AnimType cust_value)
         {
             return (telnorix.proto.msg.AnimType)cust_value;
         }
  
         // -------------------------------------------------------
         // AnimType -> customized
-        public static AnimType ToCore(telnorix.proto.msg.AnimType cust_value)
+        public static AnimType ToCore(this telnorix.proto.msg.AnimType cust_value)
         {
             return (AnimType)cust_value;
         }
  
         // -------------------------------------------------------
         // MoveType -> origin
-        public static telnorix.proto.msg.MoveType ToOrigin(MoveType cust_value)
+        public static telnorix.proto.msg.MoveType ToOrigin(this MoveType cust_value)
         {
             return (telnorix.proto.msg.MoveType)cust_value;
         }
  
         // -------------------------------------------------------
         // MoveType -> customized
-        public static MoveType ToCore(telnorix.proto.msg.MoveType cust_value)
+        public static MoveType ToCore(this telnorix.proto.msg.MoveType cust_value)
         {
             return (MoveType)cust_value;
         }
  
         // -------------------------------------------------------
         // GenderType -> origin
-        public static telnorix.proto.msg.GenderType ToOrigin(GenderType cust_value)
+        public static telnorix.proto.msg.GenderType ToOrigin(this GenderType cust_value)
         {
             return (telnorix.proto.msg.GenderType)cust_value;
         }
  
         // -------------------------------------------------------
         // GenderType -> customized
-        public static GenderType ToCore(telnorix.proto.msg.GenderType cust_value)
+        public static GenderType ToCore(this telnorix.proto.msg.GenderType cust_value)
         {
             return (GenderType)cust_value;
         }
  
         // -------------------------------------------------------
         // BodyType -> origin
-        public static telnorix.proto.msg.BodyType ToOrigin(BodyType cust_value)
+        public static telnorix.proto.msg.BodyType ToOrigin(this BodyType cust_value)
         {
             return (telnorix.proto.msg.BodyType)cust_value;
         }
  
         // -------------------------------------------------------
         // BodyType -> customized
-        public static BodyType ToCore(telnorix.proto.msg.BodyType cust_value)
+        public static BodyType ToCore(this telnorix.proto.msg.BodyType cust_value)
         {
             return (BodyType)cust_value;
         }
  
         // -------------------------------------------------------
         // MatchDetailData -> origin
-        public static telnorix.proto.msg.MatchDetailData ToOrigin(MatchDetailData cust_value)
+        public static telnorix.proto.msg.MatchDetailData ToOrigin(this MatchDetailData cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -1008,7 +1008,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // MatchDetailData -> customized
-        public static MatchDetailData ToCore(telnorix.proto.msg.MatchDetailData orig_value)
+        public static MatchDetailData ToCore(this telnorix.proto.msg.MatchDetailData orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -1092,7 +1092,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // PlayerData -> origin
-        public static telnorix.proto.msg.PlayerData ToOrigin(PlayerData cust_value)
+        public static telnorix.proto.msg.PlayerData ToOrigin(this PlayerData cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -1156,7 +1156,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // PlayerData -> customized
-        public static PlayerData ToCore(telnorix.proto.msg.PlayerData orig_value)
+        public static PlayerData ToCore(this telnorix.proto.msg.PlayerData orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -1220,7 +1220,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // NpcPlayerData -> origin
-        public static telnorix.proto.msg.NpcPlayerData ToOrigin(NpcPlayerData cust_value)
+        public static telnorix.proto.msg.NpcPlayerData ToOrigin(this NpcPlayerData cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -1249,7 +1249,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // NpcPlayerData -> customized
-        public static NpcPlayerData ToCore(telnorix.proto.msg.NpcPlayerData orig_value)
+        public static NpcPlayerData ToCore(this telnorix.proto.msg.NpcPlayerData orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -1278,7 +1278,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // GameData -> origin
-        public static telnorix.proto.msg.GameData ToOrigin(GameData cust_value)
+        public static telnorix.proto.msg.GameData ToOrigin(this GameData cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -1334,7 +1334,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // GameData -> customized
-        public static GameData ToCore(telnorix.proto.msg.GameData orig_value)
+        public static GameData ToCore(this telnorix.proto.msg.GameData orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -1390,7 +1390,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // RoleInfoCore -> origin
-        public static telnorix.proto.msg.RoleInfoCore ToOrigin(RoleInfoCore cust_value)
+        public static telnorix.proto.msg.RoleInfoCore ToOrigin(this RoleInfoCore cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -1441,7 +1441,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // RoleInfoCore -> customized
-        public static RoleInfoCore ToCore(telnorix.proto.msg.RoleInfoCore orig_value)
+        public static RoleInfoCore ToCore(this telnorix.proto.msg.RoleInfoCore orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -1492,7 +1492,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // NpcRoleInfo -> origin
-        public static telnorix.proto.msg.NpcRoleInfo ToOrigin(NpcRoleInfo cust_value)
+        public static telnorix.proto.msg.NpcRoleInfo ToOrigin(this NpcRoleInfo cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -1510,7 +1510,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // NpcRoleInfo -> customized
-        public static NpcRoleInfo ToCore(telnorix.proto.msg.NpcRoleInfo orig_value)
+        public static NpcRoleInfo ToCore(this telnorix.proto.msg.NpcRoleInfo orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -1528,7 +1528,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // GameBeginResp -> origin
-        public static telnorix.proto.msg.GameBeginResp ToOrigin(GameBeginResp cust_value)
+        public static telnorix.proto.msg.GameBeginResp ToOrigin(this GameBeginResp cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -1548,7 +1548,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // GameBeginResp -> customized
-        public static GameBeginResp ToCore(telnorix.proto.msg.GameBeginResp orig_value)
+        public static GameBeginResp ToCore(this telnorix.proto.msg.GameBeginResp orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -1568,7 +1568,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // MatchReplayData -> origin
-        public static telnorix.proto.msg.MatchReplayData ToOrigin(MatchReplayData cust_value)
+        public static telnorix.proto.msg.MatchReplayData ToOrigin(this MatchReplayData cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -1592,7 +1592,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // MatchReplayData -> customized
-        public static MatchReplayData ToCore(telnorix.proto.msg.MatchReplayData orig_value)
+        public static MatchReplayData ToCore(this telnorix.proto.msg.MatchReplayData orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -1616,7 +1616,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // MatchReplayResult -> origin
-        public static telnorix.proto.msg.MatchReplayResult ToOrigin(MatchReplayResult cust_value)
+        public static telnorix.proto.msg.MatchReplayResult ToOrigin(this MatchReplayResult cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -1639,7 +1639,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // MatchReplayResult -> customized
-        public static MatchReplayResult ToCore(telnorix.proto.msg.MatchReplayResult orig_value)
+        public static MatchReplayResult ToCore(this telnorix.proto.msg.MatchReplayResult orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -1662,7 +1662,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // FrameInfo -> origin
-        public static telnorix.proto.msg.FrameInfo ToOrigin(FrameInfo cust_value)
+        public static telnorix.proto.msg.FrameInfo ToOrigin(this FrameInfo cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -1682,7 +1682,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // FrameInfo -> customized
-        public static FrameInfo ToCore(telnorix.proto.msg.FrameInfo orig_value)
+        public static FrameInfo ToCore(this telnorix.proto.msg.FrameInfo orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -1702,7 +1702,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // PlayFrame -> origin
-        public static telnorix.proto.msg.PlayFrame ToOrigin(PlayFrame cust_value)
+        public static telnorix.proto.msg.PlayFrame ToOrigin(this PlayFrame cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -1723,7 +1723,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // PlayFrame -> customized
-        public static PlayFrame ToCore(telnorix.proto.msg.PlayFrame orig_value)
+        public static PlayFrame ToCore(this telnorix.proto.msg.PlayFrame orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -1744,7 +1744,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // PlayerMatchData -> origin
-        public static telnorix.proto.msg.PlayerMatchData ToOrigin(PlayerMatchData cust_value)
+        public static telnorix.proto.msg.PlayerMatchData ToOrigin(this PlayerMatchData cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -1763,7 +1763,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // PlayerMatchData -> customized
-        public static PlayerMatchData ToCore(telnorix.proto.msg.PlayerMatchData orig_value)
+        public static PlayerMatchData ToCore(this telnorix.proto.msg.PlayerMatchData orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -1782,7 +1782,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // RoleMatchData -> origin
-        public static telnorix.proto.msg.RoleMatchData ToOrigin(RoleMatchData cust_value)
+        public static telnorix.proto.msg.RoleMatchData ToOrigin(this RoleMatchData cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -1814,7 +1814,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // RoleMatchData -> customized
-        public static RoleMatchData ToCore(telnorix.proto.msg.RoleMatchData orig_value)
+        public static RoleMatchData ToCore(this telnorix.proto.msg.RoleMatchData orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -1846,7 +1846,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // TeamMatchData -> origin
-        public static telnorix.proto.msg.TeamMatchData ToOrigin(TeamMatchData cust_value)
+        public static telnorix.proto.msg.TeamMatchData ToOrigin(this TeamMatchData cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -1879,7 +1879,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // TeamMatchData -> customized
-        public static TeamMatchData ToCore(telnorix.proto.msg.TeamMatchData orig_value)
+        public static TeamMatchData ToCore(this telnorix.proto.msg.TeamMatchData orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -1912,7 +1912,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // MatchRoleData -> origin
-        public static telnorix.proto.msg.MatchRoleData ToOrigin(MatchRoleData cust_value)
+        public static telnorix.proto.msg.MatchRoleData ToOrigin(this MatchRoleData cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -2061,7 +2061,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // MatchRoleData -> customized
-        public static MatchRoleData ToCore(telnorix.proto.msg.MatchRoleData orig_value)
+        public static MatchRoleData ToCore(this telnorix.proto.msg.MatchRoleData orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -2210,7 +2210,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // SkillUsageData -> origin
-        public static telnorix.proto.msg.SkillUsageData ToOrigin(SkillUsageData cust_value)
+        public static telnorix.proto.msg.SkillUsageData ToOrigin(this SkillUsageData cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -2230,7 +2230,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // SkillUsageData -> customized
-        public static SkillUsageData ToCore(telnorix.proto.msg.SkillUsageData orig_value)
+        public static SkillUsageData ToCore(this telnorix.proto.msg.SkillUsageData orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -2250,7 +2250,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // Attr -> origin
-        public static telnorix.proto.msg.Attr ToOrigin(Attr cust_value)
+        public static telnorix.proto.msg.Attr ToOrigin(this Attr cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -2266,7 +2266,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // Attr -> customized
-        public static Attr ToCore(telnorix.proto.msg.Attr orig_value)
+        public static Attr ToCore(this telnorix.proto.msg.Attr orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -2282,7 +2282,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // RoleAttrs -> origin
-        public static telnorix.proto.msg.RoleAttrs ToOrigin(RoleAttrs cust_value)
+        public static telnorix.proto.msg.RoleAttrs ToOrigin(this RoleAttrs cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -2305,7 +2305,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // RoleAttrs -> customized
-        public static RoleAttrs ToCore(telnorix.proto.msg.RoleAttrs orig_value)
+        public static RoleAttrs ToCore(this telnorix.proto.msg.RoleAttrs orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -2328,7 +2328,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // MatchTraceData -> origin
-        public static telnorix.proto.msg.MatchTraceData ToOrigin(MatchTraceData cust_value)
+        public static telnorix.proto.msg.MatchTraceData ToOrigin(this MatchTraceData cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -2396,7 +2396,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // MatchTraceData -> customized
-        public static MatchTraceData ToCore(telnorix.proto.msg.MatchTraceData orig_value)
+        public static MatchTraceData ToCore(this telnorix.proto.msg.MatchTraceData orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -2464,7 +2464,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // FileMD5 -> origin
-        public static telnorix.proto.msg.FileMD5 ToOrigin(FileMD5 cust_value)
+        public static telnorix.proto.msg.FileMD5 ToOrigin(this FileMD5 cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -2480,7 +2480,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // FileMD5 -> customized
-        public static FileMD5 ToCore(telnorix.proto.msg.FileMD5 orig_value)
+        public static FileMD5 ToCore(this telnorix.proto.msg.FileMD5 orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -2496,7 +2496,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // MatchTraceSkillInfo -> origin
-        public static telnorix.proto.msg.MatchTraceSkillInfo ToOrigin(MatchTraceSkillInfo cust_value)
+        public static telnorix.proto.msg.MatchTraceSkillInfo ToOrigin(this MatchTraceSkillInfo cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -2519,7 +2519,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // MatchTraceSkillInfo -> customized
-        public static MatchTraceSkillInfo ToCore(telnorix.proto.msg.MatchTraceSkillInfo orig_value)
+        public static MatchTraceSkillInfo ToCore(this telnorix.proto.msg.MatchTraceSkillInfo orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -2542,7 +2542,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // MatchTraceSkillInfoEntry -> origin
-        public static telnorix.proto.msg.MatchTraceSkillInfoEntry ToOrigin(MatchTraceSkillInfoEntry cust_value)
+        public static telnorix.proto.msg.MatchTraceSkillInfoEntry ToOrigin(this MatchTraceSkillInfoEntry cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -2560,7 +2560,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // MatchTraceSkillInfoEntry -> customized
-        public static MatchTraceSkillInfoEntry ToCore(telnorix.proto.msg.MatchTraceSkillInfoEntry orig_value)
+        public static MatchTraceSkillInfoEntry ToCore(this telnorix.proto.msg.MatchTraceSkillInfoEntry orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -2578,7 +2578,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // MatchTracePlayerInfo -> origin
-        public static telnorix.proto.msg.MatchTracePlayerInfo ToOrigin(MatchTracePlayerInfo cust_value)
+        public static telnorix.proto.msg.MatchTracePlayerInfo ToOrigin(this MatchTracePlayerInfo cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -2598,7 +2598,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // MatchTracePlayerInfo -> customized
-        public static MatchTracePlayerInfo ToCore(telnorix.proto.msg.MatchTracePlayerInfo orig_value)
+        public static MatchTracePlayerInfo ToCore(this telnorix.proto.msg.MatchTracePlayerInfo orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -2618,7 +2618,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // MatchTraceEntry -> origin
-        public static telnorix.proto.msg.MatchTraceEntry ToOrigin(MatchTraceEntry cust_value)
+        public static telnorix.proto.msg.MatchTraceEntry ToOrigin(this MatchTraceEntry cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -2635,7 +2635,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // MatchTraceEntry -> customized
-        public static MatchTraceEntry ToCore(telnorix.proto.msg.MatchTraceEntry orig_value)
+        public static MatchTraceEntry ToCore(this telnorix.proto.msg.MatchTraceEntry orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -2652,7 +2652,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // ExitGameReqInfo -> origin
-        public static telnorix.proto.msg.ExitGameReqInfo ToOrigin(ExitGameReqInfo cust_value)
+        public static telnorix.proto.msg.ExitGameReqInfo ToOrigin(this ExitGameReqInfo cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -2669,7 +2669,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // ExitGameReqInfo -> customized
-        public static ExitGameReqInfo ToCore(telnorix.proto.msg.ExitGameReqInfo orig_value)
+        public static ExitGameReqInfo ToCore(this telnorix.proto.msg.ExitGameReqInfo orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -2686,7 +2686,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // ExitGameRespInfo -> origin
-        public static telnorix.proto.msg.ExitGameRespInfo ToOrigin(ExitGameRespInfo cust_value)
+        public static telnorix.proto.msg.ExitGameRespInfo ToOrigin(this ExitGameRespInfo cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -2714,7 +2714,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // ExitGameRespInfo -> customized
-        public static ExitGameRespInfo ToCore(telnorix.proto.msg.ExitGameRespInfo orig_value)
+        public static ExitGameRespInfo ToCore(this telnorix.proto.msg.ExitGameRespInfo orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -2742,7 +2742,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // BgSound -> origin
-        public static telnorix.proto.msg.BgSound ToOrigin(BgSound cust_value)
+        public static telnorix.proto.msg.BgSound ToOrigin(this BgSound cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -2759,7 +2759,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // BgSound -> customized
-        public static BgSound ToCore(telnorix.proto.msg.BgSound orig_value)
+        public static BgSound ToCore(this telnorix.proto.msg.BgSound orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -2776,7 +2776,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // Audience -> origin
-        public static telnorix.proto.msg.Audience ToOrigin(Audience cust_value)
+        public static telnorix.proto.msg.Audience ToOrigin(this Audience cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -2792,7 +2792,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // Audience -> customized
-        public static Audience ToCore(telnorix.proto.msg.Audience orig_value)
+        public static Audience ToCore(this telnorix.proto.msg.Audience orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -2808,7 +2808,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // OpeningShow -> origin
-        public static telnorix.proto.msg.OpeningShow ToOrigin(OpeningShow cust_value)
+        public static telnorix.proto.msg.OpeningShow ToOrigin(this OpeningShow cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -2827,7 +2827,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // OpeningShow -> customized
-        public static OpeningShow ToCore(telnorix.proto.msg.OpeningShow orig_value)
+        public static OpeningShow ToCore(this telnorix.proto.msg.OpeningShow orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -2846,7 +2846,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // Scene -> origin
-        public static telnorix.proto.msg.Scene ToOrigin(Scene cust_value)
+        public static telnorix.proto.msg.Scene ToOrigin(this Scene cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -2885,7 +2885,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // Scene -> customized
-        public static Scene ToCore(telnorix.proto.msg.Scene orig_value)
+        public static Scene ToCore(this telnorix.proto.msg.Scene orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -2924,7 +2924,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // CalAttrReq -> origin
-        public static telnorix.proto.msg.CalAttrReq ToOrigin(CalAttrReq cust_value)
+        public static telnorix.proto.msg.CalAttrReq ToOrigin(this CalAttrReq cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -2957,7 +2957,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // CalAttrReq -> customized
-        public static CalAttrReq ToCore(telnorix.proto.msg.CalAttrReq orig_value)
+        public static CalAttrReq ToCore(this telnorix.proto.msg.CalAttrReq orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -2990,7 +2990,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // RoleAttr -> origin
-        public static telnorix.proto.msg.RoleAttr ToOrigin(RoleAttr cust_value)
+        public static telnorix.proto.msg.RoleAttr ToOrigin(this RoleAttr cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -3084,7 +3084,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // RoleAttr -> customized
-        public static RoleAttr ToCore(telnorix.proto.msg.RoleAttr orig_value)
+        public static RoleAttr ToCore(this telnorix.proto.msg.RoleAttr orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -3178,7 +3178,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // CalAttrResp -> origin
-        public static telnorix.proto.msg.CalAttrResp ToOrigin(CalAttrResp cust_value)
+        public static telnorix.proto.msg.CalAttrResp ToOrigin(this CalAttrResp cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -3281,7 +3281,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // CalAttrResp -> customized
-        public static CalAttrResp ToCore(telnorix.proto.msg.CalAttrResp orig_value)
+        public static CalAttrResp ToCore(this telnorix.proto.msg.CalAttrResp orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -3384,7 +3384,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // SecurityGameStart -> origin
-        public static telnorix.proto.msg.SecurityGameStart ToOrigin(SecurityGameStart cust_value)
+        public static telnorix.proto.msg.SecurityGameStart ToOrigin(this SecurityGameStart cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -3770,7 +3770,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // SecurityGameStart -> customized
-        public static SecurityGameStart ToCore(telnorix.proto.msg.SecurityGameStart orig_value)
+        public static SecurityGameStart ToCore(this telnorix.proto.msg.SecurityGameStart orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -4156,7 +4156,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // SecurityEndGame -> origin
-        public static telnorix.proto.msg.SecurityEndGame ToOrigin(SecurityEndGame cust_value)
+        public static telnorix.proto.msg.SecurityEndGame ToOrigin(this SecurityEndGame cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -4784,7 +4784,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // SecurityEndGame -> customized
-        public static SecurityEndGame ToCore(telnorix.proto.msg.SecurityEndGame orig_value)
+        public static SecurityEndGame ToCore(this telnorix.proto.msg.SecurityEndGame orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -5412,7 +5412,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // Securitytalkflow -> origin
-        public static telnorix.proto.msg.Securitytalkflow ToOrigin(Securitytalkflow cust_value)
+        public static telnorix.proto.msg.Securitytalkflow ToOrigin(this Securitytalkflow cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -5460,7 +5460,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // Securitytalkflow -> customized
-        public static Securitytalkflow ToCore(telnorix.proto.msg.Securitytalkflow orig_value)
+        public static Securitytalkflow ToCore(this telnorix.proto.msg.Securitytalkflow orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -5508,7 +5508,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // SecMatchStart -> origin
-        public static telnorix.proto.msg.SecMatchStart ToOrigin(SecMatchStart cust_value)
+        public static telnorix.proto.msg.SecMatchStart ToOrigin(this SecMatchStart cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -5522,7 +5522,7 @@ namespace telnorix.proto.msg.core.conv
 
         // -------------------------------------------------------
         // SecMatchStart -> customized
-        public static SecMatchStart ToCore(telnorix.proto.msg.SecMatchStart orig_value)
+        public static SecMatchStart ToCore(this telnorix.proto.msg.SecMatchStart orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -5536,7 +5536,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // SecReportFlow -> origin
-        public static telnorix.proto.msg.SecReportFlow ToOrigin(SecReportFlow cust_value)
+        public static telnorix.proto.msg.SecReportFlow ToOrigin(this SecReportFlow cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -5610,7 +5610,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // SecReportFlow -> customized
-        public static SecReportFlow ToCore(telnorix.proto.msg.SecReportFlow orig_value)
+        public static SecReportFlow ToCore(this telnorix.proto.msg.SecReportFlow orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
@@ -5684,7 +5684,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // SkillSlotProto -> origin
-        public static telnorix.proto.msg.SkillSlotProto ToOrigin(SkillSlotProto cust_value)
+        public static telnorix.proto.msg.SkillSlotProto ToOrigin(this SkillSlotProto cust_value)
         {
             if (cust_value == null)
                 throw new System.ArgumentNullException();
@@ -5706,7 +5706,7 @@ namespace telnorix.proto.msg.core.conv
  
         // -------------------------------------------------------
         // SkillSlotProto -> customized
-        public static SkillSlotProto ToCore(telnorix.proto.msg.SkillSlotProto orig_value)
+        public static SkillSlotProto ToCore(this telnorix.proto.msg.SkillSlotProto orig_value)
         {
             if (orig_value == null)
                 throw new System.ArgumentNullException();
