@@ -30,7 +30,7 @@ namespace telnorix.proto.msg.core
     public class BadgeBook
     {
         public uint id;
-        public string name;
+        public string name = "";
         public uint been_used;
         public List<BadgeSlot> slot_list = new List<BadgeSlot>();
         public uint level;

@@ -12,7 +12,7 @@ namespace telnorix.proto.msg.core
     {
         public uint cur_class;
         public uint cur_use_point;
-        public string vocation_name;
+        public string vocation_name = "";
         public List<ClassList> class_info = new List<ClassList>();
     }
 
@@ -28,7 +28,7 @@ namespace telnorix.proto.msg.core
 
     public class GetDrillInfoReq
     {
-        public string acc_id;
+        public string acc_id = "";
     }
 
     public class GetDrillInfoResp

@@ -6,14 +6,14 @@ namespace telnorix.proto.msg.core
     public class FashionSlotProto
     {
         public uint id;
-        public string fashion_uuid;
+        public string fashion_uuid = "";
         public uint goods_id;
     }
 
     public class GoalShowSlotProto
     {
         public uint id;
-        public string goal_show_uuid;
+        public string goal_show_uuid = "";
         public uint goal_show_id;
     }
 
@@ -21,7 +21,7 @@ namespace telnorix.proto.msg.core
     {
         public uint id;
         public uint is_unlock;
-        public string skill_uuid;
+        public string skill_uuid = "";
         public uint skill_id;
         public uint skill_level;
     }
@@ -75,7 +75,7 @@ namespace telnorix.proto.msg.core
 
     public class GoodsProto
     {
-        public string uuid;
+        public string uuid = "";
         public uint id;
         public GoodsCategory category;
         public uint num;

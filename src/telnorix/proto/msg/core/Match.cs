@@ -18,16 +18,16 @@ namespace telnorix.proto.msg.core
         public uint offline_time_limit;
         public uint award_time;
         public uint scene_id;
-        public string room_id;
+        public string room_id = "";
         public uint update_interval;
         public uint enable_trace;
-        public string watch_id;
-        public string home_corps_name;
-        public string home_corps_icon;
-        public string home_team_name;
-        public string away_corps_name;
-        public string away_corps_icon;
-        public string away_team_name;
+        public string watch_id = "";
+        public string home_corps_name = "";
+        public string home_corps_icon = "";
+        public string home_team_name = "";
+        public string away_corps_name = "";
+        public string away_corps_icon = "";
+        public string away_team_name = "";
         public uint home_champion_gold;
         public uint home_champion_silver;
         public uint home_champion_bronze;
@@ -38,8 +38,8 @@ namespace telnorix.proto.msg.core
 
     public class PlayerData
     {
-        public string acc_id;
-        public string name;
+        public string acc_id = "";
+        public string name = "";
         public uint level;
         public List<RoleInfoCore> roles = new List<RoleInfoCore>();
         public uint is_room_master;
@@ -51,7 +51,7 @@ namespace telnorix.proto.msg.core
         public BadgeInfo badge_info;
         public uint score;
         public uint pos;
-        public string open_id;
+        public string open_id = "";
         public uint vip;
         public uint is_star;
         public DrillInfo drill_info;
@@ -64,12 +64,12 @@ namespace telnorix.proto.msg.core
         public List<NpcRoleInfo> npc_roles = new List<NpcRoleInfo>();
         public uint is_home_field;
         public uint pos;
-        public string npc_name;
+        public string npc_name = "";
     }
 
     public class GameData
     {
-        public string acc_id;
+        public string acc_id = "";
         public uint role_id;
         public uint two_score;
         public uint shoot_times;
@@ -80,7 +80,7 @@ namespace telnorix.proto.msg.core
         public uint rebound;
         public uint assist;
         public uint mvp;
-        public string name;
+        public string name = "";
         public uint index;
         public uint body_throw_catch;
         public uint interception;
@@ -88,7 +88,7 @@ namespace telnorix.proto.msg.core
         public uint win_times;
         public uint show_win_times;
         public uint show_race_times;
-        public string icon;
+        public string icon = "";
         public uint role_grade;
         public uint platfrom;
     }
@@ -99,7 +99,7 @@ namespace telnorix.proto.msg.core
         public List<SkillSlotProto> skill_slot_info = new List<SkillSlotProto>();
         public List<FashionSlotProto> fashion_slot_info = new List<FashionSlotProto>();
         public uint index;
-        public string acc_id;
+        public string acc_id = "";
         public uint badge_book_id;
         public uint is_show_fashion;
         public uint grade;
@@ -118,7 +118,7 @@ namespace telnorix.proto.msg.core
         public uint result;
         public uint enable_sync_check;
         public uint sync_check_interval;
-        public string room_id;
+        public string room_id = "";
     }
 
     public class MatchReplayData
@@ -129,8 +129,8 @@ namespace telnorix.proto.msg.core
 
     public class MatchReplayResult
     {
-        public string error;
-        public string room_id;
+        public string error = "";
+        public string room_id = "";
         public MatchType match_type;
         public LeagueType league_type;
         public TeamMatchData team_data;
@@ -150,7 +150,7 @@ namespace telnorix.proto.msg.core
 
     public class PlayerMatchData
     {
-        public string acc_id;
+        public string acc_id = "";
         public ExitMatchType exit_type;
         public MatchRoleData role_data;
     }
@@ -233,7 +233,7 @@ namespace telnorix.proto.msg.core
         public uint kill_goal;
         public uint show_win_times;
         public uint show_race_times;
-        public string acc_id;
+        public string acc_id = "";
         public uint goalshow_times;
         public uint pick_and_role_times;
         public uint open_pass_times;
@@ -259,7 +259,7 @@ namespace telnorix.proto.msg.core
 
     public class Attr
     {
-        public string name;
+        public string name = "";
         public uint value;
     }
 

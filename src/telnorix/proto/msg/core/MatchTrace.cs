@@ -18,8 +18,8 @@ namespace telnorix.proto.msg.core
 
     public class FileMD5
     {
-        public string file;
-        public string md5;
+        public string file = "";
+        public string md5 = "";
     }
 
     public class MatchTraceSkillInfo
@@ -40,7 +40,7 @@ namespace telnorix.proto.msg.core
         public uint index;
         public uint side;
         public uint id;
-        public string name;
+        public string name = "";
     }
 
     public class MatchTraceEntry

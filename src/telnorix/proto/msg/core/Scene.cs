@@ -17,7 +17,7 @@ namespace telnorix.proto.msg.core
 
     public class OpeningShow
     {
-        public string id;
+        public string id = "";
         public List<string> Anims = new List<string>();
         public uint duration;
     }
@@ -25,8 +25,8 @@ namespace telnorix.proto.msg.core
     public class Scene
     {
         public uint id;
-        public string resourceId;
-        public string resourceLoadingTex;
+        public string resourceId = "";
+        public string resourceLoadingTex = "";
         public BgSound bgSound;
         public List<Audience> audiences = new List<Audience>();
         public List<OpeningShow> openingShows = new List<OpeningShow>();

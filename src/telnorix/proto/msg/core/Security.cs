@@ -5,9 +5,9 @@ namespace telnorix.proto.msg.core
 {
     public class CalAttrReq
     {
-        public string dteventtime;
+        public string dteventtime = "";
         public ulong battleid;
-        public string acc_id;
+        public string acc_id = "";
         public uint svrgametype;
         public uint svrmapopenrecord;
         public uint svrmapid;
@@ -64,23 +64,23 @@ namespace telnorix.proto.msg.core
 
     public class CalAttrResp
     {
-        public string dteventtime;
+        public string dteventtime = "";
         public ulong battleid;
-        public string clientstarttime;
-        public string acc_id;
+        public string clientstarttime = "";
+        public string acc_id = "";
         public uint svrgametype;
         public uint svrmapopenrecord;
         public uint svrmapid;
         public uint svrmaptime;
         public List<RoleAttr> roleattr = new List<RoleAttr>();
-        public string svrroleredgraffitiattridlist;
-        public string svrroleredgraffitiattrnumlist;
-        public string svrrolebluegraffitiattridlist;
-        public string svrrolebluegraffitiattrnumlist;
-        public string svrrolegreengraffitiattridlist;
-        public string svrrolegreengraffitiattrnumlist;
-        public string svrrolegoldgraffitiattridlist;
-        public string svrrolegoldgraffitiattrnumlist;
+        public string svrroleredgraffitiattridlist = "";
+        public string svrroleredgraffitiattrnumlist = "";
+        public string svrrolebluegraffitiattridlist = "";
+        public string svrrolebluegraffitiattrnumlist = "";
+        public string svrrolegreengraffitiattridlist = "";
+        public string svrrolegreengraffitiattrnumlist = "";
+        public string svrrolegoldgraffitiattridlist = "";
+        public string svrrolegoldgraffitiattrnumlist = "";
         public uint svrrolefashionattrid1;
         public uint svrrolefashionattrnum1;
         public uint svrrolefashionattrid2;
@@ -110,16 +110,16 @@ namespace telnorix.proto.msg.core
 
     public class SecurityGameStart
     {
-        public string gamesvrid;
-        public string dteventtime;
-        public string gameappid;
-        public string openid;
+        public string gamesvrid = "";
+        public string dteventtime = "";
+        public string gameappid = "";
+        public string openid = "";
         public uint platid;
         public uint areaid;
         public uint zoneid;
         public uint battleid;
-        public string clientstarttime;
-        public string username;
+        public string clientstarttime = "";
+        public string username = "";
         public uint svrviplevel;
         public uint svrgametype;
         public uint subsvrgametype;
@@ -252,14 +252,14 @@ namespace telnorix.proto.msg.core
         public uint svrrole3skillid4;
         public uint svrrole3talentbuffid;
         public uint svrrole3talentskillid;
-        public string svrroleredgraffitiattridlist;
-        public string svrroleredgraffitiattrnumlist;
-        public string svrrolebluegraffitiattridlist;
-        public string svrrolebluegraffitiattrnumlist;
-        public string svrrolegreengraffitiattridlist;
-        public string svrrolegreengraffitiattrnumlist;
-        public string svrrolegoldgraffitiattridlist;
-        public string svrrolegoldgraffitiattrnumlist;
+        public string svrroleredgraffitiattridlist = "";
+        public string svrroleredgraffitiattrnumlist = "";
+        public string svrrolebluegraffitiattridlist = "";
+        public string svrrolebluegraffitiattrnumlist = "";
+        public string svrrolegreengraffitiattridlist = "";
+        public string svrrolegreengraffitiattrnumlist = "";
+        public string svrrolegoldgraffitiattridlist = "";
+        public string svrrolegoldgraffitiattrnumlist = "";
         public uint svrrolefashionattrid1;
         public uint svrrolefashionattrnum1;
         public uint svrrolefashionattrid2;
@@ -287,33 +287,33 @@ namespace telnorix.proto.msg.core
         public uint svrusermoney1;
         public uint svrusermoney2;
         public uint svruservit;
-        public string svrteammateopenid1;
+        public string svrteammateopenid1 = "";
         public uint svrteammateroleid1;
-        public string svrteammateopenid2;
+        public string svrteammateopenid2 = "";
         public uint svrteammateroleid2;
-        public string svropponentopenid1;
+        public string svropponentopenid1 = "";
         public uint svropponentroleid1;
-        public string svropponentopenid2;
+        public string svropponentopenid2 = "";
         public uint svropponentroleid2;
-        public string svropponentopenid3;
+        public string svropponentopenid3 = "";
         public uint svropponentroleid3;
     }
 
     public class SecurityEndGame
     {
-        public string gamesvrid;
-        public string dteventtime;
-        public string gameappid;
-        public string openid;
+        public string gamesvrid = "";
+        public string dteventtime = "";
+        public string gameappid = "";
+        public string openid = "";
         public uint platid;
         public uint areaid;
         public uint zoneid;
         public uint battleid;
-        public string clientendtime;
-        public string clientversion;
-        public string userip;
+        public string clientendtime = "";
+        public string clientversion = "";
+        public string userip = "";
         public uint result;
-        public string equipmenttype;
+        public string equipmenttype = "";
         public ulong svrroundid;
         public uint roundmapid;
         public uint roundgametype;
@@ -438,14 +438,14 @@ namespace telnorix.proto.msg.core
         public uint roundrole3skillid4;
         public uint roundrole3talentbuffid;
         public uint roundrole3talentskillid;
-        public string roundroleredgraffitiattridlist;
-        public string roundroleredgraffitiattrnumlist;
-        public string roundrolebluegraffitiattridlist;
-        public string roundrolebluegraffitiattrnumlist;
-        public string roundrolegreengraffitiattridlist;
-        public string roundrolegreengraffitiattrnumlist;
-        public string roundrolegoldgraffitiattridlist;
-        public string roundrolegoldgraffitiattrnumlist;
+        public string roundroleredgraffitiattridlist = "";
+        public string roundroleredgraffitiattrnumlist = "";
+        public string roundrolebluegraffitiattridlist = "";
+        public string roundrolebluegraffitiattrnumlist = "";
+        public string roundrolegreengraffitiattridlist = "";
+        public string roundrolegreengraffitiattrnumlist = "";
+        public string roundrolegoldgraffitiattridlist = "";
+        public string roundrolegoldgraffitiattrnumlist = "";
         public uint roundrolefashionattrid1;
         public uint roundrolefashionattrnum1;
         public uint roundrolefashionattrid2;
@@ -485,14 +485,14 @@ namespace telnorix.proto.msg.core
         public uint roundgold;
         public uint rounddiamond;
         public uint roundexp;
-        public string rounditemlist;
-        public string rounditemcount;
+        public string rounditemlist = "";
+        public string rounditemcount = "";
         public uint roundusermoney1;
         public uint roundusermoney2;
         public uint roundvit;
         public uint roundpausecount;
-        public string roundpausetimedetail;
-        public string roundpausetimeintervaldetail;
+        public string roundpausetimedetail = "";
+        public string roundpausetimeintervaldetail = "";
         public uint roundskill1castendurancemax;
         public uint roundskill1castendurancemin;
         public uint roundskill2castendurancemax;
@@ -539,7 +539,7 @@ namespace telnorix.proto.msg.core
         public uint roundplayerpickupballcount;
         public uint roundplayerpickupballdistancemax;
         public uint roundplayerpickupballheightcount;
-        public string roundplayerskilllist;
+        public string roundplayerskilllist = "";
         public uint roundplayerspeedmax;
         public uint roundplayercrossoverframemin;
         public uint roundplayershootframemin;
@@ -577,92 +577,92 @@ namespace telnorix.proto.msg.core
         public uint roundrole2pickupballheightmax;
         public uint roundrole3pickupballdistancemax;
         public uint roundrole3pickupballheightmax;
-        public string roundrole1talentattrlist;
-        public string roundrole1talentattrnum;
-        public string roundrole1skill1attrlist;
-        public string roundrole1skill1attrnum;
-        public string roundrole1skill2attrlist;
-        public string roundrole1skill2attrnum;
-        public string roundrole1skill3attrlist;
-        public string roundrole1skill3attrnum;
-        public string roundrole1skill4attrlist;
-        public string roundrole1skill4attrnum;
-        public string roundrole2talentattrlist;
-        public string roundrole2talentattrnum;
-        public string roundrole2skill1attrlist;
-        public string roundrole2skill1attrnum;
-        public string roundrole2skill2attrlist;
-        public string roundrole2skill2attrnum;
-        public string roundrole2skill3attrlist;
-        public string roundrole2skill3attrnum;
-        public string roundrole2skill4attrlist;
-        public string roundrole2skill4attrnum;
-        public string roundrole3talentattrlist;
-        public string roundrole3talentattrnum;
-        public string roundrole3skill1attrlist;
-        public string roundrole3skill1attrnum;
-        public string roundrole3skill2attrlist;
-        public string roundrole3skill2attrnum;
-        public string roundrole3skill3attrlist;
-        public string roundrole3skill3attrnum;
-        public string roundrole3skill4attrlist;
-        public string roundrole3skill4attrnum;
-        public string roundplayerishanghp;
-        public string roundplayerismanaged;
+        public string roundrole1talentattrlist = "";
+        public string roundrole1talentattrnum = "";
+        public string roundrole1skill1attrlist = "";
+        public string roundrole1skill1attrnum = "";
+        public string roundrole1skill2attrlist = "";
+        public string roundrole1skill2attrnum = "";
+        public string roundrole1skill3attrlist = "";
+        public string roundrole1skill3attrnum = "";
+        public string roundrole1skill4attrlist = "";
+        public string roundrole1skill4attrnum = "";
+        public string roundrole2talentattrlist = "";
+        public string roundrole2talentattrnum = "";
+        public string roundrole2skill1attrlist = "";
+        public string roundrole2skill1attrnum = "";
+        public string roundrole2skill2attrlist = "";
+        public string roundrole2skill2attrnum = "";
+        public string roundrole2skill3attrlist = "";
+        public string roundrole2skill3attrnum = "";
+        public string roundrole2skill4attrlist = "";
+        public string roundrole2skill4attrnum = "";
+        public string roundrole3talentattrlist = "";
+        public string roundrole3talentattrnum = "";
+        public string roundrole3skill1attrlist = "";
+        public string roundrole3skill1attrnum = "";
+        public string roundrole3skill2attrlist = "";
+        public string roundrole3skill2attrnum = "";
+        public string roundrole3skill3attrlist = "";
+        public string roundrole3skill3attrnum = "";
+        public string roundrole3skill4attrlist = "";
+        public string roundrole3skill4attrnum = "";
+        public string roundplayerishanghp = "";
+        public string roundplayerismanaged = "";
     }
 
     public class Securitytalkflow
     {
-        public string gamesvrid;
-        public string dteventtime;
-        public string gameappid;
-        public string openid;
+        public string gamesvrid = "";
+        public string dteventtime = "";
+        public string gameappid = "";
+        public string openid = "";
         public uint platid;
         public uint areaid;
         public uint zoneid;
-        public string rolename;
+        public string rolename = "";
         public uint rolelevel;
         public uint rolebattlepoint;
-        public string userip;
-        public string usersociatyid;
-        public string receiveropenid;
+        public string userip = "";
+        public string usersociatyid = "";
+        public string receiveropenid = "";
         public uint chattype;
-        public string titlecontents;
-        public string chatcontents;
-        public string picurl;
+        public string titlecontents = "";
+        public string chatcontents = "";
+        public string picurl = "";
         public int optype;
     }
 
     public class SecMatchStart
     {
-        public string client_time;
+        public string client_time = "";
     }
 
     public class SecReportFlow
     {
-        public string gamesvrid;
-        public string dteventtime;
-        public string gameappid;
-        public string openid;
+        public string gamesvrid = "";
+        public string dteventtime = "";
+        public string gameappid = "";
+        public string openid = "";
         public uint platid;
         public uint areaid;
         public uint zoneid;
-        public string roundid;
-        public string reporterid;
-        public string reporteropenid;
+        public string roundid = "";
+        public string reporterid = "";
+        public string reporteropenid = "";
         public uint reporterareaid;
         public uint reporterpartitionid;
         public uint reporterplatid;
-        public string reportername;
-        public string reportedid;
-        public string reportedopenid;
+        public string reportername = "";
+        public string reportedid = "";
+        public string reportedopenid = "";
         public uint reportedareaid;
         public uint reportedpartitionid;
         public uint reportedplatid;
-        public string reportedname;
+        public string reportedname = "";
         public uint reportScence;
-        public string description;
-        public string chatcontent;
+        public string description = "";
+        public string chatcontent = "";
         public uint reason0;
         public uint reason1;
         public uint reason2;
