@@ -12,6 +12,7 @@ using System.Collections;
 using System.Collections.Generic;
 using LuaInterface;
 using telnorix.proto.msg;
+using telnorix.proto.config;
 public class EnterainmentConfigListWrap
 {
 	/// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using LuaInterface;
 using UnityEngine;
 using Xunit;
@@ -30,6 +31,41 @@ public class LuaTests : EngineTest
             return list, list.Count, list.Capacity, list:get_Item(1), list:Contains('c')");
         Assert.Equal(new List<string> { "a", "b" }, results[0]);
         Assert.Equal(new object[] { 2.0, 10.0, "b", false }, results[1..]);
+
+        object[] user = lua.DoString(@"
+            local user = fogs.proto.msg.UserInfo.New()
+            user.name = 'ann'
+            user.level = 3
+            return user, user.level + 1, user.name .. '!'");
+        telnorix.proto.msg.UserInfo made = Assert.IsType<telnorix.proto.msg.UserInfo>(user[0]);
+        Assert.Equal("ann", made.name);
+        Assert.Equal(3u, made.level);
+        Assert.Equal(new object[] { 4.0, "ann!" }, user[1..]);
+    }
+
+    [Fact]
+    public void EveryWrapInTheBuildIsRegisteredAtStart()
+    {
+        LuaScriptMgr lua = BootLua();
+        HashSet<object> reachable = new HashSet<object>(lua.DoString(@"
+            local found, seen = {}, {}
+            local function walk(t)
+                if seen[t] then return end
+                seen[t] = true
+                for _, v in pairs(t) do
+                    if type(v) == 'table' then walk(v) end
+                end
+                local get = rawget(t, 'GetClassType')
+                if get then found[#found + 1] = get() end
+            end
+            walk(_G)
+            return table.unpack(found)"));
+        Type[] wrapped = typeof(LuaBinder).Assembly.GetTypes()
+            .Select(t => t.GetField("classType", BindingFlags.NonPublic | BindingFlags.Static))
+            .Where(f => f != null && f.DeclaringType.Name.EndsWith("Wrap"))
+            .Select(f => (Type)f.GetValue(null)).ToArray();
+        Assert.True(wrapped.Length > 20);
+        Assert.All(wrapped, type => Assert.Contains(type, reachable));
     }
 
     [Fact]
