@@ -11,6 +11,7 @@ public class GameSystem : MonoBehaviour
 
     public EngineFramework mEngineFramework;
     public NetworkManager mNetworkManager;
+    public MsgCouplingConfig MsgCouplingConfig;
 
     void Awake()
     {
@@ -18,11 +19,13 @@ public class GameSystem : MonoBehaviour
         DontDestroyOnLoad(gameObject);
         mEngineFramework = EngineFramework.Instance;
         mNetworkManager = new NetworkManager();
+        MsgCouplingConfig = new MsgCouplingConfig();
         Debug.Log("GameSystem started");
     }
 
     void Update()
     {
         GameManager.Instance.Update(Time.deltaTime);
+        mNetworkManager.Update(Time.deltaTime);
     }
 }

@@ -6,4 +6,5 @@ using System;
 public class MainPlayer
 {
     public Action onCheckUpdate;
+    public string AccountID;
 }

@@ -224,7 +224,7 @@ public class SocketTCP : IClientSocket
 
     private void TCPConnectCallback(IAsyncResult ar)
     {
-        m_socket.EndConnect(ar);
+        try { m_socket.EndConnect(ar); } catch (Exception) { }
         if (m_socket.Connected)
         {
             m_state = SocketTCP.State.established;
@@ -296,6 +296,7 @@ public class SocketTCP : IClientSocket
         {
             Debug.LogWarningFormat("Socket Exception={0} \r\n {1}", m_Parent.name, ex.ErrorCode);
         }
+        catch (Exception ex) { Debug.LogWarningFormat("Socket closed={0} \r\n {1}", m_Parent.name, ex.Message); }
         finally
         {
         }

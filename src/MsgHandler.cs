@@ -1,0 +1,67 @@
+/*
+ * Message dispatch by message ID. Handlers are registered per ID (several may share one ID and
+ * run in registration order) and HandleMsg runs those of the pack's ID. m_strId names the handler
+ * set in logs ("ls" login, "ps" platform, "gs" game).
+ */
+using System.Collections.Generic;
+using telnorix.proto.msg;
+using UnityEngine;
+
+public class MsgHandler<T>
+{
+    public delegate void Handle(T pack);
+
+    protected string m_strId = string.Empty;
+    protected Dictionary<uint, Handle> m_handlers = new Dictionary<uint, Handle>();
+
+    public void RegisterHandler(uint msgID, Handle handle)
+    {
+        Handle existing;
+        m_handlers.TryGetValue(msgID, out existing);
+        m_handlers[msgID] = existing + handle;
+    }
+
+    public void RegisterHandler(MsgID msgID, Handle handle)
+    {
+        RegisterHandler((uint)msgID, handle);
+    }
+
+    public void UnregisterHandler(uint msgID, Handle handle)
+    {
+        Handle existing;
+        if (!m_handlers.TryGetValue(msgID, out existing)) return;
+        existing -= handle;
+        if (existing == null) m_handlers.Remove(msgID);
+        else m_handlers[msgID] = existing;
+    }
+
+    public void UnregisterHandler(MsgID msgID, Handle handle)
+    {
+        UnregisterHandler((uint)msgID, handle);
+    }
+}
+
+public class MsgHandler : MsgHandler<Pack>
+{
+    /// <summary>Runs the handlers of the pack's message ID; false when it has none.</summary>
+    public virtual bool HandleMsg(Pack pack)
+    {
+        Handle handle;
+        if (!m_handlers.TryGetValue(pack.MessageID, out handle))
+        {
+            Debug.LogWarningFormat("[{0}] no handler for message {1}", m_strId, (MsgID)pack.MessageID);
+            return false;
+        }
+        handle(pack);
+        return true;
+    }
+}
+
+/// <summary>Handlers of the platform server's messages; features register theirs at run time.</summary>
+public class PlatMsgHandler : MsgHandler
+{
+    public PlatMsgHandler()
+    {
+        m_strId = "ps";
+    }
+}

@@ -1,0 +1,203 @@
+/*
+ * Stand-in for the game's servers (login, platform and game server in one small program). It
+ * listens on the end point its setting names, TCP and UDP on the same port: TCP carries the
+ * client's TCP packs (24-byte header, protobuf body, CRC-16), UDP the KcpSharp stand-in's reliable
+ * session carrying UDP packs (8-byte header, body, CRC-16). Each request is answered from what it
+ * carries: a heartbeat with the server's clock, a login (VerifyCDKey) with success and this
+ * server as the platform server when it carries an access token and LOGIN_ACCESS_TOKEN_FAILED when
+ * not, a match input (ClientInput) with the next frame holding that input. Packs with a wrong CRC
+ * are dropped, as the client does.
+ */
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
+using KcpSharp;
+using telnorix.proto.msg;
+
+namespace GameServer
+{
+    public class StandInServer
+    {
+        private readonly TcpListener m_tcp;
+        private readonly AsyncDgramSocket m_udp;
+        private readonly SessionManager m_kcp = new SessionManager(true);
+        private volatile bool m_stopped;
+
+        public StandInServer(IPEndPoint endPoint)
+        {
+            m_tcp = new TcpListener(endPoint);
+            m_tcp.Start();
+            EndPoint = (IPEndPoint)m_tcp.LocalEndpoint;
+            m_udp = new AsyncDgramSocket(EndPoint);
+            m_kcp.EventSessionAccepted += OnSessionAccepted;
+            m_kcp.Attach(m_udp);
+            Task.Run(AcceptLoop);
+        }
+
+        public IPEndPoint EndPoint { get; private set; }
+
+        public void Stop()
+        {
+            m_stopped = true;
+            m_tcp.Stop();
+            m_kcp.Detach(m_udp);
+            m_udp.Close();
+        }
+
+        /// <summary>The answer to one request, or null when the server has none.</summary>
+        private object Answer(MsgID msgId, MemoryStream body, ref uint frameNum, out MsgID replyId)
+        {
+            replyId = msgId;
+            switch (msgId)
+            {
+                case MsgID.HeartbeatID:
+                    ProtoBuf.Serializer.Deserialize<Heartbeat>(body);
+                    return new Heartbeat { server_time = (DateTime.UtcNow - DateTime.UnixEpoch).TotalSeconds };
+                case MsgID.VerifyCDKeyID:
+                    VerifyCDKey login = ProtoBuf.Serializer.Deserialize<VerifyCDKey>(body);
+                    replyId = MsgID.VerifyCDKeyRespID;
+                    VerifyCDKeyResp resp = new VerifyCDKeyResp();
+                    resp.result = (uint)(string.IsNullOrEmpty(login.access_token) ? ErrorID.LOGIN_ACCESS_TOKEN_FAILED : ErrorID.SUCCESS);
+                    if (resp.result == (uint)ErrorID.SUCCESS)
+                    {
+                        resp.plat_ip = EndPoint.Address.ToString();
+                        resp.plat_port = (uint)EndPoint.Port;
+                    }
+                    return resp;
+                case MsgID.ClientInputID:
+                    ClientInput input = ProtoBuf.Serializer.Deserialize<ClientInput>(body);
+                    replyId = MsgID.PlayFrameID;
+                    FrameInfo frame = new FrameInfo { frame_num = ++frameNum };
+                    frame.inputs.Add(input.input);
+                    PlayFrame play = new PlayFrame();
+                    play.frames.Add(frame);
+                    return play;
+            }
+            Console.WriteLine("stand-in server: no answer for {0}", msgId);
+            return null;
+        }
+
+        private static byte[] Serialize(object msg)
+        {
+            MemoryStream stream = new MemoryStream();
+            ProtoBuf.Serializer.NonGeneric.Serialize(stream, msg);
+            return stream.ToArray();
+        }
+
+        private static byte[] WithCrc(byte[] header, byte[] body)
+        {
+            byte[] pack = new byte[header.Length + body.Length + 2];
+            header.CopyTo(pack, 0);
+            body.CopyTo(pack, header.Length);
+            ushort crc = NetworkConn.Crc16(pack, 0, header.Length + body.Length, 0xFFFF);
+            BitConverter.GetBytes(crc).CopyTo(pack, header.Length + body.Length);
+            return pack;
+        }
+
+        private static bool CrcMatches(byte[] pack, int length)
+        {
+            return NetworkConn.Crc16(pack, 0, length - 2, 0xFFFF) == BitConverter.ToUInt16(pack, length - 2);
+        }
+
+        // TCP: header type(4) src(4) msgID(4) length(4) accountID(8), body, CRC(2).
+        private async Task AcceptLoop()
+        {
+            while (!m_stopped)
+            {
+                TcpClient client;
+                try
+                {
+                    client = await m_tcp.AcceptTcpClientAsync();
+                }
+                catch (Exception)
+                {
+                    break;
+                }
+                _ = Task.Run(() => Serve(client));
+            }
+        }
+
+        private async Task Serve(TcpClient client)
+        {
+            uint frameNum = 0;
+            using (client)
+            {
+                NetworkStream stream = client.GetStream();
+                byte[] header = new byte[24];
+                while (!m_stopped && await ReadFully(stream, header, header.Length))
+                {
+                    int length = (int)BitConverter.ToUInt32(header, 12);
+                    byte[] pack = new byte[24 + length + 2];
+                    header.CopyTo(pack, 0);
+                    byte[] rest = new byte[length + 2];
+                    if (!await ReadFully(stream, rest, rest.Length)) break;
+                    rest.CopyTo(pack, 24);
+                    if (!CrcMatches(pack, pack.Length)) continue;
+                    MsgID replyId;
+                    object reply = Answer((MsgID)BitConverter.ToUInt32(header, 8), new MemoryStream(pack, 24, length), ref frameNum, out replyId);
+                    if (reply == null) continue;
+                    byte[] body = Serialize(reply);
+                    byte[] replyHeader = new byte[24];
+                    BitConverter.GetBytes((uint)replyId).CopyTo(replyHeader, 8);
+                    BitConverter.GetBytes((uint)body.Length).CopyTo(replyHeader, 12);
+                    Array.Copy(header, 16, replyHeader, 16, 8);
+                    byte[] bytes = WithCrc(replyHeader, body);
+                    await stream.WriteAsync(bytes, 0, bytes.Length);
+                }
+            }
+        }
+
+        private static async Task<bool> ReadFully(NetworkStream stream, byte[] buffer, int count)
+        {
+            int read = 0;
+            while (read < count)
+            {
+                int n;
+                try
+                {
+                    n = await stream.ReadAsync(buffer, read, count - read);
+                }
+                catch (IOException)
+                {
+                    return false;
+                }
+                if (n == 0) return false;
+                read += n;
+            }
+            return true;
+        }
+
+        // UDP: header = length << 1 | sn << 24 | msgID << 48 (8 bytes), body, CRC(2); one or more
+        // packs in each reliable message.
+        private void OnSessionAccepted(Session session)
+        {
+            uint frameNum = 0;
+            uint sn = 0;
+            session.EventPacketReceivedRcp += sender =>
+            {
+                ArraySegment<byte> message = sender.Receive(true);
+                int offset = 0;
+                while (offset + 10 <= message.Count)
+                {
+                    ulong header = BitConverter.ToUInt64(message.Array, offset);
+                    int length = (int)((header >> 1) & 0x007FFFFF);
+                    if (offset + 8 + length + 2 > message.Count) break;
+                    byte[] pack = new byte[8 + length + 2];
+                    Array.Copy(message.Array, offset, pack, 0, pack.Length);
+                    offset += pack.Length;
+                    if (!CrcMatches(pack, pack.Length)) continue;
+                    MsgID replyId;
+                    object reply = Answer((MsgID)(header >> 48), new MemoryStream(pack, 8, length), ref frameNum, out replyId);
+                    if (reply == null) continue;
+                    byte[] body = Serialize(reply);
+                    ulong replyHeader = ((ulong)body.Length << 1) | ((ulong)(++sn) << 24) | ((ulong)replyId << 48);
+                    byte[] bytes = WithCrc(BitConverter.GetBytes(replyHeader), body);
+                    sender.Send(new ArraySegment<byte>(bytes), true);
+                }
+            };
+        }
+    }
+}

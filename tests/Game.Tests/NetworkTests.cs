@@ -1,0 +1,191 @@
+// Network jobs N1-N5: framing, TCP and UDP connections against the stand-in server, resend after
+// (re)connect, and the virtual in-process game server.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Threading;
+using GameServer;
+using telnorix.proto.msg;
+using UnityEngine;
+using Xunit;
+
+public class NetworkTests : EngineTest
+{
+    private readonly StandInServer server = new StandInServer(new IPEndPoint(IPAddress.Loopback, 0));
+
+    public override void Dispose()
+    {
+        if (GameSystem.Instance != null) GameSystem.Instance.mNetworkManager.ReturnToLogin();
+        server.Stop();
+        base.Dispose();
+    }
+
+    /// <summary>Runs frames, letting real time pass, until done or five seconds are up.</summary>
+    private static bool FramesUntil(Func<bool> done)
+    {
+        DateTime end = DateTime.Now.AddSeconds(5);
+        while (!done() && DateTime.Now < end)
+        {
+            Frames(1);
+            Thread.Sleep(5);
+        }
+        return done();
+    }
+
+    private static byte[] Framed(Pack pack)
+    {
+        ClientGame.CBuffer assembled = pack.Assembly();
+        byte[] bytes = new byte[assembled.Length + 2];
+        Array.Copy(assembled.Bytes, bytes, assembled.Length);
+        BitConverter.GetBytes(NetworkConn.Crc16(bytes, 0, assembled.Length, 0xFFFF)).CopyTo(bytes, assembled.Length);
+        return bytes;
+    }
+
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void PacksDecodeAcrossSplitReadsAndABadCrcIsRefused(bool udp)
+    {
+        Singleton<MainPlayer>.Instance.AccountID = "1001";
+        NetworkConn conn = new NetworkConn(new MsgHandler(), "test", NetworkConnType.eGameServer, udp);
+        byte[] good = Framed(conn.SerializeToPack(0, new Heartbeat { server_time = 12.5 }, MsgID.HeartbeatID));
+        byte[] bad = (byte[])good.Clone();
+        bad[bad.Length - 3] ^= 0x40;
+        byte[] stream = new byte[good.Length * 3];
+        good.CopyTo(stream, 0);
+        bad.CopyTo(stream, good.Length);
+        good.CopyTo(stream, good.Length * 2);
+
+        Assert.Empty(conn.DecodeBuffer(stream, 5));
+        byte[] rest = new byte[stream.Length - 5];
+        Array.Copy(stream, 5, rest, 0, rest.Length);
+        List<Pack> packs = conn.DecodeBuffer(rest, rest.Length);
+
+        Assert.Equal(2, packs.Count);
+        Assert.All(packs, p => Assert.Equal((uint)MsgID.HeartbeatID, p.MessageID));
+        Assert.Equal(12.5, packs[1].Deserialize<Heartbeat>().server_time);
+        if (!udp) Assert.Equal(1001ul, ((PackTCP)packs[0]).AccountID);
+    }
+
+    [Fact]
+    public void GameConnectionOverTcpSendsAndReceivesThroughTheGameSystem()
+    {
+        NetworkManager net = Boot().mNetworkManager;
+        Heartbeat reply = null;
+        net.m_gameMsgHandler.RegisterHandler(MsgID.HeartbeatID, pack => reply = pack.Deserialize<Heartbeat>());
+        net.ConnectToGS("127.0.0.1", server.EndPoint.Port, 0);
+        Assert.True(FramesUntil(() => net.connGS));
+
+        Assert.True(net.m_gameConn.SendPack(0, new Heartbeat(), MsgID.HeartbeatID));
+        Assert.True(FramesUntil(() => reply != null));
+        Assert.True(reply.server_time > 1.6e9);
+    }
+
+    [Fact]
+    public void RequestLeftWaitingByAFailedConnectIsResentOnReconnectAndClearedByItsAnswer()
+    {
+        GameSystem game = Boot();
+        game.MsgCouplingConfig.files["MsgCoupling"]("<Data><Line><RequestId>ClientInputID</RequestId><ResponseId>PlayFrameID</ResponseId><Resend>true</Resend></Line></Data>");
+        SocketTCP.ClearSendPacks();
+        NetworkManager net = game.mNetworkManager;
+        List<NetworkConn.NetworkEvent> events = new List<NetworkConn.NetworkEvent>();
+        PlayFrame frame = null;
+        net.m_gameMsgHandler.RegisterHandler(MsgID.PlayFrameID, pack => frame = pack.Deserialize<PlayFrame>());
+        System.Net.Sockets.TcpListener closed = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+        closed.Start();
+        int closedPort = ((IPEndPoint)closed.LocalEndpoint).Port;
+        closed.Stop();
+
+        net.ConnectToGS("127.0.0.1", closedPort, 0);
+        net.m_gameConn.onNetworkEvent += (conn, evt) => events.Add(evt);
+        Assert.False(net.m_gameConn.SendPack(0, new ClientInput { input = 77 }, MsgID.ClientInputID, true));
+        Assert.True(FramesUntil(() => events.Contains(NetworkConn.NetworkEvent.connectFailed)));
+        Assert.True(net.m_gameConn.TryGetUnhandledMsg(out ResendPack waiting));
+        Assert.Equal((uint)MsgID.ClientInputID, waiting.msgID);
+
+        net.ConnectToGS("127.0.0.1", server.EndPoint.Port, 0);
+        net.m_gameConn.onNetworkEvent += (conn, evt) => events.Add(evt);
+        Assert.True(FramesUntil(() => frame != null));
+        Assert.Equal(new uint[] { 77 }, frame.frames[0].inputs);
+        Assert.Equal(new[] { NetworkConn.NetworkEvent.sendWaitForResponse, NetworkConn.NetworkEvent.connectFailed,
+            NetworkConn.NetworkEvent.connected, NetworkConn.NetworkEvent.sendResponsed }, events);
+        Assert.False(net.m_gameConn.TryGetUnhandledMsg(out waiting));
+    }
+
+    [Fact]
+    public void GameConnectionOverTheUdpSessionDeliversFramesInOrder()
+    {
+        NetworkManager net = Boot().mNetworkManager;
+        net.m_gameConnType = NetworkManager.ProtocolUdp;
+        List<FrameInfo> frames = new List<FrameInfo>();
+        net.m_gameMsgHandler.RegisterHandler(MsgID.PlayFrameID, pack => frames.AddRange(pack.Deserialize<PlayFrame>().frames));
+        net.ConnectToGS("127.0.0.1", server.EndPoint.Port, 5ul << 32);
+        Assert.True(FramesUntil(() => net.connGS));
+
+        for (uint i = 1; i <= 3; i++) net.m_gameConn.SendPack(0, new ClientInput { input = i * 10 }, MsgID.ClientInputID);
+        Assert.True(FramesUntil(() => frames.Count == 3));
+        Assert.Equal(new uint[] { 1, 2, 3 }, frames.ConvertAll(f => f.frame_num));
+        Assert.Equal(new uint[] { 10, 20, 30 }, frames.ConvertAll(f => f.inputs[0]));
+    }
+
+    [Fact]
+    public void LoginServerComesFromTheSettingAndNamesThePlatformServer()
+    {
+        string assets = Path.Combine(Path.GetTempPath(), "net-assets-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(Path.Combine(assets, "StreamingAssets"));
+        File.WriteAllText(Path.Combine(assets, "StreamingAssets", "LoginServer.txt"), "127.0.0.1:" + server.EndPoint.Port);
+        string dataPath = Application.dataPath;
+        Application.dataPath = assets;
+        try
+        {
+            NetworkManager net = Boot().mNetworkManager;
+            List<NetworkConnType> connected = new List<NetworkConnType>();
+            net.onServerConnected += connected.Add;
+            VerifyCDKeyResp resp = null;
+            net.m_loginMsgHandler.RegisterHandler(MsgID.VerifyCDKeyRespID, pack => resp = pack.Deserialize<VerifyCDKeyResp>());
+            net.ConnectToLS();
+            Assert.True(FramesUntil(() => net.m_loginConn.CanSend()));
+            net.m_loginConn.SendPack(0, new VerifyCDKey { open_id = "player", access_token = "token" }, MsgID.VerifyCDKeyID);
+            Assert.True(FramesUntil(() => resp != null));
+            Assert.Equal((uint)ErrorID.SUCCESS, resp.result);
+
+            net.ConnectToPS(resp.plat_ip, (int)resp.plat_port);
+            Assert.True(FramesUntil(() => connected.Count == 2));
+            Assert.True(net.connPlat);
+            Assert.Equal(new[] { NetworkConnType.eLoginServer, NetworkConnType.ePlatformServer }, connected);
+
+            net.ReturnToLogin();
+            Assert.Null(net.m_loginConn);
+            Assert.False(net.connPlat);
+            Assert.Equal(GameSystemSateManager.GameSystemSate.GAME_STATE_LOGIN, GameSystemSateManager.GameState);
+        }
+        finally
+        {
+            Application.dataPath = dataPath;
+            Directory.Delete(assets, true);
+        }
+    }
+
+    [Fact]
+    public void VirtualGameServerConnectionDeliversPacksBothWays()
+    {
+        NetworkManager net = Boot().mNetworkManager;
+        List<string> seen = new List<string>();
+        net.m_gameMsgHandler.RegisterHandler(MsgID.ClientInputID, pack => seen.Add("server got " + pack.Deserialize<ClientInput>().input));
+        net.m_gameMsgHandler.RegisterHandler(MsgID.PlayFrameID, pack => seen.Add("client got " + pack.Deserialize<PlayFrame>().frames[0].frame_num));
+        net.ConnectToVGS(string.Empty, 1);
+        Frames(1);
+        Assert.True(net.connGS);
+
+        VirtualNetworkConnSimple conn = (VirtualNetworkConnSimple)net.m_gameConn;
+        conn.SendPack(0, new ClientInput { input = 3 }, MsgID.ClientInputID);
+        conn.ServerUpdate();
+        PlayFrame frame = new PlayFrame();
+        frame.frames.Add(new FrameInfo { frame_num = 9 });
+        conn.ServerSendPack(0, frame, MsgID.PlayFrameID);
+        Assert.Equal(new[] { "server got 3" }, seen);
+        Frames(1);
+        Assert.Equal(new[] { "server got 3", "client got 9" }, seen);
+    }
+}
