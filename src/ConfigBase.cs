@@ -8,7 +8,7 @@ using System.Collections.Generic;
 
 public class ConfigBase
 {
-    public readonly Dictionary<string, Action<string>> files = new Dictionary<string, Action<string>>();
+    private readonly Dictionary<string, Action<string>> files = new Dictionary<string, Action<string>>();
 
     protected void RegisterFile(string name, Action<string> reader)
     {

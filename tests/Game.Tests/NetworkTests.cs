@@ -86,7 +86,7 @@ public class NetworkTests : EngineTest
     public void RequestLeftWaitingByAFailedConnectIsResentOnReconnectAndClearedByItsAnswer()
     {
         GameSystem game = Boot();
-        game.MsgCouplingConfig.files["MsgCoupling"]("<Data><Line><RequestId>ClientInputID</RequestId><ResponseId>PlayFrameID</ResponseId><Resend>true</Resend></Line></Data>");
+        game.MsgCouplingConfig.mapMsgs[MsgID.ClientInputID] = new MsgCouplingConfig.Item { responses = new List<MsgID> { MsgID.PlayFrameID }, resendOnReconn = true };
         SocketTCP.ClearSendPacks();
         NetworkManager net = game.mNetworkManager;
         List<NetworkConn.NetworkEvent> events = new List<NetworkConn.NetworkEvent>();
