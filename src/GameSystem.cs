@@ -12,6 +12,7 @@ public class GameSystem : MonoBehaviour
     public EngineFramework mEngineFramework;
     public NetworkManager mNetworkManager;
     public LuaScriptMgr mLuaScriptMgr;
+    public MsgCouplingConfig MsgCouplingConfig;
 
     void Awake()
     {
@@ -21,11 +22,13 @@ public class GameSystem : MonoBehaviour
         mLuaScriptMgr = new LuaScriptMgr();
         LuaBinder.Bind(mLuaScriptMgr.lua.L);
         mNetworkManager = new NetworkManager();
+        MsgCouplingConfig = new MsgCouplingConfig();
         Debug.Log("GameSystem started");
     }
 
     void Update()
     {
         GameManager.Instance.Update(Time.deltaTime);
+        mNetworkManager.Update(Time.deltaTime);
     }
 }
