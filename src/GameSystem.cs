@@ -23,6 +23,7 @@ public class GameSystem : MonoBehaviour
         LuaBinder.Bind(mLuaScriptMgr.lua.L);
         mNetworkManager = new NetworkManager();
         MsgCouplingConfig = new MsgCouplingConfig();
+        JPushSDKManager.Instance.InitJpush();
         Debug.Log("GameSystem started");
     }
 

@@ -2,7 +2,8 @@
  * Stand-ins for uLua's registration records and marker attribute. A LuaMethod names a C# callback
  * of a library; a LuaField pairs a property's getter and setter (null for read-only). The wrappers
  * also name them unqualified, which src/Game.csproj maps here with global using aliases. The
- * callback attribute is a plain marker (needed by AOT runtimes) under each of its spellings.
+ * callback attribute is a plain marker (needed by AOT runtimes); the game declares its unqualified
+ * spelling itself (src/JPush/JPushEvents.cs).
  */
 using System;
 
@@ -39,13 +40,6 @@ namespace LuaInterface
         public MonoPInvokeCallbackAttribute(Type type)
         {
         }
-    }
-}
-
-public class MonoPInvokeCallbackAttribute : LuaInterface.MonoPInvokeCallbackAttribute
-{
-    public MonoPInvokeCallbackAttribute(Type type) : base(type)
-    {
     }
 }
 

@@ -22,6 +22,12 @@ namespace LuaInterface
         {
             lua.RawGetInteger(LuaRegistry.Index, reference);
         }
+
+        /// <summary>Releases the registry reference; the handle is not used afterwards.</summary>
+        public void Dispose()
+        {
+            lua.Unref(LuaRegistry.Index, reference);
+        }
     }
 
     public class LuaTable : LuaBase

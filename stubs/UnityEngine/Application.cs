@@ -106,5 +106,11 @@ namespace UnityEngine
             }
             return null;
         }
+
+        /// <summary>No browser is started here: the address is written to the log.</summary>
+        public static void OpenURL(string url)
+        {
+            Debug.Log("OpenURL " + url);
+        }
     }
 }

@@ -155,5 +155,26 @@ namespace UnityEngine
             EngineLoop.RemoveRoot(this);
             base.OnDestroyObject();
         }
+
+        /// <summary>Calls methodName(value) on each behaviour of this object that has such a method,
+        /// as a native plug-in reaches the game; an exception is logged and the others still run.</summary>
+        public void SendMessage(string methodName, object value)
+        {
+            foreach (Component c in components.ToArray())
+            {
+                System.Reflection.MethodInfo method = c.GetType().GetMethod(methodName,
+                    System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+                    null, new[] { value.GetType() }, null);
+                if (method == null) continue;
+                try
+                {
+                    method.Invoke(c, new[] { value });
+                }
+                catch (System.Reflection.TargetInvocationException e)
+                {
+                    Debug.LogException(e.InnerException);
+                }
+            }
+        }
     }
 }

@@ -1,0 +1,103 @@
+/*
+ * Stand-in for the JPush binding. Init names the GameObject the push service answers; the device's
+ * tags are kept here, and each tag operation is answered to that object as the JSON string
+ * {"sequence":n,"code":0,"tags":[...]} through OnJPushTagOperateResult. No push server is reachable,
+ * so the device never gets a registration ID and no notification ever arrives.
+ */
+using System.Collections.Generic;
+using LitJson;
+using UnityEngine;
+
+namespace JPush
+{
+    public class JPushBinding : MonoBehaviour
+    {
+        private static string receiverName;
+        private static bool debug;
+        private static bool stopped;
+        private static int latestNotificationNumber;
+        private static readonly SortedSet<string> tags = new SortedSet<string>();
+
+        public static void Init(string gameObjectName)
+        {
+            receiverName = gameObjectName;
+            stopped = false;
+        }
+
+        public static void SetDebug(bool enable)
+        {
+            debug = enable;
+        }
+
+        public static string GetRegistrationId()
+        {
+            return string.Empty;
+        }
+
+        public static void RequestPermission()
+        {
+        }
+
+        public static void SetBasicPushNotificationBuilder()
+        {
+        }
+
+        public static void SetLatestNotificationNumber(int maxNumber)
+        {
+            latestNotificationNumber = maxNumber;
+        }
+
+        public static bool IsPushStopped()
+        {
+            return stopped;
+        }
+
+        public static void ResumePush()
+        {
+            stopped = false;
+        }
+
+        public static void SetTags(int sequence, List<string> newTags)
+        {
+            tags.Clear();
+            tags.UnionWith(newTags);
+            AnswerTags(sequence);
+        }
+
+        public static void AddTags(int sequence, List<string> newTags)
+        {
+            tags.UnionWith(newTags);
+            AnswerTags(sequence);
+        }
+
+        public static void DeleteTags(int sequence, List<string> oldTags)
+        {
+            tags.ExceptWith(oldTags);
+            AnswerTags(sequence);
+        }
+
+        public static void CleanTags(int sequence)
+        {
+            tags.Clear();
+            AnswerTags(sequence);
+        }
+
+        public static void GetAllTags(int sequence)
+        {
+            AnswerTags(sequence);
+        }
+
+        private static void AnswerTags(int sequence)
+        {
+            JsonData answer = new JsonData();
+            answer["sequence"] = sequence;
+            answer["code"] = 0;
+            answer["tags"] = new JsonData();
+            answer["tags"].SetJsonType(JsonType.Array);
+            foreach (string tag in tags) answer["tags"].Add(tag);
+            if (debug) Debug.Log("JPush tags: " + answer.ToJson());
+            GameObject receiver = receiverName == null ? null : GameObject.Find(receiverName);
+            if (receiver != null) receiver.SendMessage("OnJPushTagOperateResult", answer.ToJson());
+        }
+    }
+}

@@ -1,0 +1,99 @@
+using System.Collections.Generic;
+using JPush;
+using LitJson;
+using Msdk;
+using SDKManager;
+using UnityEngine;
+using Xunit;
+
+public class SdkTests : EngineTest
+{
+    /// <summary>Receives the push service's answers to tag operations, as the game object would.</summary>
+    private class TagAnswers : MonoBehaviour
+    {
+        public readonly List<JsonData> answers = new List<JsonData>();
+
+        void OnJPushTagOperateResult(string json)
+        {
+            answers.Add(JsonMapper.ToObject(json));
+        }
+    }
+
+    private static TagAnswers ListenToPush()
+    {
+        return GameObject.Find("JPushSDKManager").AddComponent<TagAnswers>();
+    }
+
+    [Fact]
+    public void StartSetsUpPushAndTagsTheDeviceWithItsPlatform()
+    {
+        Boot();
+        TagAnswers push = ListenToPush();
+        JPushEvents.GetAllTagsOfDevice(7);
+        JsonData answer = Assert.Single(push.answers);
+        Assert.Equal(7, (int)answer["sequence"]);
+        Assert.Equal("[\"Android\"]", answer["tags"].ToJson());
+    }
+
+    [Fact]
+    public void TagHelpersSendOnlyNonEmptyTagListsToThePushService()
+    {
+        Boot();
+        TagAnswers push = ListenToPush();
+        JPushEvents.AddDeviceTags(1, new List<string>());
+        JPushEvents.DeletDeviceTags(2, new List<string>());
+        JPushEvents.SetDeviceTags(3, new List<string>());
+        Assert.Empty(push.answers);
+
+        JPushEvents.AddDeviceTags(4, new List<string> { "vip" });
+        JPushEvents.DeletDeviceTags(5, new List<string> { "Android" });
+        Assert.Equal(new[] { 4, 5 }, push.answers.ConvertAll(a => (int)a["sequence"]));
+        Assert.Equal("[\"vip\"]", push.answers[1]["tags"].ToJson());
+    }
+
+    [Fact]
+    public void CallbackStringsAreParsedIntoTheirResultsAndBadTextGivesADefault()
+    {
+        GroupRet group = GroupRet.ParseJson(
+            "{\"flag\":-1,\"desc\":\"no group\",\"errorCode\":221,\"mQQGroupInfo\":{\"groupOpenid\":\"g7\",\"groupKey\":\"k7\"}}");
+        Assert.Equal(-1, group.flag);
+        Assert.Equal("no group", group.desc);
+        Assert.Equal(221, group.errorCode);
+        Assert.Equal("k7", group.mQQGroupInfo.groupKey);
+        Assert.Equal("g7", group.mQQGroupInfo.groupOpenid);
+
+        // A key spelled with the leading underscore fills the same field.
+        Assert.Equal("from-sdk", ShareRet.ParseJson("{\"_extInfo\":\"from-sdk\"}").extInfo);
+
+        GroupRet broken = GroupRet.ParseJson("{\"errorCode\":");
+        Assert.Equal(0, broken.errorCode);
+        Assert.NotNull(broken.mQQGroupInfo);
+        Assert.Equal(string.Empty, ShareRet.ParseJson("not json").extInfo);
+    }
+
+    [Fact]
+    public void CleaningNearbyPersonsClearsTheLuaLocationAndPersonList()
+    {
+        LuaScriptMgr lua = Boot().mLuaScriptMgr;
+        lua.DoString(@"
+            calls = {}
+            NearbyPersonInfo = {
+                CleanLocation = function(self, all) calls[#calls + 1] = 'location ' .. tostring(all) end,
+                CleanNearbyPersons = function(self, all) calls[#calls + 1] = 'persons ' .. tostring(all) end,
+            }");
+        Singleton<SDKLBSManager>.Instance.CleanNearbyPersons();
+        Assert.Equal(new object[] { "location true", "persons true" }, lua.DoString("return calls[1], calls[2]"));
+
+        lua.DoString("NearbyPersonInfo = nil calls = {}");
+        Singleton<SDKLBSManager>.Instance.CleanNearbyPersons();
+        Assert.Equal(new object[] { null }, lua.DoString("return calls[1]"));
+    }
+
+    [Fact]
+    public void CrashReportManagerLeavesAPlatformOtherThanTheIPhone()
+    {
+        GameObject holder = new GameObject("CrashReport", typeof(CrashReportManager));
+        Frames(1);
+        Assert.False(holder);
+    }
+}
