@@ -1,8 +1,11 @@
 /*
  * The program's root component. The host puts it on a GameObject; Awake creates the engine
- * framework that runs coroutines, the Lua state with every wrapper bound, and the network manager,
- * and Update ticks the game manager's event queue every frame.
+ * framework that runs coroutines, the config manager (the Pre tables parsed at once, the other
+ * groups queued to parse over the next frames), the Lua state with every wrapper bound, and the
+ * network manager, and Update ticks the game manager's event queue every frame. The config
+ * properties hand out the tables the config manager loaded.
  */
+using Loader;
 using UnityEngine;
 
 public class GameSystem : MonoBehaviour
@@ -12,17 +15,59 @@ public class GameSystem : MonoBehaviour
     public EngineFramework mEngineFramework;
     public NetworkManager mNetworkManager;
     public LuaScriptMgr mLuaScriptMgr;
-    public MsgCouplingConfig MsgCouplingConfig;
+    public ConfigManager mConfigManager;
+
+    /// <summary>Server time in seconds, as the last heartbeat told it.</summary>
+    public static double mTime;
+
+    public CommonConfig CommonConfig { get { return mConfigManager.GetConfig<CommonConfig>(); } }
+    public ConstStringConfig ConstStringConfigData { get { return mConfigManager.GetConfig<ConstStringConfig>(); } }
+    public MsgCouplingConfig MsgCouplingConfig { get { return mConfigManager.GetConfig<MsgCouplingConfig>(); } }
+    public PlatformPrivilegeConfig PlatformPrivilegeConfig { get { return mConfigManager.GetConfig<PlatformPrivilegeConfig>(); } }
+    public AreaOfCConfig AreaOfCConfig { get { return mConfigManager.GetConfig<AreaOfCConfig>(); } }
+    public QualifyingNewerConfig qualifyingNewerConfig { get { return mConfigManager.GetConfig<QualifyingNewerConfig>(); } }
+    public FashionExclusiveConfig fashionExclusiveConfig { get { return mConfigManager.GetConfig<FashionExclusiveConfig>(); } }
+    public RoleShapeConfig RoleShapeConfig { get { return mConfigManager.GetConfig<RoleShapeConfig>(); } }
+    public NPCDataConfig NPCConfigData { get { return mConfigManager.GetConfig<NPCDataConfig>(); } }
+    public SkillConfig SkillConfig { get { return mConfigManager.GetConfig<SkillConfig>(); } }
+    public PractiseConfig PractiseConfig { get { return mConfigManager.GetConfig<PractiseConfig>(); } }
+    public GameModeConfig GameModeConfig { get { return mConfigManager.GetConfig<GameModeConfig>(); } }
+    public BaseDataConfig RoleBaseConfigData2 { get { return mConfigManager.GetConfig<BaseDataConfig>(); } }
+    public AppStoreCmtConfig AppStoreCmtConfig { get { return mConfigManager.GetConfig<AppStoreCmtConfig>(); } }
+    public ReturnBackConfig returnBackConfig { get { return mConfigManager.GetConfig<ReturnBackConfig>(); } }
+    public PushConfig pushConfig { get { return mConfigManager.GetConfig<PushConfig>(); } }
+    public VipPrivilegeConfig VipPrivilegeConfig { get { return mConfigManager.GetConfig<VipPrivilegeConfig>(); } }
+    public GoodsConfig GoodsConfigData { get { return mConfigManager.GetConfig<GoodsConfig>(); } }
+    public GoalShowConfig goalShowConfig { get { return mConfigManager.GetConfig<GoalShowConfig>(); } }
+    public AwardPackDataConfig AwardPackConfigData { get { return mConfigManager.GetConfig<AwardPackDataConfig>(); } }
+    public FirstBoxWinConfig FirstBoxWinConfig { get { return mConfigManager.GetConfig<FirstBoxWinConfig>(); } }
+    public CreditConfig CreditConfig { get { return mConfigManager.GetConfig<CreditConfig>(); } }
+    public MatchEffectConfig MatchEffectConfig { get { return mConfigManager.GetConfig<MatchEffectConfig>(); } }
+    public SceneConfig SceneConfig { get { return mConfigManager.GetConfig<SceneConfig>(); } }
+    public MatchSoundConfig matchSoundConfig { get { return mConfigManager.GetConfig<MatchSoundConfig>(); } }
+    public MatchPointsConfig MatchPointsConfig { get { return mConfigManager.GetConfig<MatchPointsConfig>(); } }
+    public ShootSolutionManager shootSolutionManager { get { return mConfigManager.GetConfig<ShootSolutionManager>(); } }
+    public SceneDynamicADConfig SceneDynamicADConfig { get { return mConfigManager.GetConfig<SceneDynamicADConfig>(); } }
+    public MatchCustomMsgConfig matchCustomMsgConfig { get { return mConfigManager.GetConfig<MatchCustomMsgConfig>(); } }
+    public RoleAudioMsgConfig roleAudioMsgConfig { get { return mConfigManager.GetConfig<RoleAudioMsgConfig>(); } }
+    public ShareConfig ShareConfig { get { return mConfigManager.GetConfig<ShareConfig>(); } }
 
     void Awake()
     {
         Instance = this;
         DontDestroyOnLoad(gameObject);
         mEngineFramework = EngineFramework.Instance;
+        ClientConfigCustomizer customizer = new ClientConfigCustomizer();
+        mConfigManager = ConfigManager.Instance;
+        mConfigManager.Init(customizer, customizer);
+        mConfigManager.ParseGroupSync(EnumConfigGroup.Pre);
+        mConfigManager.QueueParseGroupAsync(EnumConfigGroup.Common);
+        mConfigManager.QueueParseGroupAsync(EnumConfigGroup.Hall);
+        mConfigManager.QueueParseGroupAsync(EnumConfigGroup.Match);
+        mConfigManager.QueueParseGroupAsync(EnumConfigGroup.Action);
         mLuaScriptMgr = new LuaScriptMgr();
         LuaBinder.Bind(mLuaScriptMgr.lua.L);
         mNetworkManager = new NetworkManager();
-        MsgCouplingConfig = new MsgCouplingConfig();
         Debug.Log("GameSystem started");
     }
 

@@ -20,7 +20,7 @@ public static class LuaTool
     /// <summary>
     /// c#对象转LuaTable
     /// </summary>
-    public static LuaTable GetLuaTable<T>(T obj)
+    public static LuaTable GetLuaTable<T>(this T obj)
     {
         return ObjectToLuaTable(obj);
     }

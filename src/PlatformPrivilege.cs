@@ -13,6 +13,7 @@ using UnityEngine;
 using System.IO;
 using telnorix.proto.msg;
 using telnorix.proto.config;
+using MatchType = telnorix.proto.msg.MatchType;
 
 public class PlatformPrivilegeData
 {

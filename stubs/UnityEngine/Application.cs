@@ -20,6 +20,7 @@ namespace UnityEngine
         LinuxPlayer = 13,
         LinuxEditor = 16,
         WebGLPlayer = 17,
+        WindowsWebPlayer = 5,
     }
 
     public static class Application

@@ -3,6 +3,7 @@
  * path without extension, the way the engine finds an asset.
  */
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Text;
 
@@ -74,6 +75,20 @@ namespace UnityEngine
         public static AsyncOperation UnloadUnusedAssets()
         {
             return new AsyncOperation { isDone = true, progress = 1f };
+        }
+
+        /// <summary>Every asset of type T in the folder under Assets/Resources.</summary>
+        public static T[] LoadAll<T>(string path) where T : Object
+        {
+            List<T> found = new List<T>();
+            string dir = Path.Combine(Application.dataPath, "Resources", path.Replace('\\', '/'));
+            if (!Directory.Exists(dir)) return found.ToArray();
+            foreach (string file in Directory.GetFiles(dir))
+            {
+                T asset = Load<T>(Path.Combine(path, Path.GetFileNameWithoutExtension(file)));
+                if (asset != null) found.Add(asset);
+            }
+            return found.ToArray();
         }
     }
 }

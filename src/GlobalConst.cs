@@ -1,0 +1,56 @@
+/*
+ * Game-wide settings. Most are copied from the Common config table when loading is done
+ * (ClientConfigCustomizer.OnComplete), so code reads them here instead of querying the table.
+ */
+using UnityEngine;
+
+public class GlobalConst
+{
+    /// <summary>Tables are read from their tab-separated text form.</summary>
+    public static bool IS_READ_TXT_CONFIG
+    {
+        get { return CoreConst.IS_READ_TXT_CONFIG; }
+    }
+
+    /// <summary>Folder of the asset bundles, under StreamingAssets or the persistent data path.</summary>
+    public static string AssetBundlePath = "AssetBundles";
+
+    /// <summary>Where the game keeps what it downloads, and its folder for this platform.</summary>
+    public static string PersistentDataPath
+    {
+        get { return Application.persistentDataPath; }
+    }
+
+    public static string GamePlatPath
+    {
+        get { return Application.platform.ToString(); }
+    }
+
+    // Goods ids of the currencies and experience kinds.
+    public static uint DIAMOND_ID;
+    public static uint GOLD_ID;
+    public static uint HONOR_ID;
+    public static uint HP_ID;
+    public static uint TEAM_EXP_ID;
+    public static uint ROLE_EXP_ID;
+    public static uint PRESTIGE_ID;
+    public static uint REPUTATION_ID;
+
+    /// <summary>Colours of the goods qualities 1 to 5.</summary>
+    public static Color[] QUALITY_COLOR = new Color[5];
+
+    public static bool IS_GUIDE;
+    public static bool IS_DEBUG_START_GUIDE;
+    public static uint IS_FASHION_OPEN;
+    public static bool IS_ENABLE_TALKING_DATA;
+
+    /// <summary>Hours between which the challenge PVP is open.</summary>
+    public static uint CHALLENGE_OPEN;
+    public static uint CHALLENGE_CLOSE;
+    public static uint QUALIFYING_TIMES;
+    public static string GShOOTSEQUENCE;
+    public static uint GPRACRICECD;
+    public static uint MAX_QUALITY_NUM;
+    public static uint PVP_VALID_LATENCY;
+    public static string SHOOTCARD_DIAMOND;
+}

@@ -1,0 +1,10 @@
+// Namespaces that the config files import (using) and take no type from; declared so that those
+// imports resolve.
+namespace fogs.engine { }
+namespace Fogs.GameConfig { }
+namespace Games.LobbyModule { }
+namespace DataAccess { }
+namespace DataRow { }
+namespace DataTable { }
+namespace UnityEngine.UI { }
+namespace UnityEngine.U2D { }

@@ -1,0 +1,14 @@
+/*
+ * Stand-in for the BetterStreamingAssets plug-in, which reads files under StreamingAssets by a path
+ * relative to that folder; here they are plain files under Application.streamingAssetsPath.
+ */
+using System.IO;
+using UnityEngine;
+
+public static class BetterStreamingAssets
+{
+    public static string ReadAllText(string path)
+    {
+        return File.ReadAllText(Path.Combine(Application.streamingAssetsPath, path));
+    }
+}

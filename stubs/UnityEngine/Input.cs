@@ -1,0 +1,26 @@
+/*
+ * Stand-in for UnityEngine.Input's keyboard: there is no keyboard, so the host or a test presses a
+ * key with PressKey (the stand-in's own driver, no such member in the engine) and GetKeyDown is
+ * true for that key during the next frame only, as the engine reports a key going down.
+ */
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public static class Input
+    {
+        private static readonly Dictionary<KeyCode, int> downFrame = new Dictionary<KeyCode, int>();
+
+        /// <summary>Presses key so that it goes down in the next frame.</summary>
+        public static void PressKey(KeyCode key)
+        {
+            downFrame[key] = Time.frameCount + 1;
+        }
+
+        public static bool GetKeyDown(KeyCode key)
+        {
+            int frame;
+            return downFrame.TryGetValue(key, out frame) && frame == Time.frameCount;
+        }
+    }
+}
