@@ -1,7 +1,8 @@
 /*
  * Stand-ins for NGUI's UIPanel (a draw layer ordered by depth), UICamera (the camera that takes UI
- * input) and NGUITools' panel ordering: BringForward raises the panels under an object above all
- * others, NormalizePanelDepths renumbers every panel's depth 0, 1, 2... in the same order.
+ * input and notifies the object it hits) and NGUITools' panel ordering: BringForward raises the
+ * panels under an object above all others, NormalizePanelDepths renumbers every panel's depth 0, 1,
+ * 2... in the same order.
  */
 using System;
 using System.Linq;
@@ -14,6 +15,16 @@ public class UIPanel : MonoBehaviour
 
 public class UICamera : MonoBehaviour
 {
+    /// <summary>Sends an input event (such as "OnClick") to the behaviours of the object that gets it.</summary>
+    public static void Notify(GameObject go, string funcName, object obj)
+    {
+        if (go == null) return;
+        foreach (MonoBehaviour b in go.GetComponents<MonoBehaviour>())
+        {
+            System.Reflection.MethodInfo method = b.GetType().GetMethod(funcName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+            if (method != null) method.Invoke(b, null);
+        }
+    }
 }
 
 public static class NGUITools

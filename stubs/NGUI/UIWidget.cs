@@ -1,11 +1,22 @@
 /*
- * Stand-ins for NGUI's widgets: the base widget, the sprite base with its fill directions and the
+ * Stand-ins for NGUI's widgets: the base widget (its depth, and pixel-perfect placing), the sprite base with its fill directions and the
  * label with its text effects. Nothing is drawn.
  */
 using UnityEngine;
 
 public class UIWidget : MonoBehaviour
 {
+    /// <summary>Draw order within the panel.</summary>
+    public int depth;
+
+    /// <summary>Puts the widget on whole pixels at a scale of one pixel a unit.</summary>
+    public virtual void MakePixelPerfect()
+    {
+        Vector3 p = transform.localPosition;
+        transform.localPosition = new Vector3(Mathf.Round(p.x), Mathf.Round(p.y), Mathf.Round(p.z));
+        Vector3 s = transform.localScale;
+        transform.localScale = new Vector3(Mathf.Sign(s.x), Mathf.Sign(s.y), 1f);
+    }
 }
 
 public class UIBasicSprite : UIWidget

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using telnorix.proto.msg;
+using UnityEngine;
 using Xunit;
 
 public class ConfigTablesTests : EngineTest
@@ -542,5 +543,43 @@ public class ConfigTablesTests : EngineTest
         Assert.Equal(new[] { 1u, 2u }, corps.GetChampionshipsSeasonAwardByRanking(5).ConvertAll(a => a.award_id));
         Assert.Empty(corps.GetChampionshipsSeasonAwardByRanking(11));
         Assert.Equal(100u, ((KeyValueData)corps.GetRankAwardsByRanking(5)[1]).value);
+    }
+
+    private static GameObject Child(GameObject parent, string name)
+    {
+        GameObject go = new GameObject(name);
+        go.transform.SetParent(parent.transform);
+        return go;
+    }
+
+    [Fact]
+    public void CountryFlagsPopupShowsTheAreasCountriesAboveItsPanelAndCloses()
+    {
+        GameObject root = new GameObject("CountriesIcon");
+        root.AddComponent<UIPanel>().depth = 3;
+        GameObject bg = Child(root, "Bg");
+        bg.AddComponent<UISprite>().depth = 4;
+        GameObject sv = Child(bg, "sv");
+        sv.AddComponent<UIPanel>();
+        sv.AddComponent<UIScrollView>();
+        GameObject grid = Child(sv, "Grid");
+        grid.AddComponent<UIGrid>();
+        GameObject close = Child(root, "closeBtn");
+        CountriesIcon popup = root.AddComponent<CountriesIcon>();
+        popup.areadata = GameSystem.Instance.AreaOfCConfig.GetListByKey(1, "asia");
+        popup.createPos = new Vector3(10f, 20f, 0f);
+        Frames(1);
+
+        Assert.Equal(4, sv.GetComponent<UIPanel>().depth);
+        Assert.Equal(new Vector3(10f, 20f, 0f), root.transform.position);
+        Assert.Equal(2, grid.transform.childCount);
+        UISprite hk = grid.transform.GetChild(1).GetComponent<UISprite>();
+        Assert.Equal("HK", hk.spriteName);
+        Assert.Equal(5, hk.depth);
+        Assert.Equal(new Vector3(200f, 0f, 0f), hk.transform.localPosition);
+
+        UICamera.Notify(close, "OnClick", null);
+        Frames(1);
+        Assert.True(root == null);
     }
 }

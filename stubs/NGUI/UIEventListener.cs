@@ -1,0 +1,24 @@
+/*
+ * Stand-in for NGUI's event listener: a component that hands the input events its object gets
+ * (here the click) to delegates.
+ */
+using UnityEngine;
+
+public class UIEventListener : MonoBehaviour
+{
+    public delegate void VoidDelegate(GameObject go);
+
+    public VoidDelegate onClick;
+
+    void OnClick()
+    {
+        if (onClick != null) onClick(gameObject);
+    }
+
+    public static UIEventListener Get(GameObject go)
+    {
+        UIEventListener listener = go.GetComponent<UIEventListener>();
+        if (listener == null) listener = go.AddComponent<UIEventListener>();
+        return listener;
+    }
+}
