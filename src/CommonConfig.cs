@@ -47,6 +47,15 @@ public class CommonConfig : ConfigBase
         return value;
     }
 
+    /// <summary>False, leaving value 0, when the key is unknown or its value is no number.</summary>
+    public bool GetFloat(string key, out float value)
+    {
+        CheckState();
+        string text;
+        value = 0f;
+        return configs.TryGetValue(key, out text) && float.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out value);
+    }
+
     public IM.Number GetNumber(string key)
     {
         string value = GetString(key);

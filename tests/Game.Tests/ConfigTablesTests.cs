@@ -91,6 +91,9 @@ public class ConfigTablesTests : EngineTest
         Assert.Equal("12&20", common.GetString("gChallengePVPOpenTime2"));
         Assert.Equal(300u, common.GetUInt("gPVPValidLatency"));
         Assert.Equal(0.5f, common.GetFloat("gUIWaitDelay"));
+        Assert.True(common.GetFloat("AudioVolumeFadeTime", out float fade));
+        Assert.Equal(0.5f, fade);
+        Assert.False(common.GetFloat("gLoadingBg", out fade));
         Assert.Equal(1250, common.GetNumber("gBlockRateAdjust_KeyMatched").raw);
         Assert.Equal("", common.GetString("gCommentedOut"));
         Assert.Equal(0u, common.GetUInt("nothing"));
