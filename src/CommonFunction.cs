@@ -4,6 +4,7 @@
  */
 using System;
 using System.Globalization;
+using UnityEngine;
 
 public class CommonFunction
 {
@@ -39,5 +40,20 @@ public class CommonFunction
     public static string GetLocaleString(string key)
     {
         return Locale.Instance.GetLocaleString(key);
+    }
+
+    /// <summary>Shows a message box, a "PopupMessage" object whose Window/Message label holds the
+    /// text, under the UI's base panel (or the scene root while there is no UI yet).</summary>
+    public static LuaComponent ShowPopupMsg(string msg)
+    {
+        GameObject box = new GameObject("PopupMessage", typeof(LuaComponent));
+        GameObject window = new GameObject("Window");
+        window.transform.SetParent(box.transform);
+        GameObject message = new GameObject("Message", typeof(UILabel));
+        message.transform.SetParent(window.transform);
+        message.GetComponent<UILabel>().text = msg;
+        GameObject basePanel = UIManager.Instance.m_uiRootBasePanel;
+        if (basePanel != null) box.transform.SetParent(basePanel.transform);
+        return box.GetComponent<LuaComponent>();
     }
 }

@@ -69,6 +69,7 @@ public class GameSystem : MonoBehaviour
         LuaBinder.Bind(mLuaScriptMgr.lua.L);
         mNetworkManager = new NetworkManager();
         JPushSDKManager.Instance.InitJpush();
+        Singleton<LimitLogin>.Instance.Init();
         Debug.Log("GameSystem started");
     }
 
@@ -76,5 +77,11 @@ public class GameSystem : MonoBehaviour
     {
         GameManager.Instance.Update(Time.deltaTime);
         mNetworkManager.Update(Time.deltaTime);
+        Singleton<LimitLogin>.Instance.OnUpdate();
+    }
+
+    void OnApplicationQuit()
+    {
+        Singleton<LimitLogin>.Instance.OnApplicationQuit();
     }
 }

@@ -39,4 +39,6 @@ public class UILabel : UIWidget
         Shadow,
         Outline,
     }
+
+    public string text;
 }

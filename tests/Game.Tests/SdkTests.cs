@@ -3,6 +3,7 @@ using JPush;
 using LitJson;
 using Msdk;
 using SDKManager;
+using telnorix.proto.msg;
 using UnityEngine;
 using Xunit;
 
@@ -87,6 +88,84 @@ public class SdkTests : EngineTest
         lua.DoString("NearbyPersonInfo = nil calls = {}");
         Singleton<SDKLBSManager>.Instance.CleanNearbyPersons();
         Assert.Equal(new object[] { null }, lua.DoString("return calls[1]"));
+    }
+
+    private static LimitLogin FreshLimitLogin()
+    {
+        LimitLogin limit = Singleton<LimitLogin>.Instance;
+        limit.MakeZeroCount();
+        return limit;
+    }
+
+    private static UILabel Countdown()
+    {
+        return GameObject.Find("PopupMessage").transform.FindChild("Window/Message").GetComponent<UILabel>();
+    }
+
+    [Fact]
+    public void ThreeCountedLoginFailuresLockLoginForTenSecondsWithACountdown()
+    {
+        Boot();
+        LimitLogin limit = FreshLimitLogin();
+        limit.OnLoginFail(ErrorID.LOGIN_QUEUE);
+        limit.OnLoginFail(ErrorID.LOGIN_SERVER_BUSY);
+        limit.OnLoginFail(ErrorID.ACCOUNT_FROZEN);
+        Assert.False(limit.CheckIsFailCountOut());
+
+        limit.OnLoginFail(ErrorID.LOGIN_SERVER_BUSY);
+        Assert.True(limit.CheckIsFailCountOut());
+        UILabel countdown = Countdown();
+        Frames(1);
+        Assert.Equal("Log in again in 9 s", countdown.text);
+        Frames(301);
+        Assert.Equal("You can log in again.", countdown.text);
+        Assert.False(limit.CheckIsFailCountOut());
+    }
+
+    [Fact]
+    public void OnlyEveryThirdFailureLocksAndLaterLocksLastFiveMinutes()
+    {
+        Boot();
+        LimitLogin limit = FreshLimitLogin();
+        for (int i = 0; i < 3; i++) limit.OnLoginFail(ErrorID.LOGIN_SERVER_BUSY);
+        Frames(301);
+        limit.OnLoginFail(ErrorID.LOGIN_SERVER_BUSY);
+        limit.OnLoginFail(ErrorID.LOGIN_SERVER_BUSY);
+        Assert.False(limit.CheckIsFailCountOut());
+
+        limit.OnLoginFail(ErrorID.LOGIN_SERVER_BUSY);
+        Assert.True(limit.CheckIsFailCountOut());
+        Frames(1);
+        Assert.Equal("Log in again in 4 min 59 s", Countdown().text);
+        limit.MakeZeroCount();
+        Assert.False(limit.CheckIsFailCountOut());
+    }
+
+    [Fact]
+    public void ALockIsKeptAcrossARestartUntilItIsCleared()
+    {
+        Boot();
+        LimitLogin limit = FreshLimitLogin();
+        for (int i = 0; i < 3; i++) limit.OnLoginFail(ErrorID.LOGIN_SERVER_BUSY);
+        limit.OnApplicationQuit();
+
+        Restart();
+        limit = Singleton<LimitLogin>.Instance;
+        Assert.True(limit.CheckIsFailCountOut());
+        Frames(330);
+        Assert.False(limit.CheckIsFailCountOut());
+
+        for (int i = 0; i < 3; i++) limit.OnLoginFail(ErrorID.LOGIN_SERVER_BUSY);
+        limit.MakeZeroCount();
+        Restart();
+        Assert.False(Singleton<LimitLogin>.Instance.CheckIsFailCountOut());
+    }
+
+    private static void Restart()
+    {
+        EngineLoop.Reset();
+        Singleton<LimitLogin>.Instance.Destroy();
+        Boot();
     }
 
     [Fact]

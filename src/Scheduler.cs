@@ -1,0 +1,43 @@
+/*
+ * Runs callbacks after a delay in game time, once or again every delay, from its own Update. A
+ * timer is known by its callback, so RemoveTimer with the same delegate takes it back.
+ */
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+public class Scheduler : MonoSingleton<Scheduler>
+{
+    private class Timer
+    {
+        public float delay;
+        public float left;
+        public bool repeat;
+        public Action callback;
+    }
+
+    private readonly List<Timer> timers = new List<Timer>();
+
+    public void AddTimer(float delay, bool repeat, Action callback)
+    {
+        timers.Add(new Timer { delay = delay, left = delay, repeat = repeat, callback = callback });
+    }
+
+    public void RemoveTimer(Action callback)
+    {
+        timers.RemoveAll(t => t.callback == callback);
+    }
+
+    void Update()
+    {
+        foreach (Timer timer in timers.ToArray())
+        {
+            if (!timers.Contains(timer)) continue;
+            timer.left -= Time.deltaTime;
+            if (timer.left > 0f) continue;
+            if (timer.repeat) timer.left += timer.delay;
+            else timers.Remove(timer);
+            timer.callback();
+        }
+    }
+}
