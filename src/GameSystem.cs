@@ -69,6 +69,7 @@ public class GameSystem : MonoBehaviour
         LuaBinder.Bind(mLuaScriptMgr.lua.L);
         mNetworkManager = new NetworkManager();
         JPushSDKManager.Instance.InitJpush();
+        new GameObject("CrashReportManager", typeof(CrashReportManager));
         Singleton<LimitLogin>.Instance.Init();
         Debug.Log("GameSystem started");
     }

@@ -169,10 +169,12 @@ public class SdkTests : EngineTest
     }
 
     [Fact]
-    public void CrashReportManagerLeavesAPlatformOtherThanTheIPhone()
+    public void CrashReportHookStartsWithTheGameAndLeavesAPlatformOtherThanTheIPhone()
     {
-        GameObject holder = new GameObject("CrashReport", typeof(CrashReportManager));
+        Boot();
+        Assert.NotNull(Object.FindObjectOfType<CrashReportManager>());
         Frames(1);
-        Assert.False(holder);
+        Assert.Null(GameObject.Find("CrashReportManager"));
+        Assert.NotNull(GameSystem.Instance);
     }
 }
