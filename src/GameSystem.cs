@@ -1,7 +1,7 @@
 /*
  * The program's root component. The host puts it on a GameObject; Awake creates the engine
- * framework that runs coroutines and the network manager, and Update ticks the game manager's
- * event queue every frame.
+ * framework that runs coroutines, the Lua state with every wrapper bound, and the network manager,
+ * and Update ticks the game manager's event queue every frame.
  */
 using UnityEngine;
 
@@ -11,6 +11,7 @@ public class GameSystem : MonoBehaviour
 
     public EngineFramework mEngineFramework;
     public NetworkManager mNetworkManager;
+    public LuaScriptMgr mLuaScriptMgr;
     public MsgCouplingConfig MsgCouplingConfig;
 
     void Awake()
@@ -18,6 +19,8 @@ public class GameSystem : MonoBehaviour
         Instance = this;
         DontDestroyOnLoad(gameObject);
         mEngineFramework = EngineFramework.Instance;
+        mLuaScriptMgr = new LuaScriptMgr();
+        LuaBinder.Bind(mLuaScriptMgr.lua.L);
         mNetworkManager = new NetworkManager();
         MsgCouplingConfig = new MsgCouplingConfig();
         Debug.Log("GameSystem started");
