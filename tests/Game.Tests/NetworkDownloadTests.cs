@@ -1,6 +1,7 @@
 // Network job N6: HTTP GET as text and bytes against a loopback HTTP server, and the FTP upload
 // with rename against Debian's pyftpdlib server on loopback (.ci/run installs python3-pyftpdlib).
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -11,7 +12,46 @@ using Xunit;
 
 public class NetworkDownloadTests : EngineTest
 {
-    private static int FreePort()
+    /// <summary>An HTTP server on loopback that serves the bytes of files by path, 404 for others.</summary>
+    public class LoopbackHttp : IDisposable
+    {
+        public readonly Dictionary<string, byte[]> files = new Dictionary<string, byte[]>();
+        public readonly string prefix = "http://127.0.0.1:" + FreePort() + "/";
+        private readonly HttpListener listener = new HttpListener();
+
+        public LoopbackHttp()
+        {
+            listener.Prefixes.Add(prefix);
+            listener.Start();
+            new Thread(Serve) { IsBackground = true }.Start();
+        }
+
+        private void Serve()
+        {
+            while (true)
+            {
+                HttpListenerContext ctx;
+                try { ctx = listener.GetContext(); }
+                catch (Exception) { return; }
+                byte[] body;
+                lock (files) files.TryGetValue(ctx.Request.Url.AbsolutePath, out body);
+                ctx.Response.StatusCode = body != null ? 200 : 404;
+                if (body != null)
+                {
+                    ctx.Response.ContentLength64 = body.Length;
+                    ctx.Response.OutputStream.Write(body, 0, body.Length);
+                }
+                ctx.Response.Close();
+            }
+        }
+
+        public void Dispose()
+        {
+            listener.Close();
+        }
+    }
+
+    public static int FreePort()
     {
         TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
         probe.Start();
@@ -30,45 +70,22 @@ public class NetworkDownloadTests : EngineTest
     [Fact]
     public void HttpGetReturnsTextOrBytesAndReportsAMissingPage()
     {
-        string prefix = "http://127.0.0.1:" + FreePort() + "/";
-        HttpListener listener = new HttpListener();
-        listener.Prefixes.Add(prefix);
-        listener.Start();
         byte[] payload = Encoding.UTF8.GetBytes("ResVersion 7 · ok");
-        Thread serve = new Thread(() =>
+        using (LoopbackHttp http = new LoopbackHttp())
         {
-            for (int i = 0; i < 3; i++)
-            {
-                HttpListenerContext ctx = listener.GetContext();
-                ctx.Response.StatusCode = ctx.Request.Url.AbsolutePath == "/list.txt" ? 200 : 404;
-                if (ctx.Response.StatusCode == 200)
-                {
-                    ctx.Response.ContentLength64 = payload.Length;
-                    ctx.Response.OutputStream.Write(payload, 0, payload.Length);
-                }
-                ctx.Response.Close();
-            }
-        });
-        serve.Start();
-        try
-        {
+            http.files["/list.txt"] = payload;
             HttpHelper.AsyncOp called = null;
-            HttpHelper.AsyncOp text = Wait(new HttpHelper(op => called = op).GetResponseAsync(prefix + "list.txt"));
+            HttpHelper.AsyncOp text = Wait(new HttpHelper(op => called = op).GetResponseAsync(http.prefix + "list.txt"));
             Assert.Equal(string.Empty, text.Error);
             Assert.Equal("ResVersion 7 · ok", text.Content);
             Assert.Same(text, called);
 
-            HttpHelper.AsyncOp bytes = Wait(new HttpHelper().GetResponseBufferAsync(prefix + "list.txt"));
+            HttpHelper.AsyncOp bytes = Wait(new HttpHelper().GetResponseBufferAsync(http.prefix + "list.txt"));
             Assert.Equal(payload, bytes.Buffer);
 
-            HttpHelper.AsyncOp missing = Wait(new HttpHelper().GetResponseAsync(prefix + "none.txt"));
+            HttpHelper.AsyncOp missing = Wait(new HttpHelper().GetResponseAsync(http.prefix + "none.txt"));
             Assert.Contains("404", missing.Error);
             Assert.Equal(string.Empty, missing.Content);
-        }
-        finally
-        {
-            serve.Join(5000);
-            listener.Close();
         }
     }
 
