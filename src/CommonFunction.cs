@@ -4,6 +4,7 @@
  */
 using System;
 using System.Globalization;
+using System.IO;
 
 public class CommonFunction
 {
@@ -39,5 +40,13 @@ public class CommonFunction
     public static string GetLocaleString(string key)
     {
         return Locale.Instance.GetLocaleString(key);
+    }
+
+    /// <summary>Writes GlobalConst.ResVersion into the version file of the downloaded bundles.</summary>
+    public static void SaveResVersion()
+    {
+        string folder = Path.Combine(GlobalConst.PersistentDataPath, GlobalConst.AssetBundlePath);
+        Directory.CreateDirectory(folder);
+        File.WriteAllText(Path.Combine(folder, GlobalConst.ResVersionFileName), GlobalConst.ResVersion.ToString());
     }
 }

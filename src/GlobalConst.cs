@@ -53,4 +53,13 @@ public class GlobalConst
     public static uint MAX_QUALITY_NUM;
     public static uint PVP_VALID_LATENCY;
     public static string SHOOTCARD_DIAMOND;
+
+    // Version update: the app's version ("major.minor.patch.build"), the PlayerPrefs key that
+    // remembers it, the resource version and its file under the bundle folder, and the URL of the
+    // update list (set by whoever points the client at an update server).
+    public static string AppVersion = Application.version + ".0";
+    public static string APP_VERSION_KEY = "APP_VERSION";
+    public static int ResVersion;
+    public static string ResVersionFileName = "version.txt";
+    public static string Url_Resourcelist = string.Empty;
 }

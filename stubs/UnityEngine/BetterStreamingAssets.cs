@@ -11,4 +11,14 @@ public static class BetterStreamingAssets
     {
         return File.ReadAllText(Path.Combine(Application.streamingAssetsPath, path));
     }
+
+    public static bool FileExists(string path)
+    {
+        return File.Exists(Path.Combine(Application.streamingAssetsPath, path));
+    }
+
+    public static StreamReader OpenText(string path)
+    {
+        return File.OpenText(Path.Combine(Application.streamingAssetsPath, path));
+    }
 }

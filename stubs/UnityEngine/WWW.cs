@@ -16,7 +16,7 @@ namespace UnityEngine
         public WWW(string url)
         {
             this.url = url;
-            string path = url.StartsWith("file://", StringComparison.OrdinalIgnoreCase) ? new Uri(url).LocalPath : url;
+            string path = url.StartsWith("file://", StringComparison.OrdinalIgnoreCase) ? "/" + Uri.UnescapeDataString(url.Substring(7)).TrimStart('/') : url;
             if (url.Contains("://") && !url.StartsWith("file://", StringComparison.OrdinalIgnoreCase))
                 error = "unsupported URL: " + url;
             else if (!File.Exists(path))

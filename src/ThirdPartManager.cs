@@ -1,0 +1,12 @@
+/*
+ * Glue to the platform's network state. IsNetworkRestricted tells whether the user has denied this
+ * app network access (a phone's per-app data setting); a desktop host has no such setting, so the
+ * app is never restricted here.
+ */
+public class ThirdPartManager
+{
+    public static bool IsNetworkRestricted()
+    {
+        return false;
+    }
+}

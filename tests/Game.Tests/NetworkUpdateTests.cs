@@ -1,0 +1,179 @@
+// Network jobs N6 (CDN image downloads) and N7 (version update: version compare, update list,
+// bundle download with MD5 check, zip extraction) against a loopback HTTP server.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Text;
+using ICSharpCode.SharpZipLib.Zip;
+using UnityEngine;
+using Xunit;
+
+public class NetworkUpdateTests : EngineTest
+{
+    private readonly string persistent = Path.Combine(Path.GetTempPath(), "net-update-" + Guid.NewGuid().ToString("N"));
+    private readonly string persistentBefore = Application.persistentDataPath;
+    private readonly NetworkDownloadTests.LoopbackHttp http = new NetworkDownloadTests.LoopbackHttp();
+
+    public NetworkUpdateTests()
+    {
+        Application.persistentDataPath = persistent;
+    }
+
+    public override void Dispose()
+    {
+        http.Dispose();
+        Singleton<CDNActiveFileManager>.Instance.Destroy();
+        Application.persistentDataPath = persistentBefore;
+        if (Directory.Exists(persistent)) Directory.Delete(persistent, true);
+        base.Dispose();
+    }
+
+    private static void Run(IEnumerator routine)
+    {
+        bool done = false;
+        GameSystem.Instance.mEngineFramework.StartCoroutine(Track(routine, () => done = true));
+        Assert.True(FramesUntil(() => done));
+    }
+
+    private static IEnumerator Track(IEnumerator routine, Action done)
+    {
+        while (routine.MoveNext()) yield return routine.Current;
+        done();
+    }
+
+    private static bool FramesUntil(Func<bool> done)
+    {
+        for (int i = 0; i < 500 && !done(); i++)
+        {
+            Frames(1);
+            System.Threading.Thread.Sleep(5);
+        }
+        return done();
+    }
+
+    [Fact]
+    public void CdnImageIsDownloadedOnceLoadsAsATextureAndCacheKeepsOnlyRequestedFiles()
+    {
+        Boot();
+        byte[] image = Encoding.ASCII.GetBytes("PNG-bytes");
+        http.files["/act/banner.png"] = image;
+        CDNActiveFileManager cdn = Singleton<CDNActiveFileManager>.Instance;
+        string stale = Path.Combine(cdn.CDNFolder, "old.png");
+        File.WriteAllBytes(stale, image);
+
+        cdn.DownLoadFile(http.prefix + "act/banner.png");
+        string file = Path.Combine(cdn.CDNFolder, "banner.png");
+        Assert.True(FramesUntil(() => File.Exists(file) && new FileInfo(file).Length == image.Length));
+
+        Texture loaded = null;
+        cdn.LoadTexture(http.prefix + "act/banner.png", t => loaded = t);
+        Assert.True(FramesUntil(() => loaded != null));
+        Assert.Equal(image, ((Texture2D)loaded).rawData);
+
+        bool missingCalled = false;
+        cdn.LoadTexture(http.prefix + "act/none.png", t => missingCalled = t == null);
+        Assert.True(missingCalled);
+
+        cdn.ClearCache();
+        Assert.False(File.Exists(stale));
+        Assert.True(File.Exists(file));
+    }
+
+    private string UpdateList(string allowLowVer)
+    {
+        return "{\"Url\":\"" + http.prefix + "app\",\"Ret\":1,\"AllowLowVer\":\"" + allowLowVer + "\",\"CurrentVer\":\"1.0.9\"," +
+            "\"ResVersion\":\"3\",\"UpdateUrl\":\"" + http.prefix + "res\",\"BundleMD5\":\"b\",\"MapMD5\":\"m\",\"AncientMD5\":\"a\",\"AncientMapMD5\":\"am\",\"DisablePostfix\":\"1\"}";
+    }
+
+    private static List<UpdateStepType> Steps(VersionUpdateManager manager)
+    {
+        List<UpdateStep> steps = manager.GetUpdateStepList() ?? new List<UpdateStep>();
+        return steps.ConvertAll(s => s.Step);
+    }
+
+    [Fact]
+    public void UpdateListForcesAnAppTooOldOtherwiseTheChangedBundlesAreDownloadedAndMd5Checked()
+    {
+        Boot();
+        Locale.Instance.Init();
+        GlobalConst.AppVersion = "1.0.4.17";
+        GlobalConst.ResVersion = 1;
+        GlobalConst.Url_Resourcelist = http.prefix + "list.json";
+        byte[] bundle = Encoding.ASCII.GetBytes("bundle ui v3");
+        string md5 = PackUtils.GetMD5Str(new MemoryStream(bundle));
+        http.files["/res/bundlemap.map.txt"] = Encoding.ASCII.GetBytes("BundleCount:0");
+        http.files["/res/bundlemapmd5.txt"] = new byte[0];
+        http.files["/res/assetbundles.map.txt"] = Encoding.ASCII.GetBytes("ui");
+        http.files["/res/assetbundles.md5.txt"] = Encoding.ASCII.GetBytes("ui.bundle\t" + md5 + "\t" + bundle.Length + "\n");
+        http.files["/res/ui.bundle"] = bundle;
+
+        VersionUpdateManager manager = new VersionUpdateManager();
+        http.files["/list.json"] = Encoding.ASCII.GetBytes(UpdateList("1.0.5"));
+        Run(manager.CheckUpdateInfo());
+        Assert.Equal(new[] { UpdateStepType.ShowTipsMessage }, Steps(manager));
+
+        http.files["/list.json"] = Encoding.ASCII.GetBytes(UpdateList("1.0.3"));
+        Run(manager.CheckUpdateInfo());
+        Assert.Equal(new[] { UpdateStepType.CollectUpdatableBundles }, Steps(manager));
+        Run(manager.CollectUpdatableBundles());
+        Assert.Equal(new[] { UpdateStepType.CheckNetState }, Steps(manager));
+        Assert.True(manager.IsHaveResNeedLoad());
+        Assert.Equal(bundle.Length, manager.GetNeedDownloadSize());
+
+        bool finished = false;
+        manager.OnUpdateFinished = () => finished = true;
+        manager.DownLoadRes();
+        string bundles = Path.Combine(persistent, GlobalConst.AssetBundlePath);
+        Assert.True(finished);
+        Assert.Equal(bundle, File.ReadAllBytes(Path.Combine(bundles, "ui.bundle")));
+        Assert.Equal("3", File.ReadAllText(Path.Combine(bundles, GlobalConst.ResVersionFileName)));
+        Assert.Equal(3, GlobalConst.ResVersion);
+
+        http.files["/res/ui.bundle"] = Encoding.ASCII.GetBytes("tampered bundle");
+        File.Delete(Path.Combine(bundles, PackUtils.ASSETBUNDLES_VERSION_FILE));
+        GlobalConst.ResVersion = 1;
+        Run(manager.CheckUpdateInfo());
+        Run(manager.CollectUpdatableBundles());
+        Steps(manager);
+        finished = false;
+        manager.DownLoadRes();
+        Assert.False(finished);
+        List<UpdateStep> failed = manager.GetUpdateStepList();
+        Assert.Equal(TipsMessage.VersionUpdateFaildCheckCRCError, failed[failed.Count - 1].Parameter);
+    }
+
+    [Fact]
+    public void ZipExtractsIntoTheTargetAndAnEntryLeavingItIsRefused()
+    {
+        string zip = Path.Combine(persistent, "res.zip");
+        Directory.CreateDirectory(persistent);
+        using (ZipOutputStream output = new ZipOutputStream(File.Create(zip)))
+        {
+            foreach (string name in new[] { "lua/main.lua", "Assembly-CSharp.dll" })
+            {
+                output.PutNextEntry(new ZipEntry(name));
+                byte[] data = Encoding.ASCII.GetBytes("content of " + name);
+                output.Write(data, 0, data.Length);
+            }
+        }
+        VersionUpdateManager manager = new VersionUpdateManager();
+        List<float> progress = new List<float>();
+        manager.OnDecompressionPeracent = progress.Add;
+        MethodInfo extract = typeof(VersionUpdateManager).GetMethod("ExtractZip", BindingFlags.NonPublic | BindingFlags.Instance);
+        string target = Path.Combine(persistent, "out");
+
+        Assert.True((bool)extract.Invoke(manager, new object[] { zip, target }));
+        Assert.Equal("content of lua/main.lua", File.ReadAllText(Path.Combine(target, "lua", "main.lua")));
+        Assert.True(manager.ZipContainDLL);
+        Assert.Equal(new[] { 0.5f, 1f }, progress);
+
+        using (ZipOutputStream output = new ZipOutputStream(File.Create(zip)))
+        {
+            output.PutNextEntry(new ZipEntry("../escaped.txt"));
+        }
+        Assert.False((bool)extract.Invoke(manager, new object[] { zip, target }));
+        Assert.False(File.Exists(Path.Combine(persistent, "escaped.txt")));
+    }
+}
