@@ -5,8 +5,9 @@
  * session carrying UDP packs (8-byte header, body, CRC-16). Each request is answered from what it
  * carries: a heartbeat with the server's clock, a login (VerifyCDKey) with success and this
  * server as the platform server when it carries an access token and LOGIN_ACCESS_TOKEN_FAILED when
- * not, a match input (ClientInput) with the next frame holding that input. Packs with a wrong CRC
- * are dropped, as the client does.
+ * not, a match input (ClientInput) with the next frame holding that input, a request for the login
+ * pop-ups with the server's list of them (pushPops). Packs with a wrong CRC are dropped, as the
+ * client does.
  */
 using System;
 using System.Collections.Generic;
@@ -38,6 +39,9 @@ namespace GameServer
         }
 
         public IPEndPoint EndPoint { get; private set; }
+
+        /// <summary>The login pop-ups this platform server offers.</summary>
+        public readonly List<telnorix.proto.msg.LoginPushPopConfig> pushPops = new List<telnorix.proto.msg.LoginPushPopConfig>();
 
         public void Stop()
         {
@@ -75,6 +79,11 @@ namespace GameServer
                     PlayFrame play = new PlayFrame();
                     play.frames.Add(frame);
                     return play;
+                case MsgID.LoginPushPopConfigReqID:
+                    replyId = MsgID.LoginPushPopConfigRespID;
+                    LoginPushPopConfigResp pops = new LoginPushPopConfigResp();
+                    lock (pushPops) pops.config.AddRange(pushPops);
+                    return pops;
             }
             Console.WriteLine("stand-in server: no answer for {0}", msgId);
             return null;

@@ -81,6 +81,38 @@ public class NetworkUpdateTests : EngineTest
         Assert.True(File.Exists(file));
     }
 
+    [Fact]
+    public void LoginPopUpsAreAskedOfThePlatformServerAndTheListedImagesDownloaded()
+    {
+        NetworkManager net = Boot().mNetworkManager;
+        GameServer.StandInServer server = new GameServer.StandInServer(new System.Net.IPEndPoint(System.Net.IPAddress.Loopback, 0));
+        try
+        {
+            http.files["/pop/a.png"] = Encoding.ASCII.GetBytes("image a");
+            http.files["/pop/b.png"] = Encoding.ASCII.GetBytes("image b");
+            server.pushPops.Add(new telnorix.proto.msg.LoginPushPopConfig { id = 1, picture = http.prefix + "pop/a.png" });
+            server.pushPops.Add(new telnorix.proto.msg.LoginPushPopConfig { id = 2, picture = http.prefix + "pop/b.png" });
+            Singleton<MainPlayer>.Instance.loginPushPopList.Clear();
+            Singleton<MainPlayer>.Instance.loginPushPopList.Add(2);
+            net.ConnectToPS("127.0.0.1", server.EndPoint.Port);
+            Assert.True(FramesUntil(() => net.connPlat));
+
+            LoginPushPopConfig pops = GameSystem.Instance.mConfigManager.GetConfig<LoginPushPopConfig>();
+            pops.RegisterRecPushPopConfig();
+            Assert.True(FramesUntil(() => pops.GetDataById(1) != null));
+            string folder = Singleton<CDNPushPopFileManager>.Instance.CDNFolder;
+            Assert.True(FramesUntil(() => File.Exists(Path.Combine(folder, "b.png"))));
+            Assert.False(File.Exists(Path.Combine(folder, "a.png")));
+        }
+        finally
+        {
+            Singleton<MainPlayer>.Instance.loginPushPopList.Clear();
+            Singleton<CDNPushPopFileManager>.Instance.Destroy();
+            net.ReturnToLogin();
+            server.Stop();
+        }
+    }
+
     private string UpdateList(string allowLowVer)
     {
         return "{\"Url\":\"" + http.prefix + "app\",\"Ret\":1,\"AllowLowVer\":\"" + allowLowVer + "\",\"CurrentVer\":\"1.0.9\"," +
