@@ -1,7 +1,7 @@
 /*
  * Picks the address and address family to connect with: a literal IPv4 or IPv6 address is used
- * as it is, and a host name is resolved, preferring IPv6 when the host has an IPv6 address (as an
- * IPv6-only network needs). A name that does not resolve is handed back as it was, with IPv4.
+ * as it is, and a host name is resolved to its IPv4 address, or to its IPv6 address when it has
+ * none (as on an IPv6-only network). A name that does not resolve is handed back as it was.
  */
 using System.Net;
 using System.Net.Sockets;
@@ -23,14 +23,14 @@ public class IPV6Helper
             IPAddress[] addresses = Dns.GetHostAddresses(serverIp);
             foreach (IPAddress candidate in addresses)
             {
-                if (candidate.AddressFamily == AddressFamily.InterNetworkV6)
-                {
-                    newServerIp = candidate.ToString();
-                    mIPType = AddressFamily.InterNetworkV6;
-                    return;
-                }
+                if (address == null || candidate.AddressFamily == AddressFamily.InterNetwork && address.AddressFamily != AddressFamily.InterNetwork)
+                    address = candidate;
             }
-            if (addresses.Length > 0) newServerIp = addresses[0].ToString();
+            if (address != null)
+            {
+                newServerIp = address.ToString();
+                mIPType = address.AddressFamily;
+            }
         }
         catch (SocketException)
         {

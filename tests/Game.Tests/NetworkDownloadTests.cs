@@ -90,7 +90,7 @@ public class NetworkDownloadTests : EngineTest
     }
 
     [Fact]
-    public void FtpUploadSendsUnderATemporaryNameThenRenamesToTheFilesName()
+    public void FtpUploadSendsUnderATemporaryNameThenRenamesOrDeletesItWhenTheRenameFails()
     {
         string root = Path.Combine(Path.GetTempPath(), "ftp-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(Path.Combine(root, "reports"));
@@ -116,6 +116,11 @@ public class NetworkDownloadTests : EngineTest
 
             Assert.Equal(new[] { Path.Combine(root, "reports", "crash.log") }, Directory.GetFiles(Path.Combine(root, "reports")));
             Assert.Equal(content, File.ReadAllBytes(Path.Combine(root, "reports", "crash.log")));
+
+            // A rename the server refuses (a folder holds the name) deletes the upload and throws.
+            Directory.CreateDirectory(Path.Combine(root, "refused", "crash.log"));
+            Assert.Throws<WebException>(() => FtpHelper.UploadFile(new FileInfo(local), "refused", "127.0.0.1:" + port, "anonymous", ""));
+            Assert.Empty(Directory.GetFiles(Path.Combine(root, "refused")));
         }
         finally
         {

@@ -120,7 +120,7 @@ public class NetworkTests : EngineTest
         net.m_gameConnType = NetworkManager.ProtocolUdp;
         List<FrameInfo> frames = new List<FrameInfo>();
         net.m_gameMsgHandler.RegisterHandler(MsgID.PlayFrameID, pack => frames.AddRange(pack.Deserialize<PlayFrame>().frames));
-        net.ConnectToGS("127.0.0.1", server.EndPoint.Port, 5ul << 32);
+        net.ConnectToGS("localhost", server.EndPoint.Port, 5ul << 32);
         Assert.True(FramesUntil(() => net.connGS));
 
         for (uint i = 1; i <= 3; i++) net.m_gameConn.SendPack(0, new ClientInput { input = i * 10 }, MsgID.ClientInputID);
