@@ -5,6 +5,7 @@
 using System;
 using System.Globalization;
 using UnityEngine;
+using System.IO;
 
 public class CommonFunction
 {
@@ -55,5 +56,13 @@ public class CommonFunction
         GameObject basePanel = UIManager.Instance.m_uiRootBasePanel;
         if (basePanel != null) box.transform.SetParent(basePanel.transform);
         return box.GetComponent<LuaComponent>();
+    }
+
+    /// <summary>Writes GlobalConst.ResVersion into the version file of the downloaded bundles.</summary>
+    public static void SaveResVersion()
+    {
+        string folder = Path.Combine(GlobalConst.PersistentDataPath, GlobalConst.AssetBundlePath);
+        Directory.CreateDirectory(folder);
+        File.WriteAllText(Path.Combine(folder, GlobalConst.ResVersionFileName), GlobalConst.ResVersion.ToString());
     }
 }
