@@ -17,6 +17,33 @@ public class CoreConst
     public static uint ALL_HEDGING_ID;
     public static IM.Number MATCHED_KEY_BLOCK_RATE_ADJUST;
 
+    /// <summary>Points of a two- and a three-point goal (the ball's m_pt).</summary>
+    public static int PT_2 = 2;
+    public static int PT_3 = 3;
+
+    /// <summary>Width of the players' outline shader (PlayerView's "_Outline") and the depth difference that draws it.</summary>
+    public static float OUTLINE_WIDTH = 0.03f;
+    public static float OUTLINE_THRESHOLD = 0.5f;
+
+    /// <summary>A shot is open when no defender stands within the circle, nor within the fan (radius, degrees) towards the basket.</summary>
+    public static IM.Number OPEN_SHOOT_CYCLE_RADIUS = IM.Number.Parse("1.5");
+    public static IM.Number OPEN_SHOOT_FAN_RADIUS = IM.Number.Parse("3");
+    public static IM.Number OPEN_SHOOT_FAN_ANGLE = IM.Number.Parse("60");
+
+    /// <summary>The fan (degrees, radius) behind a player in which a defender counts as back to back.</summary>
+    public static IM.Number BACK_TO_BACK_FAN_ANGLE = IM.Number.Parse("90");
+    public static IM.Number BACK_TO_BACK_FAN_RADIUS = IM.Number.Parse("1.5");
+
+    /// <summary>Skin width of the players' character controllers.</summary>
+    public static IM.Number CHARACTER_SKIN_WIDTH = IM.Number.Parse("0.08");
+
+    /// <summary>Degrees of one of the 8 move directions.</summary>
+    public static readonly IM.Number ANGLE_PER_DIR = IM.Number.Parse("45");
+
+    /// <summary>Suffix of the upper-body copy of an animation clip (AnimationView), and the cross-fade time between clips.</summary>
+    public static string MIXING_TAG = "_mixing";
+    public static readonly IM.Number CROSS_FADE_LENGTH = IM.Number.Parse("0.3");
+
     // Config table file names.
     public const string DIR_XML_COMMON = "Common";
     public const string DIR_XML_CONSTSTRING = "ConstString";

@@ -8,6 +8,7 @@ using System;
 using System.Collections.Generic;
 using LuaInterface;
 using telnorix.proto.msg;
+using telnorix.proto.config;
 public class EntertainmentCConfigWrap
 {
 	private static Type classType = typeof(EntertainmentCConfig);

@@ -73,6 +73,29 @@ namespace LuaInterface
                 foreach (object arg in args) LuaScriptMgr.PushAny(lua, arg);
             return LuaScriptMgr.PCall(lua, oldTop, args == null ? 0 : args.Length);
         }
+
+        /// <summary>Pushes the function for a call whose arguments the caller pushes next; returns the old top.</summary>
+        public int BeginPCall()
+        {
+            int oldTop = lua.GetTop();
+            PushSelf();
+            return oldTop;
+        }
+
+        /// <summary>Calls the function pushed by BeginPCall with its args; a Lua error becomes LuaScriptException.</summary>
+        public bool PCall(int oldTop, int args)
+        {
+            if (lua.PCall(args, -1, 0) == LuaStatus.OK) return true;
+            string message = lua.ToString(-1, false);
+            lua.SetTop(oldTop);
+            throw new LuaScriptException(message);
+        }
+
+        /// <summary>Drops the results, back to the top BeginPCall returned.</summary>
+        public void EndPCall(int oldTop)
+        {
+            lua.SetTop(oldTop);
+        }
     }
 
     public class LuaState

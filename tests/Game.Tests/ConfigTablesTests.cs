@@ -49,7 +49,7 @@ public class ConfigTablesTests : EngineTest
         yield return new object[] { typeof(BadgeAttrConfig), 1u, 1001u };
         yield return new object[] { typeof(BadgeSlotConfig), 1u, 1001u };
         yield return new object[] { typeof(GoodsConfig), 1001u, 1002u };
-        yield return new object[] { typeof(FashionShopConfig), 1u, 1001u };
+        yield return new object[] { typeof(FashionShopConfig), 2002u, 3001u };
         yield return new object[] { typeof(GoalShowConfig), 1u, 1001u };
         yield return new object[] { typeof(AwardPackDataConfig), 2u, 1001u };
         yield return new object[] { typeof(BaseDataBuyConfig), 1u, 1001u };
@@ -516,6 +516,44 @@ public class ConfigTablesTests : EngineTest
         Assert.Equal(100.0, Convert.ToDouble(Field(maker.GetMakeCostByID(1001)[1], "value")));
         Assert.Equal(1u, maker.GetDecomposeAwardByID(1001));
         Assert.Null(maker.GetStuffByID(2001)[1]);
+    }
+
+    private static uint[] Ids(List<FashionShopConfigItem> items)
+    {
+        return items.ConvertAll(item => item.id).ToArray();
+    }
+
+    [Fact]
+    public void FashionShopSortsOffersAndFashionsToMakeByGenderSlotAndExclusivity()
+    {
+        FashionShopConfig shop = Cfg<FashionShopConfig>();
+        Assert.Equal(new uint[] { 2004, 2002, 2003, 1001 }, Ids(shop.configsSort));
+        Assert.Equal(new uint[] { 2004, 2002, 1001 }, Ids(shop.configsSort_m));
+        Assert.Equal(new uint[] { 2004, 2002 }, Ids(shop.cAllSort));
+        Assert.Equal(new uint[] { 2002 }, Ids(shop.cHeadSort));
+        Assert.Equal(new uint[] { 2004, 2003 }, Ids(shop.cAllSort_w));
+        Assert.Equal(new uint[] { 2003 }, Ids(shop.cTrouserseSort_w));
+        Assert.Empty(shop.cTrouserseSort);
+        Assert.Equal(new uint[] { 1001 }, Ids(shop.cExclusiveSort));
+        Assert.Equal(new uint[] { 2002, 2003, 1001 }, Ids(shop.GetFashionSortBySomatotype(shop.configsSort, 1)));
+        Assert.Equal("Sneakers", shop.GetConfig(2004).goods.name);
+
+        Assert.Equal(new uint[] { 2003 }, Ids(shop.GetMakeFashionListByCategory(3)));
+        Assert.Equal(new uint[] { 1001 }, Ids(shop.GetMakeFashionListByCategory(8)));
+        Assert.Empty(shop.GetMakeFashionListByCategory(9));
+        Assert.Same(shop.makeConfigs[2003], shop.GetMakeConfig(2003));
+        Assert.Null(shop.GetMakeConfig(2004));
+    }
+
+    [Fact]
+    public void FashionToMakeShowsARedDotForItsGenderUntilItsCategoryIsRead()
+    {
+        FashionShopConfig shop = Cfg<FashionShopConfig>();
+        Assert.True(shop.HasMakeFashionRedot(false, 3));
+        Assert.False(shop.HasMakeFashionRedot(true, 3));
+        shop.SetReadTagByCategory(0);
+        Assert.False(shop.HasMakeFashionRedot(false, 3));
+        Assert.True(shop.HasMakeFashionRedot(true, 8));
     }
 
     [Fact]

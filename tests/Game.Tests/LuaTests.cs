@@ -109,6 +109,17 @@ public class LuaTests : EngineTest
             return shadow == UILabel.Effect.IntToEnum(1), shadow == UILabel.Effect.None(), tostring(shadow)"));
     }
 
+    [Fact]
+    public void ALuaFunctionPassedToAWrappedMethodIsCalledBackWithItsResult()
+    {
+        LuaScriptMgr lua = BootLua();
+        object[] loaded = lua.DoString(@"
+            local result
+            CDNActiveFileManager.New():LoadTexture('http://cdn/missing.png', function(texture) result = texture == nil end)
+            return result");
+        Assert.Equal(new object[] { true }, loaded);
+    }
+
     private class Player
     {
         public string name = "ann";
