@@ -68,6 +68,9 @@ public class GameSystem : MonoBehaviour
         mLuaScriptMgr = new LuaScriptMgr();
         LuaBinder.Bind(mLuaScriptMgr.lua.L);
         mNetworkManager = new NetworkManager();
+        JPushSDKManager.Instance.InitJpush();
+        new GameObject("CrashReportManager", typeof(CrashReportManager));
+        Singleton<LimitLogin>.Instance.Init();
         Debug.Log("GameSystem started");
     }
 
@@ -75,5 +78,11 @@ public class GameSystem : MonoBehaviour
     {
         GameManager.Instance.Update(Time.deltaTime);
         mNetworkManager.Update(Time.deltaTime);
+        Singleton<LimitLogin>.Instance.OnUpdate();
+    }
+
+    void OnApplicationQuit()
+    {
+        Singleton<LimitLogin>.Instance.OnApplicationQuit();
     }
 }

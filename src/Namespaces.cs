@@ -1,5 +1,5 @@
-// Namespaces that the config files import (using) and take no type from; declared so that those
-// imports resolve.
+// Namespaces that the first commit's files import (using) and take no type from; declared so that
+// those imports resolve.
 namespace fogs.engine { }
 namespace Fogs.GameConfig { }
 namespace Games.LobbyModule { }
@@ -8,3 +8,4 @@ namespace DataRow { }
 namespace DataTable { }
 namespace UnityEngine.UI { }
 namespace UnityEngine.U2D { }
+namespace MatchCore { }
