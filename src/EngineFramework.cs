@@ -1,7 +1,9 @@
 /*
  * The engine framework: one scene-wide component that runs coroutines for classes that are not
- * components themselves.
+ * components themselves, and knows the engine's main thread (mainThreadID, the thread that first
+ * loads the class).
  */
 public class EngineFramework : MonoSingleton<EngineFramework>
 {
+    public static readonly int mainThreadID = System.Threading.Thread.CurrentThread.ManagedThreadId;
 }

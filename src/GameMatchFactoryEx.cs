@@ -7,6 +7,9 @@
  */
 using telnorix.proto.msg;
 using telnorix.proto.msg.core;
+using MatchType = telnorix.proto.msg.core.MatchType;
+using LeagueType = telnorix.proto.msg.core.LeagueType;
+using PositionType = telnorix.proto.msg.core.PositionType;
 
 public class GameMatchFactoryEx : GameMatchFactory {
   public GameMatchFactoryEx() {}

@@ -11,6 +11,7 @@ using telnorix.proto.msg.core;
 using telnorix.proto.msg;
 using IM;
 using UnityEngine;
+using GameBeginResp = telnorix.proto.msg.core.GameBeginResp;
 
 public class GameMatch_Guide1ON1 : GameMatch ,
   PlayerActionEventHandler.IListener, MatchStateMachine.IListener,

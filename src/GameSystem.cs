@@ -16,6 +16,7 @@ public class GameSystem : MonoBehaviour
     public NetworkManager mNetworkManager;
     public LuaScriptMgr mLuaScriptMgr;
     public ConfigManager mConfigManager;
+    public Client mClient;
 
     /// <summary>Server time in seconds, as the last heartbeat told it.</summary>
     public static double mTime;
@@ -68,6 +69,8 @@ public class GameSystem : MonoBehaviour
         mLuaScriptMgr = new LuaScriptMgr();
         LuaBinder.Bind(mLuaScriptMgr.lua.L);
         mNetworkManager = new NetworkManager();
+        Debugger.Instance = new DebuggerEx();
+        mClient = new Client();
         JPushSDKManager.Instance.InitJpush();
         new GameObject("CrashReportManager", typeof(CrashReportManager));
         Singleton<LimitLogin>.Instance.Init();
@@ -78,6 +81,7 @@ public class GameSystem : MonoBehaviour
     {
         GameManager.Instance.Update(Time.deltaTime);
         mNetworkManager.Update(Time.deltaTime);
+        mClient.Update(Time.deltaTime);
         Singleton<LimitLogin>.Instance.OnUpdate();
     }
 

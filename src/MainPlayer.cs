@@ -4,9 +4,18 @@
 using System;
 using System.Collections.Generic;
 
-public class MainPlayer
+public class MainPlayer : Singleton<MainPlayer>
 {
     public Action onCheckUpdate;
     public string AccountID;
+    public string Name;
+    /// <summary>The guides the player has finished.</summary>
+    public HashSet<uint> completedGuides = new HashSet<uint>();
+    public HaulBackCtrl haulBackCtrl = new HaulBackCtrl();
     public List<uint> loginPushPopList = new List<uint>();
+
+    public bool IsGuideCompleted(uint guideID)
+    {
+        return completedGuides.Contains(guideID);
+    }
 }

@@ -10,6 +10,7 @@
 using telnorix.proto.msg;
 using telnorix.proto.msg.core;
 using telnorix.proto.msg.core.conv;
+using MatchReplayData = telnorix.proto.msg.MatchReplayData;
 using GameCore;
 using System.Collections.Generic;
 using System.IO;

@@ -50,4 +50,10 @@ public class Utils
     {
         return clock.ElapsedMilliseconds;
     }
+
+    /// <summary>The engine's float vector of a fixed-point one.</summary>
+    public static UnityEngine.Vector3 Convert(IM.Vector3 v)
+    {
+        return IM.Utils.Convert(v);
+    }
 }

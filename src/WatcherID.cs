@@ -1,8 +1,10 @@
 /// <summary>
-/// Watcher ids; only None and the Max bound exist.
+/// Watcher ids: INVALID for none, None, and the Max (MAX) bound.
 /// </summary>
 public enum WatcherID
 {
+    INVALID = -1,
     None = 0,
     Max,
+    MAX = Max,
 }

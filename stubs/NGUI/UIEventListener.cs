@@ -21,4 +21,13 @@ public class UIEventListener : MonoBehaviour
         if (listener == null) listener = go.AddComponent<UIEventListener>();
         return listener;
     }
+
+    public delegate void BoolDelegate(GameObject go, bool state);
+
+    public BoolDelegate onPress;
+
+    void OnPress(bool isPressed)
+    {
+        if (onPress != null) onPress(gameObject, isPressed);
+    }
 }

@@ -42,10 +42,8 @@ namespace UnityEngine
             get { return RuntimePlatform.LinuxPlayer; }
         }
 
-        public static bool isEditor
-        {
-            get { return false; }
-        }
+        /// <summary>False, as in a built player; a test may set it (the stand-in's own).</summary>
+        public static bool isEditor { get; set; }
 
         public static bool isPlaying
         {

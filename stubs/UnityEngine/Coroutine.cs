@@ -32,6 +32,7 @@ namespace UnityEngine
         {
             get { return !done; }
         }
+        internal string methodName;
     }
 
     public sealed class WaitForSeconds : YieldInstruction

@@ -1,8 +1,8 @@
 /*
  * The engine stand-in's own driver (no such class in the engine): it keeps the scene's root objects
  * and live behaviours and runs a frame the way the engine does - Start before a behaviour's first
- * Update, then Update, coroutines, LateUpdate, end-of-frame coroutines and pending destroys. The host
- * calls Run (or a test calls Frame) to tick it.
+ * Update, then Update, coroutines, LateUpdate, OnGUI, end-of-frame coroutines and pending destroys.
+ * The host calls Run (or a test calls Frame) to tick it.
  */
 using System;
 using System.Collections;
@@ -66,6 +66,8 @@ namespace UnityEngine
             StepCoroutines(false);
             foreach (MonoBehaviour b in behaviours.ToArray())
                 if (started.Contains(b) && b && b.isActiveAndEnabled) Call(b, "LateUpdate");
+            foreach (MonoBehaviour b in behaviours.ToArray())
+                if (started.Contains(b) && b && b.isActiveAndEnabled) Call(b, "OnGUI");
             StepCoroutines(true);
             foreach (KeyValuePair<Object, float> entry in pendingDestroy.ToArray())
             {
@@ -278,6 +280,12 @@ namespace UnityEngine
                 co.resumeFrame = Time.frameCount;
             }
             co.waitingOn = current;
+        }
+
+        internal static void StopCoroutines(MonoBehaviour owner, string methodName)
+        {
+            foreach (Coroutine co in coroutines.ToArray())
+                if (ReferenceEquals(co.owner, owner) && co.methodName == methodName) StopCoroutine(co);
         }
     }
 }

@@ -1,6 +1,7 @@
 /*
- * Stand-ins for the engine's immediate-mode GUI (GUILayout, Rect). Nothing is drawn and
- * nothing is clicked: a window runs its contents once, and a button reports no click.
+ * Stand-ins for the engine's immediate-mode GUI (GUI, GUILayout, Rect). Nothing is drawn: a
+ * window runs its contents once, and a button reports a click only when the host or a test has
+ * clicked a button of that text with GUI.ClickButton (the stand-in's own driver), once.
  */
 namespace UnityEngine
 {
@@ -23,6 +24,41 @@ namespace UnityEngine
     public static class GUI
     {
         public delegate void WindowFunction(int id);
+
+        private static readonly System.Collections.Generic.List<string> clicks = new System.Collections.Generic.List<string>();
+        public static Color color = Color.white;
+        public static Color backgroundColor = Color.white;
+        public static GUISkin skin = new GUISkin();
+
+        /// <summary>Clicks the next button drawn with this text (the stand-in's own driver).</summary>
+        public static void ClickButton(string text)
+        {
+            clicks.Add(text);
+        }
+
+        internal static bool TakeClick(string text)
+        {
+            return clicks.Remove(text);
+        }
+
+        public static Rect Window(int id, Rect clientRect, WindowFunction func, string text)
+        {
+            func(id);
+            return clientRect;
+        }
+
+        public static bool Button(Rect position, string text)
+        {
+            return TakeClick(text);
+        }
+
+        public static void Label(Rect position, string text, GUIStyle style)
+        {
+        }
+
+        public static void DragWindow(Rect position)
+        {
+        }
     }
 
     public static class GUILayout
@@ -35,7 +71,7 @@ namespace UnityEngine
 
         public static bool Button(string text)
         {
-            return false;
+            return GUI.TakeClick(text);
         }
     }
 }

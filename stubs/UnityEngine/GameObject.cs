@@ -176,5 +176,14 @@ namespace UnityEngine
                 }
             }
         }
+
+        /// <summary>A primitive shape object: its renderer (with a material) and its collider.</summary>
+        public static GameObject CreatePrimitive(PrimitiveType type)
+        {
+            GameObject go = new GameObject(type.ToString());
+            go.AddComponent<MeshRenderer>();
+            go.AddComponent<Collider>();
+            return go;
+        }
     }
 }

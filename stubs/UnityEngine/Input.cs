@@ -1,7 +1,8 @@
 /*
- * Stand-in for UnityEngine.Input's keyboard: there is no keyboard, so the host or a test presses a
- * key with PressKey (the stand-in's own driver, no such member in the engine) and GetKeyDown is
- * true for that key during the next frame only, as the engine reports a key going down.
+ * Stand-in for UnityEngine.Input's keyboard, mouse buttons and touches: there are none, so the host
+ * or a test presses a key with PressKey (the stand-in's own driver, no such member in the engine)
+ * and GetKeyDown is true for that key during the next frame only, as the engine reports a key going
+ * down; HoldMouseButton and touchCount stand for the mouse and the screen the same way.
  */
 using System.Collections.Generic;
 
@@ -21,6 +22,23 @@ namespace UnityEngine
         {
             int frame;
             return downFrame.TryGetValue(key, out frame) && frame == Time.frameCount;
+        }
+
+        private static readonly HashSet<int> heldButtons = new HashSet<int>();
+
+        /// <summary>Fingers on the screen; there is no screen, so a test sets it (the stand-in's own).</summary>
+        public static int touchCount;
+
+        /// <summary>Holds or lets go of a mouse button (the stand-in's own driver).</summary>
+        public static void HoldMouseButton(int button, bool held)
+        {
+            if (held) heldButtons.Add(button);
+            else heldButtons.Remove(button);
+        }
+
+        public static bool GetMouseButton(int button)
+        {
+            return heldButtons.Contains(button);
         }
     }
 }

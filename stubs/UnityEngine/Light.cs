@@ -5,5 +5,6 @@ namespace UnityEngine
 {
     public class Light : Behaviour
     {
+        public LightShadows shadows = LightShadows.None;
     }
 }

@@ -19,7 +19,9 @@ namespace UnityEngine
         public Coroutine StartCoroutine(string methodName)
         {
             var method = EngineLoop.FindMessage(GetType(), methodName);
-            return StartCoroutine((IEnumerator)method.Invoke(this, null));
+            Coroutine co = StartCoroutine((IEnumerator)method.Invoke(this, null));
+            co.methodName = methodName;
+            return co;
         }
 
         public void StopCoroutine(Coroutine routine)
@@ -76,6 +78,12 @@ namespace UnityEngine
         public static void print(object message)
         {
             Debug.Log(message);
+        }
+
+        /// <summary>Stops the coroutines this behaviour started by the method's name.</summary>
+        public void StopCoroutine(string methodName)
+        {
+            EngineLoop.StopCoroutines(this, methodName);
         }
     }
 }

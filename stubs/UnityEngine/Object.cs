@@ -99,5 +99,23 @@ namespace UnityEngine
                 found.AddRange(go.GetComponentsInChildren(type, false));
             return found.ToArray();
         }
+
+        /// <summary>The active objects of type T (game objects or components) in the scene.</summary>
+        public static T[] FindObjectsOfType<T>() where T : Object
+        {
+            List<T> found = new List<T>();
+            foreach (GameObject root in EngineLoop.Roots())
+            {
+                if (typeof(T) == typeof(GameObject))
+                {
+                    foreach (Transform t in root.GetComponentsInChildren<Transform>(false)) found.Add(t.gameObject as T);
+                }
+                else
+                {
+                    foreach (Component c in root.GetComponentsInChildren(typeof(T), false)) found.Add(c as T);
+                }
+            }
+            return found.ToArray();
+        }
     }
 }

@@ -133,5 +133,22 @@ namespace UnityEngine
         public override bool Equals(object other) { return other is Quaternion q && x.Equals(q.x) && y.Equals(q.y) && z.Equals(q.z) && w.Equals(q.w); }
         public override int GetHashCode() { return HashCode.Combine(x, y, z, w); }
         public override string ToString() { return string.Format("({0:F1}, {1:F1}, {2:F1}, {3:F1})", x, y, z, w); }
+
+        /// <summary>The shortest rotation that turns direction from into direction to.</summary>
+        public static Quaternion FromToRotation(Vector3 from, Vector3 to)
+        {
+            Vector3 a = from.normalized, b = to.normalized;
+            float dot = Vector3.Dot(a, b);
+            if (dot < -0.999999f)
+            {
+                Vector3 axis = Vector3.Cross(Vector3.right, a);
+                if (axis.magnitude < 1E-06f) axis = Vector3.Cross(Vector3.up, a);
+                return AngleAxis(180f, axis.normalized);
+            }
+            Vector3 c = Vector3.Cross(a, b);
+            Quaternion q = new Quaternion(c.x, c.y, c.z, 1f + dot);
+            float n = Mathf.Sqrt(q.x * q.x + q.y * q.y + q.z * q.z + q.w * q.w);
+            return new Quaternion(q.x / n, q.y / n, q.z / n, q.w / n);
+        }
     }
 }

@@ -148,6 +148,7 @@ namespace UnityEngine
         public Vector3 up
         {
             get { return rotation * Vector3.up; }
+            set { rotation = Quaternion.FromToRotation(Vector3.up, value); }
         }
 
         public Vector3 TransformPoint(Vector3 point)

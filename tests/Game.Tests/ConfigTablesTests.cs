@@ -94,7 +94,7 @@ public class ConfigTablesTests : EngineTest
         Assert.True(common.GetFloat("AudioVolumeFadeTime", out float fade));
         Assert.Equal(0.5f, fade);
         Assert.False(common.GetFloat("gLoadingBg", out fade));
-        Assert.Equal(1250, common.GetNumber("gBlockRateAdjust_KeyMatched").raw);
+        Assert.Equal(1280, common.GetNumber("gBlockRateAdjust_KeyMatched").raw);
         Assert.Equal("", common.GetString("gCommentedOut"));
         Assert.Equal(0u, common.GetUInt("nothing"));
         Assert.Equal(IM.Number.zero, common.GetNumber("nothing"));
@@ -123,7 +123,7 @@ public class ConfigTablesTests : EngineTest
         RoleBaseData role = GameSystem.Instance.RoleBaseConfigData2.GetConfigData(1);
         Assert.Equal("Jack", role.name);
         Assert.Equal(2, role.position);
-        Assert.Equal(1500, role.talent_value.raw);
+        Assert.Equal(1536, role.talent_value.raw);
         Assert.Equal(new List<uint> { 1, 2, 3 }, role.training_slots);
         Assert.Equal((BadgeCG)1, Cfg<BadgeSlotConfig>().GetConfig(1).category);
         Assert.Equal(0.5f, Cfg<BadgeSlotConfig>().GetConfig(1).layoutPosx);

@@ -8,6 +8,8 @@ namespace telnorix.proto.msg.core
         eMiddle = 2,
         eNear = 3,
         eSpecial = 4,
+        /// <summary>Beyond the three-point arc.</summary>
+        OUTSIDE = eFar,
     }
 
     public enum PositionType
@@ -40,6 +42,18 @@ namespace telnorix.proto.msg.core
         MT_1V1PLUS = 14,
         MT_WHEEL_NORMAL = 15,
         MT_MAX = 16,
+        // The client's names for the wire types, and the offline types beyond the wire's.
+        MT_GUIDE_1ON1 = MT_GAMEGUIDE1ON1,
+        MT_PRACTISE_FREESHOOT = MT_FREEPRACTICE,
+        MT_MASSBALL_VENUES = MT_MASSBALL,
+        MT_GRABZONE_VENUES = MT_GRABZONE,
+        MT_GRABPOINT_VENUES = MT_GRABPOINT,
+        MT_CROSSBULL_VENUES = MT_BULLFIGHT,
+        MT_TRAINING = MT_SPECALTRIN,
+        MT_PRACTISE = 17,
+        MT_TRIAL_PRACTISE = 18,
+        MT_POSE_PRACTISE = 19,
+        MT_JOSTLE_VENUES = 20,
     }
 
     public enum LeagueType
@@ -59,6 +73,7 @@ namespace telnorix.proto.msg.core
         LT_CHAMPIONSHIP = 12,
         LT_GRADECUP = 13,
         LT_MAX = 14,
+        LT_YZWWZ = 15,
     }
 
     public enum ExitMatchType

@@ -1,0 +1,35 @@
+/*
+ * Reads the user's match input - the match buttons pressed since the last frame - and sends it as
+ * the user's player's input for the next frame: to the virtual server offline, to the game server
+ * otherwise. Disabled (guides do so between their steps), it drops what it reads.
+ */
+using System.Collections.Generic;
+using telnorix.proto.msg;
+
+public class InputReader : Singleton<InputReader>
+{
+    public bool enabled = true;
+    private readonly List<Command> m_pressed = new List<Command>();
+
+    public void PressButton(Command cmd)
+    {
+        m_pressed.Add(cmd);
+    }
+
+    public void Update(GameMatch match, MatchView matchView)
+    {
+        List<Command> pressed = new List<Command>(m_pressed);
+        m_pressed.Clear();
+        if (!enabled || match == null || !match.running || matchView == null) return;
+        Player mainRole = matchView.mainRole;
+        if (mainRole == null) return;
+        foreach (Command cmd in pressed)
+        {
+            ClientInput input = new ClientInput { input = TurnManager.EncodeInput(mainRole.index, cmd, mainRole.m_dir) };
+            if (VirtualGameServer.Instance != null)
+                VirtualGameServer.Instance.AddInput(input);
+            else if (GameSystem.Instance.mNetworkManager.m_gameConn != null)
+                GameSystem.Instance.mNetworkManager.m_gameConn.SendPack(0, input, MsgID.ClientInputID);
+        }
+    }
+}

@@ -1,0 +1,38 @@
+/*
+ * One side of a match: its players in order, which end it is on and its role in the next
+ * possession.
+ */
+using System.Collections.Generic;
+
+public class Team
+{
+    public enum Side
+    {
+        HOST = 0,
+        Home = HOST,
+        VISITOR = 1,
+        Away = VISITOR,
+    }
+
+    public GameMatch m_match { get; private set; }
+    public Side m_side;
+    public GameMatch.MatchRole m_role;
+    public List<Player> members = new List<Player>();
+
+    public Team(GameMatch match, Side side)
+    {
+        m_match = match;
+        m_side = side;
+    }
+
+    public int GetMemberCount()
+    {
+        return members.Count;
+    }
+
+    /// <summary>The i-th player, or null when the team has fewer.</summary>
+    public Player GetMember(int i)
+    {
+        return i >= 0 && i < members.Count ? members[i] : null;
+    }
+}

@@ -1,0 +1,122 @@
+/*
+ * Runs a match in input frames (turns). The game server (or, offline, the virtual server) sends
+ * numbered frames, each with the inputs of that frame; the turn manager queues them and executes
+ * them in order, one per frame time (all at once when fast replaying), by handing each input to its
+ * player and then updating the match with the fixed frame time. A replay hands the manager the
+ * recorded frames; a spectator's frames come from the watch server at the chosen speed.
+ */
+using System.Collections.Generic;
+using IM;
+using telnorix.proto.msg.core;
+
+public class TurnController : Singleton<TurnController>
+{
+    public enum PlayMode
+    {
+        Normal,
+        Replay,
+        FastReplay,
+        Watch,
+    }
+
+    public PlayMode playMode = PlayMode.Normal;
+    /// <summary>The current match's frames; null outside a match.</summary>
+    public TurnManager turnManager;
+    /// <summary>Frames per frame time while watching (1 normal, 2 double...).</summary>
+    public int watchSpeed = 1;
+    /// <summary>When false the match follows the virtual server's time scale (slow motion in guides).</summary>
+    public bool forceNormalSpeed = true;
+
+    public void Init(GameMatch match)
+    {
+        turnManager = new TurnManager(match);
+    }
+
+    public void Update(float deltaTime)
+    {
+        if (turnManager == null) return;
+        float speed = playMode == PlayMode.Watch ? watchSpeed : 1f;
+        if (!forceNormalSpeed && VirtualGameServer.Instance != null) speed *= VirtualGameServer.Instance.timeScale;
+        turnManager.Update(deltaTime * speed, playMode == PlayMode.FastReplay);
+    }
+
+    public void Reset()
+    {
+        turnManager = null;
+        playMode = PlayMode.Normal;
+        watchSpeed = 1;
+        forceNormalSpeed = true;
+    }
+}
+
+public class TurnManager
+{
+    public delegate void NewFrameDelegate(FrameInfo frame);
+
+    private readonly GameMatch m_match;
+    private readonly Queue<FrameInfo> m_pending = new Queue<FrameInfo>();
+    private float m_elapsed;
+    public NewFrameDelegate onNewFrame;
+    /// <summary>The number of the last frame executed.</summary>
+    public uint curExecTurnID { get; private set; }
+    /// <summary>The number of the last frame received.</summary>
+    public uint curServerTurnID { get; private set; }
+
+    public TurnManager(GameMatch match)
+    {
+        m_match = match;
+    }
+
+    /// <summary>One input: the player's index, the joystick direction (-1 none) and the command.</summary>
+    public static uint EncodeInput(uint index, Command command, int dir)
+    {
+        return (index << 24) | ((uint)(dir + 1) << 8) | (uint)command;
+    }
+
+    public static void DecodeInput(uint input, out uint index, out Command command, out int dir)
+    {
+        index = input >> 24;
+        dir = (int)((input >> 8) & 0xFFFF) - 1;
+        command = (Command)(input & 0xFF);
+    }
+
+    /// <summary>Queues new frames in order; a frame already received is dropped.</summary>
+    public void NewTurn(List<FrameInfo> frames)
+    {
+        foreach (FrameInfo frame in frames)
+        {
+            if (frame.frame_num <= curServerTurnID) continue;
+            curServerTurnID = frame.frame_num;
+            m_pending.Enqueue(frame);
+            if (onNewFrame != null) onNewFrame(frame);
+        }
+    }
+
+    public void Update(float deltaTime, bool all)
+    {
+        if (!m_match.running) return;
+        float frameSeconds = (float)m_match.frameTime;
+        m_elapsed += deltaTime;
+        while (m_pending.Count > 0 && (all || m_elapsed >= frameSeconds) && m_match.running)
+        {
+            if (!all) m_elapsed -= frameSeconds;
+            ExecTurn(m_pending.Dequeue());
+        }
+        if (m_pending.Count == 0 && m_elapsed > frameSeconds) m_elapsed = frameSeconds;
+    }
+
+    private void ExecTurn(FrameInfo frame)
+    {
+        foreach (uint input in frame.inputs)
+        {
+            uint index;
+            Command command;
+            int dir;
+            DecodeInput(input, out index, out command, out dir);
+            foreach (Player player in m_match.playerMgr)
+                if (player.index == index) player.m_inputDispatcher.Dispatch(command, dir);
+        }
+        m_match.GameUpdate(m_match.frameTime);
+        curExecTurnID = frame.frame_num;
+    }
+}

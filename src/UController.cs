@@ -1,0 +1,65 @@
+/*
+ * The on-screen match buttons. Each button carries the command it gives now; UpdateBtnCmd sets
+ * them from what the user's player can do (with the ball: shoot, pass, layup; without: rebound,
+ * block, steal), and pressing one hands its command to the input reader.
+ */
+using System.Collections.Generic;
+using UnityEngine;
+
+public class UController : MonoBehaviour
+{
+    public class Button
+    {
+        public UIButton btn;
+        public Command cmd;
+    }
+
+    public const int BUTTON_COUNT = 3;
+    private static readonly Command[] WITH_BALL = { Command.Shoot, Command.Pass, Command.Layup };
+    private static readonly Command[] WITHOUT_BALL = { Command.Rebound, Command.Block, Command.Steal };
+
+    public List<Button> m_btns = new List<Button>();
+    public MatchView matchView;
+
+    public bool visible
+    {
+        get { return gameObject.activeSelf; }
+        set { gameObject.SetActive(value); }
+    }
+
+    public static UController Create(MatchView matchView)
+    {
+        UController controller = new GameObject("UController").AddComponent<UController>();
+        controller.matchView = matchView;
+        controller.UpdateBtnCmd();
+        return controller;
+    }
+
+    void Awake()
+    {
+        for (int i = 0; i < BUTTON_COUNT; i++)
+        {
+            GameObject go = new GameObject("Button" + i);
+            go.transform.SetParent(transform);
+            Button button = new Button { btn = go.AddComponent<UIButton>() };
+            UIEventListener.Get(go).onPress += (obj, pressed) =>
+            {
+                if (pressed) Singleton<InputReader>.Instance.PressButton(button.cmd);
+            };
+            m_btns.Add(button);
+        }
+    }
+
+    /// <summary>The button that gives the command now, or null.</summary>
+    public Button GetButton(Command cmd)
+    {
+        return m_btns.Find(b => b.cmd == cmd);
+    }
+
+    public void UpdateBtnCmd()
+    {
+        Player mainRole = matchView != null ? matchView.mainRole : null;
+        Command[] cmds = mainRole != null && mainRole.m_bWithBall ? WITH_BALL : WITHOUT_BALL;
+        for (int i = 0; i < m_btns.Count; i++) m_btns[i].cmd = cmds[i];
+    }
+}
