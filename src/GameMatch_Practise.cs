@@ -35,11 +35,15 @@ public class GameMatch_Practise : GameMatch
         if (mCurScene.mBall == null) mCurScene.CreateBall(false);
     }
 
-    /// <summary>The drill starts with the match; the clocks stand unless the match has a length.</summary>
+    /// <summary>
+    /// The drill starts with the match, its players in their places; the clocks stand unless the
+    /// match has a length.
+    /// </summary>
     protected override void OnGameBegin(GameBeginResp resp)
     {
         m_gameTime.remainingTime = (int)m_config.MatchTime;
         m_gameTime.ResetCount24Time();
+        ResetPlayerPos();
         practise_behaviour.Begin();
     }
 

@@ -1,6 +1,7 @@
 /*
  * Turns a player's inputs (a command and a joystick direction, from the input frames) into
- * movement and the skill that performs the command. Disabled, it drops them.
+ * movement and the skill that performs the command; the match decides which commands a player
+ * may give (the computer's skills are not asked). Disabled, it drops them.
  */
 using IM;
 
@@ -35,12 +36,15 @@ public class InputDispatcher
         return Vector3.Cross(forward, dir).y > Number.zero ? EDirection.Left : EDirection.Right;
     }
 
-    /// <summary>Applies one frame's input: the joystick direction (-1 none) and a command.</summary>
+    /// <summary>
+    /// Applies one frame's input: the joystick direction (-1 none) and a command, if the match
+    /// takes that command from a player now.
+    /// </summary>
     public void Dispatch(Command command, int dir)
     {
         if (!m_enable) return;
         m_player.m_dir = dir;
-        if (command == Command.None) return;
+        if (command == Command.None || !m_player.m_match.IsCommandValid(command)) return;
         if (command == Command.Pass && m_player.m_passTarget == null)
         {
             foreach (Player mate in m_player.m_team.members)
@@ -60,18 +64,20 @@ public class InputDispatcher
 public static class ReboundHelper
 {
     public static readonly Number REBOUND_RANGE = new Number(2, 500);
+    /// <summary>How long before a shot reaches the rim a rebound jump meets it coming off.</summary>
+    public static readonly Number REBOUND_LEAD = new Number(0, 300);
 
     /// <summary>
-    /// True while the ball (the match's ball when null) is shot or rebounding and the player stands
-    /// within a rebound jump (state) of where it comes down: the rim for a shot, the ball itself
-    /// once it is off the rim.
+    /// True when a rebound jump (state) started now meets the ball (the match's ball when null):
+    /// a shot about to reach the rim, or a ball off the rim, that comes down within the player's
+    /// range.
     /// </summary>
     public static bool InReboundRange(Player player, UBasketball ball, PlayerState.State state)
     {
         if (ball == null) ball = player.m_match.mCurScene.mBall;
         if (ball == null || ball.m_owner != null) return false;
         Vector3 spot;
-        if (ball.m_ballState == BallState.Shoot) spot = player.m_match.mCurScene.mBasket.m_vShootTarget;
+        if (ball.m_ballState == BallState.Shoot && ball.flyTimeLeft <= REBOUND_LEAD) spot = player.m_match.mCurScene.mBasket.m_vShootTarget;
         else if (ball.m_ballState == BallState.Rebound) spot = ball.position;
         else return false;
         return MatchUtils.HorizonalDistance(spot, player.position) <= REBOUND_RANGE;

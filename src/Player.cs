@@ -96,13 +96,13 @@ public class Player
     }
 
     /// <summary>
-    /// Starts the skill's action if the match and the current state take its command; an
-    /// instant command (defense stance, grabbing a ball in reach) acts at once.
+    /// Starts the skill's action if the current state takes its command; an instant command
+    /// (defense stance, grabbing a ball in reach) acts at once.
     /// </summary>
     public bool ExecuteSkill(SkillInstance skill)
     {
         Command command = skill.command;
-        if (!m_enableAction || !m_match.IsCommandValid(command)) return false;
+        if (!m_enableAction) return false;
         PlayerState current = m_StateMachine.m_curState;
         if (current == null || !current.IsCommandValid(command)) return false;
         switch (command)

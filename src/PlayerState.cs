@@ -354,7 +354,7 @@ public class PlayerState_Pass : PlayerState_Action
 /// <summary>A jump for a ball coming off the rim: caught when it passes within reach, unless set to lose.</summary>
 public class PlayerState_Rebound : PlayerState_Action
 {
-    public static readonly Number REACH = new Number(1, 200);
+    public static readonly Number REACH = new Number(1, 500);
     public bool m_forceToLose;
 
     public PlayerState_Rebound(PlayerStateMachine owner, GameMatch match)

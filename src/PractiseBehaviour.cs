@@ -2,8 +2,8 @@
  * The rules of one practice drill, a component beside its match. The drill's view hands it the
  * match and view (OnMatchSetted); the match's begin starts it (OnFirstStart once, then OnStart).
  * A drill has objectives - attempts that succeed or fail - counted by FinishObjective; when the
- * last is done (one in a tutorial) the drill's step is complete and the match is over. In free
- * mode attempts are counted without end. The virtual members are the match rules a drill changes.
+ * last is done the drill's step is complete and the match is over. In free mode (no objectives,
+ * no tutorial) attempts are counted without end. The virtual members are the match rules a drill changes.
  */
 using IM;
 using telnorix.proto.msg.core;
@@ -67,9 +67,7 @@ public class PractiseBehaviour : MonoBehaviour
     {
         if (success) num_complete++;
         else num_fail++;
-        if (_curr_obj_index == -1) return;
-        uint count = in_tutorial ? 1u : practise.objective;
-        if (++_curr_obj_index < count) return;
+        if (_curr_obj_index == -1 || ++_curr_obj_index < practise.objective) return;
         _curr_obj_index = -1;
         OnStepComplete();
         match.GameOver();

@@ -97,6 +97,12 @@ public class UBasketball
         position = new Vector3(basket.x, m_ballRadius, basket.z - new Number(4));
     }
 
+    /// <summary>Seconds until a shot in the air reaches the rim.</summary>
+    public Number flyTimeLeft
+    {
+        get { return m_ballState == BallState.Shoot ? m_flyTime - m_flyElapsed : Number.zero; }
+    }
+
     public void SetInitPos(Vector3 pos)
     {
         position = pos;

@@ -75,7 +75,8 @@ namespace IM
         {
             Number lengths = from.magnitude * to.magnitude;
             if (lengths == Number.zero) return Number.zero;
-            return Math.Rad2Deg(Math.Acos(Math.Clamp(Dot(from, to) / lengths, -Number.one, Number.one)));
+            double cos = Math.Clamp(Dot(from, to) / lengths, -Number.one, Number.one).ToDouble();
+            return Number.FromDouble(System.Math.Acos(cos) * 180 / System.Math.PI);
         }
 
         /// <summary>Moves current towards target by at most maxDelta, stopping on it.</summary>
