@@ -1,17 +1,23 @@
-// The match tests' start: the program booted with its config loaded, the signed-in player "me",
-// match data as the server sends it, and a connection that keeps what the client sends.
+// The match tests' start: the program booted with its config loaded, the signed-in player "me", a
+// persistent-data folder of its own, match data as the server sends it, and a connection that
+// keeps what the client sends.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using telnorix.proto.msg;
 using UnityEngine;
+using MatchType = telnorix.proto.msg.MatchType;
 
 public abstract class MatchTest : EngineTest
 {
     protected const string ME = "me";
     protected GameSystem game;
+    private readonly string persistentBefore = Application.persistentDataPath;
+    protected readonly string persistent = Path.Combine(Path.GetTempPath(), "match-" + Guid.NewGuid().ToString("N"));
 
     protected MatchTest()
     {
+        Application.persistentDataPath = persistent;
         ConfigManager.Instance.Destroy();
         foreach (Action reset in new Action[] { TurnController.Instance.Destroy, InputReader.Instance.Destroy, MatchReplayer.Instance.Destroy,
             WatchManager.Instance.Destroy, ShootSimulation.Instance.Destroy, MainPlayer.Instance.Destroy })
@@ -20,6 +26,13 @@ public abstract class MatchTest : EngineTest
         game = Boot();
         for (int i = 0; i < 100 && ConfigManager.Instance.pendingFileCount > 0; i++) Frames(1);
         MainPlayer.Instance.AccountID = ME;
+    }
+
+    public override void Dispose()
+    {
+        Application.persistentDataPath = persistentBefore;
+        Directory.Delete(persistent, true);
+        base.Dispose();
     }
 
     /// <summary>Match data: me (role 1, index 0) at home and the NPCs given (npc id, index, home field).</summary>

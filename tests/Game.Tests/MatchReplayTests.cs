@@ -1,0 +1,152 @@
+// Replays (M5: the replayer, its debug menu, the replay manager) and spectating (M6: the watch
+// manager), through the client's matches.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using IM;
+using telnorix.proto.msg;
+using UnityEngine;
+using Xunit;
+using MatchType = telnorix.proto.msg.MatchType;
+
+public class MatchReplayTests : MatchTest
+{
+    private static string Snapshot(GameMatch match)
+    {
+        string text = match.m_homeScore + ":" + match.m_awayScore + " " + match.m_stateMachine.m_curState.m_eState;
+        foreach (Player player in match.playerMgr) text += " " + player.position + player.m_StateMachine.m_curState.m_eState;
+        UBasketball ball = match.mCurScene.mBall;
+        return text + " ball " + ball.position + ball.m_ballState + ball.m_owner;
+    }
+
+    private MatchReplayMenu Menu(string enable)
+    {
+        if (enable != null) File.WriteAllText(Path.Combine(persistent, "Replay.enable"), enable);
+        return new GameObject("ReplayMenu", typeof(MatchReplayMenu)).GetComponent<MatchReplayMenu>();
+    }
+
+    [Fact]
+    public void ReplayerRecordsSavesLoadsAndReplaysAMatchToTheSameEnd()
+    {
+        Menu("1");
+        game.mClient.CreateNewMatch(Data(MatchType.MT_NORMAL, 0, (2u, 1u, false)), null);
+        GameMatch match = game.mClient.mCurMatch;
+        Frames(1);
+        Assert.Same(match.m_config.matchData.role_players[0].acc_id, MatchReplayer.Instance.startData.role_players[0].acc_id);
+        Assert.Equal(ME, MatchReplayer.Instance.replayData.match_info.main_acc_id);
+        match.Begin(new telnorix.proto.msg.core.GameBeginResp());
+        Seconds(5);
+        VirtualGameServer.Instance.ForceExecCmd(Command.Shoot);
+        Seconds(5);
+        TurnManager turns = TurnController.Instance.turnManager;
+        uint last = turns.curServerTurnID;
+        Assert.True(Until(() => turns.curExecTurnID == last, 1));
+        game.mClient.pause = true;
+        string end = Snapshot(match);
+        Assert.Equal((int)last, MatchReplayer.Instance.turns.Count);
+        Assert.Contains(MatchReplayer.Instance.turns, f => f.inputs.Count > 0);
+        MatchReplayer.Instance.Save();
+        Assert.True(File.Exists(Path.Combine(persistent, "ReplayData.bytes")));
+        MatchReplayer.Instance.PrintTxt();
+        string info = File.ReadAllText(Path.Combine(persistent, "MatchInfo.txt"));
+        Assert.Contains("match_type->MT_NORMAL", info);
+        Assert.Contains("main_acc_id->me", info);
+
+        MatchReplayer.Instance.Close();
+        Assert.Null(MatchReplayer.Instance.replayData);
+        MatchReplayer.Instance.Load();
+        Assert.Equal((int)last, MatchReplayer.Instance.turns.Count);
+        MatchReplayer.Instance.Replay();
+        GameMatch replayed = game.mClient.mCurMatch;
+        Assert.NotSame(match, replayed);
+        Assert.Equal(TurnController.PlayMode.Replay, TurnController.Instance.playMode);
+        Assert.Null(VirtualGameServer.Instance);
+        Assert.Equal(last, TurnController.Instance.turnManager.curServerTurnID);
+        replayed.Begin(new telnorix.proto.msg.core.GameBeginResp());
+        Assert.True(Until(() => TurnController.Instance.turnManager.curExecTurnID == last, 15));
+        Assert.Equal(end, Snapshot(replayed));
+        Assert.Empty(MatchReplayer.Instance.turns);
+    }
+
+    [Fact]
+    public void ReplayMenuRunsOnlyWithItsEnableFileOnceAndFollowsTheClientsMatch()
+    {
+        MatchReplayMenu none = Menu(null);
+        MatchReplayMenu newline = Menu("1\n");
+        Frames(1);
+        Assert.True(none == null && newline == null);
+        MatchReplayMenu menu = Menu("1");
+        MatchReplayMenu second = Menu("1");
+        Frames(1);
+        Assert.True(menu != null && second == null);
+
+        game.mClient.CreateNewMatch(Data(MatchType.MT_NORMAL, 0, (2u, 1u, false)), null);
+        Frames(1);
+        Assert.NotNull(MatchReplayer.Instance.replayData);
+        GUI.ClickButton("SaveData");
+        Frames(1);
+        Assert.True(File.Exists(Path.Combine(persistent, "ReplayData.bytes")));
+        GUI.ClickButton("Hide/Show");
+        Frames(1);
+        GUI.ClickButton("Hide/Show");
+        Frames(1);
+        game.mClient.Reset();
+        Frames(1);
+        Assert.Null(MatchReplayer.Instance.replayData);
+
+        ReplayManager recorder = new GameObject("Recorder").AddComponent<ReplayManager>();
+        Assert.Same(recorder, ReplayManager.Instance);
+        Assert.False(recorder.StartRecording());
+        Assert.False(recorder.StopRecording());
+    }
+
+    [Fact]
+    public void WatchManagerPausesSetsTheSpeedAndRequestsTheWatchedMatchsFrames()
+    {
+        SentConn gameConn = new SentConn();
+        game.mNetworkManager.m_gameConn = gameConn;
+        MatchDetailData data = Data(MatchType.MT_NORMAL, 0, (2u, 1u, false));
+        data.watch_id = "w1";
+        game.mClient.CreateNewMatch(data, null);
+        GameMatch match = game.mClient.mCurMatch;
+        Assert.True(match.isWatching);
+        Assert.Null(VirtualGameServer.Instance);
+        WatchManager watch = WatchManager.Instance;
+        List<bool> toggles = new List<bool>();
+        watch.Init(match, game.mClient.mCurMatchView);
+        watch.TogglePlayHanlder = toggles.Add;
+        watch.SetWatchAccId("star");
+        watch.TogglePlay(false);
+        Assert.Equal(new[] { false }, toggles);
+        TurnController.Instance.playMode = TurnController.PlayMode.Watch;
+        match.Begin(new telnorix.proto.msg.core.GameBeginResp());
+        watch.RequestWatchPlayFrame(5);
+        GetWatchPlayFrameReq req = gameConn.Sent<GetWatchPlayFrameReq>(MsgID.GetWatchPlayFrameReqID)[0];
+        Assert.Equal(("star", 5u), (req.acc_id, req.frame_num));
+
+        TurnManager turns = TurnController.Instance.turnManager;
+        List<telnorix.proto.msg.core.FrameInfo> frames = new List<telnorix.proto.msg.core.FrameInfo>();
+        for (uint i = 1; i <= 300; i++) frames.Add(new telnorix.proto.msg.core.FrameInfo { frame_num = i });
+        turns.NewTurn(frames);
+        Assert.True(watch.HasVaildDataRemain);
+        Assert.False(watch.HasMoreDataForPlay);
+        Seconds(1);
+        uint normal = turns.curExecTurnID;
+        Assert.InRange(normal, 19u, 21u);
+        watch.PlaySpeedChanged(2);
+        Seconds(1);
+        Assert.InRange(turns.curExecTurnID - normal, 39u, 41u);
+        watch.PlayStatusChanged(false);
+        uint paused = turns.curExecTurnID;
+        Seconds(1);
+        Assert.Equal(paused, turns.curExecTurnID);
+        watch.PlayStatusChanged(true);
+        Assert.True(Until(() => watch.HasMoreDataForPlay, 8));
+        Assert.False(watch.HasVaildDataRemain);
+
+        watch.Reset();
+        watch.TogglePlay(true);
+        Assert.Single(toggles);
+        Assert.False(watch.AllProcessLoaded);
+    }
+}
