@@ -1,9 +1,10 @@
 /*
- * Shared helpers: time conversions of config cells, line splitting, and the lookups of constant
- * and localised strings by key.
+ * Shared helpers: time conversions of config cells, line splitting, the lookups of constant
+ * and localised strings by key, copying prefabs under a parent and showing a tip.
  */
 using System;
 using System.Globalization;
+using UnityEngine;
 
 public class CommonFunction
 {
@@ -39,5 +40,24 @@ public class CommonFunction
     public static string GetLocaleString(string key)
     {
         return Locale.Instance.GetLocaleString(key);
+    }
+
+    /// <summary>A copy of the prefab under parent, keeping its local place and scale.</summary>
+    public static GameObject InstantiateObject(GameObject prefab, Transform parent)
+    {
+        if (prefab == null) return null;
+        return (GameObject)UnityEngine.Object.Instantiate(prefab, parent);
+    }
+
+    public static GameObject InstantiateObject(string path, Transform parent)
+    {
+        return InstantiateObject(Singleton<ResourceLoadManager>.Instance.LoadPrefab(path), parent);
+    }
+
+    /// <summary>Shows a short message over every screen (TextPopTips); it closes by itself.</summary>
+    public static void ShowTip(string message)
+    {
+        GameObject tip = InstantiateObject("Prefab/GUI/TextPopTips", UIManager.Instance.m_uiRootBasePanel.transform);
+        tip.GetComponent<TextPopTips>().SetText(message);
     }
 }

@@ -1,9 +1,10 @@
 /*
  * The program's root component. The host puts it on a GameObject; Awake creates the engine
  * framework that runs coroutines, the config manager (the Pre tables parsed at once, the other
- * groups queued to parse over the next frames), the Lua state with every wrapper bound, and the
- * network manager, and Update ticks the game manager's event queue every frame. The config
- * properties hand out the tables the config manager loaded.
+ * groups queued to parse over the next frames), the quality level, the audio manager, the Lua state
+ * with every wrapper bound, the network manager and the client (with the UI root), and Update ticks
+ * the game manager's event queue and the audio manager every frame. The config properties hand out
+ * the tables the config manager loaded.
  */
 using Loader;
 using UnityEngine;
@@ -16,6 +17,7 @@ public class GameSystem : MonoBehaviour
     public NetworkManager mNetworkManager;
     public LuaScriptMgr mLuaScriptMgr;
     public ConfigManager mConfigManager;
+    public Client mClient;
 
     /// <summary>Server time in seconds, as the last heartbeat told it.</summary>
     public static double mTime;
@@ -65,9 +67,12 @@ public class GameSystem : MonoBehaviour
         mConfigManager.QueueParseGroupAsync(EnumConfigGroup.Hall);
         mConfigManager.QueueParseGroupAsync(EnumConfigGroup.Match);
         mConfigManager.QueueParseGroupAsync(EnumConfigGroup.Action);
+        QualityManager.FPS();
+        Singleton<AudioManager>.Instance.Init();
         mLuaScriptMgr = new LuaScriptMgr();
         LuaBinder.Bind(mLuaScriptMgr.lua.L);
         mNetworkManager = new NetworkManager();
+        mClient = new Client();
         Debug.Log("GameSystem started");
     }
 
@@ -75,5 +80,6 @@ public class GameSystem : MonoBehaviour
     {
         GameManager.Instance.Update(Time.deltaTime);
         mNetworkManager.Update(Time.deltaTime);
+        Singleton<AudioManager>.Instance.Update();
     }
 }

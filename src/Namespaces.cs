@@ -8,3 +8,4 @@ namespace DataRow { }
 namespace DataTable { }
 namespace UnityEngine.UI { }
 namespace UnityEngine.U2D { }
+namespace MatchCore { }

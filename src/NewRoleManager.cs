@@ -9,6 +9,7 @@ using telnorix.proto.msg;
 using telnorix.proto.msg.core;
 using System.Collections.Generic;
 using telnorix.proto.config;
+using LeagueType = telnorix.proto.msg.core.LeagueType;
 
 //管理新玩家的类
 public class NewRoleManager : Singleton<NewRoleManager>

@@ -1,11 +1,12 @@
 /// <summary>
 /// Tags each loaded resource with the feature or lifetime group that owns it, so loading and
-/// release can treat whole groups together. The values are explicit and contiguous from 0 to 50 and
+/// release can treat whole groups together. The values are explicit and contiguous from 0 and
 /// stored as a short, so a tag can be kept or compared as a plain number; renumbering a member
 /// changes every stored or compared value. The groups run from sound, match modes, scripts and
 /// protocol data, character data and UI screens, through pool lifetimes (one match, one scene, long
-/// cache), to not-yet-assigned atlases, prefabs and others, and finally markers for never-release,
-/// the default packaged type and never-save.
+/// cache), to not-yet-assigned atlases, prefabs and others, and markers for never-release, the
+/// default packaged type and never-save; the groups the pools, match and UI sounds load under
+/// follow from 51.
 /// </summary>
 public enum ResourceTag:short
 {
@@ -66,4 +67,8 @@ public enum ResourceTag:short
     etNeverRelease=48,            //资源释放泄露这种资源永远不释放
     etDefault=49,                 //默认类型（打包出来，sheet.txt加载到的类型，游戏中适用于安装包自带的初始类型）
     etNeverSave=50,               //资源不会进行保存（Unity自带组件）
+    UIPool=51,                    //UI object pools
+    CommonPool=52,                //common object pools
+    MatchResources=53,            //match sounds and effects
+    UI=54,                        //UI sounds and effects
 }

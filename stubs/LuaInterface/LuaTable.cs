@@ -56,6 +56,21 @@ namespace LuaInterface
         {
             this[key] = value;
         }
+
+        /// <summary>Walks the table's pairs in Lua's order.</summary>
+        public System.Collections.IDictionaryEnumerator GetEnumerator()
+        {
+            System.Collections.Specialized.OrderedDictionary entries = new System.Collections.Specialized.OrderedDictionary();
+            PushSelf();
+            lua.PushNil();
+            while (lua.Next(-2))
+            {
+                entries[LuaScriptMgr.ToAny(lua, -2)] = LuaScriptMgr.ToAny(lua, -1);
+                lua.Pop(1);
+            }
+            lua.Pop(1);
+            return entries.GetEnumerator();
+        }
     }
 
     public class LuaFunction : LuaBase

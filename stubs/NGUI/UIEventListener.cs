@@ -1,6 +1,6 @@
 /*
  * Stand-in for NGUI's event listener: a component that hands the input events its object gets
- * (here the click) to delegates.
+ * (click, press, select and drag) to delegates.
  */
 using UnityEngine;
 
@@ -20,5 +20,27 @@ public class UIEventListener : MonoBehaviour
         UIEventListener listener = go.GetComponent<UIEventListener>();
         if (listener == null) listener = go.AddComponent<UIEventListener>();
         return listener;
+    }
+
+    public delegate void BoolDelegate(GameObject go, bool state);
+    public delegate void VectorDelegate(GameObject go, Vector2 delta);
+
+    public BoolDelegate onPress;
+    public BoolDelegate onSelect;
+    public VectorDelegate onDrag;
+
+    void OnPress(bool isPressed)
+    {
+        if (onPress != null) onPress(gameObject, isPressed);
+    }
+
+    void OnSelect(bool selected)
+    {
+        if (onSelect != null) onSelect(gameObject, selected);
+    }
+
+    void OnDrag(Vector2 delta)
+    {
+        if (onDrag != null) onDrag(gameObject, delta);
     }
 }

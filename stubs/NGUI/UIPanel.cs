@@ -1,8 +1,8 @@
 /*
  * Stand-ins for NGUI's UIPanel (a draw layer ordered by depth), UICamera (the camera that takes UI
- * input and notifies the object it hits) and NGUITools' panel ordering: BringForward raises the
+ * input and notifies the object it hits) and NGUITools: panel ordering (BringForward raises the
  * panels under an object above all others, NormalizePanelDepths renumbers every panel's depth 0, 1,
- * 2... in the same order.
+ * 2... in the same order), activating, destroying and naming objects.
  */
 using System;
 using System.Linq;
@@ -11,18 +11,22 @@ using UnityEngine;
 public class UIPanel : MonoBehaviour
 {
     public int depth;
+
+    /// <summary>Width of the clipped region.</summary>
+    public float width;
 }
 
 public class UICamera : MonoBehaviour
 {
-    /// <summary>Sends an input event (such as "OnClick") to the behaviours of the object that gets it.</summary>
+    /// <summary>Sends an input event (such as "OnClick", or "OnPress" with its state) to the behaviours of the object that gets it.</summary>
     public static void Notify(GameObject go, string funcName, object obj)
     {
         if (go == null) return;
         foreach (MonoBehaviour b in go.GetComponents<MonoBehaviour>())
         {
-            System.Reflection.MethodInfo method = b.GetType().GetMethod(funcName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null);
-            if (method != null) method.Invoke(b, null);
+            Type[] args = obj == null ? Type.EmptyTypes : new[] { obj.GetType() };
+            System.Reflection.MethodInfo method = b.GetType().GetMethod(funcName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, args, null);
+            if (method != null) method.Invoke(b, obj == null ? null : new[] { obj });
         }
     }
 }
@@ -50,5 +54,25 @@ public static class NGUITools
             last = panel.depth;
             panel.depth = next;
         }
+    }
+
+    public static void SetActive(GameObject go, bool state)
+    {
+        if (go != null) go.SetActive(state);
+    }
+
+    public static void Destroy(UnityEngine.Object obj)
+    {
+        if (obj == null) return;
+        if (obj is GameObject go) go.transform.parent = null;
+        UnityEngine.Object.Destroy(obj);
+    }
+
+    /// <summary>The object's path from its root, names joined by '/'.</summary>
+    public static string GetHierarchy(GameObject obj)
+    {
+        string path = obj.name;
+        for (Transform t = obj.transform.parent; t != null; t = t.parent) path = t.name + "/" + path;
+        return path;
     }
 }

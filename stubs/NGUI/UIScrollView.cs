@@ -35,4 +35,7 @@ public class UIGrid : MonoBehaviour
         repositionNow = false;
         Reposition();
     }
+
+    public float cellHeight = 200f;
+    public int maxPerLine;
 }

@@ -17,6 +17,10 @@ public class UIWidget : MonoBehaviour
         Vector3 s = transform.localScale;
         transform.localScale = new Vector3(Mathf.Sign(s.x), Mathf.Sign(s.y), 1f);
     }
+
+    public int width = 100;
+    public int height = 100;
+    public Color color = Color.white;
 }
 
 public class UIBasicSprite : UIWidget
@@ -39,4 +43,7 @@ public class UILabel : UIWidget
         Shadow,
         Outline,
     }
+
+    public string text = "";
+    public Color effectColor = new Color(0f, 0f, 0f);
 }

@@ -39,7 +39,7 @@ namespace UnityEngine
 
         public static RuntimePlatform platform
         {
-            get { return RuntimePlatform.LinuxPlayer; }
+            get { return runningPlatform; }
         }
 
         public static bool isEditor
@@ -107,5 +107,8 @@ namespace UnityEngine
             }
             return null;
         }
+
+        /// <summary>The platform the stand-in reports (its own setting, no such member in the engine).</summary>
+        public static RuntimePlatform runningPlatform = RuntimePlatform.LinuxPlayer;
     }
 }

@@ -1,5 +1,6 @@
 /*
- * Stand-in for UnityEngine.Color: an RGBA colour of floats; the three-value form is opaque.
+ * Stand-ins for UnityEngine.Color, an RGBA colour of floats (the three-value form is opaque), and
+ * Color32, the same in bytes.
  */
 namespace UnityEngine
 {
@@ -22,9 +23,34 @@ namespace UnityEngine
             this.a = a;
         }
 
+        public static Color white { get { return new Color(1f, 1f, 1f, 1f); } }
+        public static Color gray { get { return new Color(0.5f, 0.5f, 0.5f, 1f); } }
+
         public override string ToString()
         {
             return string.Format("RGBA({0:F3}, {1:F3}, {2:F3}, {3:F3})", r, g, b, a);
+        }
+    }
+
+    /// <summary>A colour of four bytes; it converts to Color.</summary>
+    public struct Color32
+    {
+        public byte r;
+        public byte g;
+        public byte b;
+        public byte a;
+
+        public Color32(byte r, byte g, byte b, byte a)
+        {
+            this.r = r;
+            this.g = g;
+            this.b = b;
+            this.a = a;
+        }
+
+        public static implicit operator Color(Color32 c)
+        {
+            return new Color(c.r / 255f, c.g / 255f, c.b / 255f, c.a / 255f);
         }
     }
 }

@@ -18,6 +18,11 @@ namespace UnityEngine
             this.width = width;
             this.height = height;
         }
+
+        public static bool operator ==(Rect a, Rect b) { return a.x == b.x && a.y == b.y && a.width == b.width && a.height == b.height; }
+        public static bool operator !=(Rect a, Rect b) { return !(a == b); }
+        public override bool Equals(object other) { return other is Rect r && this == r; }
+        public override int GetHashCode() { return System.HashCode.Combine(x, y, width, height); }
     }
 
     public static class GUI

@@ -146,6 +146,22 @@ namespace UnityEngine
             return null;
         }
 
+        /// <summary>For a prefab asset, whether its copies start active; null for an object in the scene.</summary>
+        internal bool? assetActive;
+
+        /// <summary>Sets this object and every object below it active or inactive.</summary>
+        public void SetActiveRecursively(bool state)
+        {
+            foreach (Transform child in transform) child.gameObject.SetActiveRecursively(state);
+            SetActive(state);
+        }
+
+        /// <summary>Calls the method of that name on every behaviour of this object that has one.</summary>
+        public void SendMessage(string methodName)
+        {
+            foreach (MonoBehaviour b in GetComponents<MonoBehaviour>()) EngineLoop.SendMessage(b, methodName);
+        }
+
         internal override void OnDestroyObject()
         {
             if (destroyed) return;

@@ -1,7 +1,8 @@
 /*
- * Stand-in for UnityEngine.Input's keyboard: there is no keyboard, so the host or a test presses a
- * key with PressKey (the stand-in's own driver, no such member in the engine) and GetKeyDown is
- * true for that key during the next frame only, as the engine reports a key going down.
+ * Stand-in for UnityEngine.Input's keyboard and touch screen: there is neither, so the host or a
+ * test presses a key with PressKey (the stand-in's own driver, no such member in the engine) and
+ * GetKeyDown is true for that key during the next frame only, as the engine reports a key going
+ * down; SetTouches (also the stand-in's own) puts fingers on the screen.
  */
 using System.Collections.Generic;
 
@@ -22,5 +23,28 @@ namespace UnityEngine
             int frame;
             return downFrame.TryGetValue(key, out frame) && frame == Time.frameCount;
         }
+
+        private static Touch[] touches = new Touch[0];
+
+        /// <summary>Puts fingers on the screen (the stand-in's own driver): they stay until set again.</summary>
+        public static void SetTouches(params Touch[] fingers)
+        {
+            touches = fingers;
+        }
+
+        public static int touchCount
+        {
+            get { return touches.Length; }
+        }
+
+        public static Touch GetTouch(int index)
+        {
+            return touches[index];
+        }
+    }
+
+    public struct Touch
+    {
+        public float pressure;
     }
 }

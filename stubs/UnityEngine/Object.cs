@@ -99,5 +99,21 @@ namespace UnityEngine
                 found.AddRange(go.GetComponentsInChildren(type, false));
             return found.ToArray();
         }
+
+        /// <summary>A copy of the original's object tree, woken as the engine wakes a new object.</summary>
+        public static Object Instantiate(Object original)
+        {
+            return Prefab.Instantiate(original, null);
+        }
+
+        public static Object Instantiate(Object original, Transform parent)
+        {
+            return Prefab.Instantiate(original, parent);
+        }
+
+        public static T Instantiate<T>(T original) where T : Object
+        {
+            return (T)Prefab.Instantiate(original, null);
+        }
     }
 }

@@ -1,6 +1,8 @@
 /*
  * Stand-ins for UnityEngine.Resources and TextAsset: Load reads a file under Assets/Resources by its
- * path without extension, the way the engine finds an asset.
+ * path without extension, the way the engine finds an asset: a .prefab layout as a GameObject tree
+ * (see Prefab) or its component, a WAV file as an AudioClip, an image as a Texture2D of its bytes,
+ * any other file as a TextAsset.
  */
 using System;
 using System.Collections.Generic;
@@ -54,6 +56,14 @@ namespace UnityEngine
         {
             string file = Locate(path);
             if (file == null) return null;
+            string name = Path.GetFileNameWithoutExtension(file);
+            if (Path.GetExtension(file) == ".prefab")
+            {
+                GameObject prefab = Prefab.Build(File.ReadAllLines(file), name);
+                return typeof(Component).IsAssignableFrom(type) ? prefab.GetComponent(type) : prefab;
+            }
+            if (type == typeof(AudioClip)) return AudioClip.FromWav(name, File.ReadAllBytes(file));
+            if (typeof(Texture).IsAssignableFrom(type)) return new Texture2D(File.ReadAllBytes(file)) { name = name };
             if (type == typeof(Object) || type == typeof(TextAsset))
             {
                 TextAsset asset = new TextAsset(File.ReadAllBytes(file));

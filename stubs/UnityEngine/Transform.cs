@@ -177,5 +177,11 @@ namespace UnityEngine
         {
             LookAt(target.position);
         }
+
+        /// <summary>Turns the transform by Euler angles in degrees about its own axes.</summary>
+        public void Rotate(float xAngle, float yAngle, float zAngle)
+        {
+            localRotation = localRotation * Quaternion.Euler(xAngle, yAngle, zAngle);
+        }
     }
 }

@@ -13,6 +13,7 @@ public abstract class EngineTest : IDisposable
         EngineLoop.Reset();
         GameSystem.Instance = null;
         GameManager.Destroy();
+        Singleton<AudioManager>.Instance.Destroy();
         if (LuaScriptMgr.Instance != null) LuaScriptMgr.Instance.Destroy();
     }
 

@@ -20,6 +20,32 @@ namespace telnorix.proto.msg
             => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ChatBroadcast")]
+    public class ChatBroadcast : global::ProtoBuf.IExtensible
+    {
+        public ChatBroadcast() {}
+
+        private ChatContent _info = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public ChatContent info
+        {
+            get { return _info; }
+            set { _info = value; }
+        }
+        private uint _type;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint type
+        {
+            get { return _type; }
+            set { _type = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ChatRoomParticipant")]
     public class ChatRoomParticipant : global::ProtoBuf.IExtensible
     {

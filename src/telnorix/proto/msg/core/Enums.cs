@@ -59,6 +59,9 @@ namespace telnorix.proto.msg.core
         LT_CHAMPIONSHIP = 12,
         LT_GRADECUP = 13,
         LT_MAX = 14,
+        LeagueRank = 15,
+        LeagueArena = 16,
+        LeagueTower = 17,
     }
 
     public enum ExitMatchType

@@ -1,0 +1,53 @@
+/*
+ * Stand-ins for NGUI's tweens: a tweener runs from its start to its end value over duration seconds
+ * of unscaled time while enabled, then disables itself and runs its onFinished delegates; a
+ * position tween moves its object's local position.
+ */
+using System.Collections.Generic;
+using UnityEngine;
+
+public abstract class UITweener : MonoBehaviour
+{
+    public float duration = 1f;
+    public List<EventDelegate> onFinished = new List<EventDelegate>();
+    private float factor;
+
+    public void SetOnFinished(EventDelegate.Callback del)
+    {
+        onFinished.Clear();
+        EventDelegate.Add(onFinished, del);
+    }
+
+    public void PlayForward()
+    {
+        enabled = true;
+    }
+
+    public void ResetToBeginning()
+    {
+        factor = 0f;
+        Sample(0f);
+    }
+
+    protected abstract void Sample(float at);
+
+    void Update()
+    {
+        factor = duration > 0f ? Mathf.Clamp01(factor + Time.unscaledDeltaTime / duration) : 1f;
+        Sample(factor);
+        if (factor < 1f) return;
+        enabled = false;
+        EventDelegate.Execute(onFinished);
+    }
+}
+
+public class TweenPosition : UITweener
+{
+    public Vector3 from;
+    public Vector3 to;
+
+    protected override void Sample(float at)
+    {
+        transform.localPosition = from + (to - from) * at;
+    }
+}
