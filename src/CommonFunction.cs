@@ -5,6 +5,7 @@
 using System;
 using System.Globalization;
 using UnityEngine;
+using System.IO;
 
 public class CommonFunction
 {
@@ -59,5 +60,28 @@ public class CommonFunction
     {
         GameObject tip = InstantiateObject("Prefab/GUI/TextPopTips", UIManager.Instance.m_uiRootBasePanel.transform);
         tip.GetComponent<TextPopTips>().SetText(message);
+    }
+
+    /// <summary>Shows a message box, a "PopupMessage" object whose Window/Message label holds the
+    /// text, under the UI's base panel (or the scene root while there is no UI yet).</summary>
+    public static LuaComponent ShowPopupMsg(string msg)
+    {
+        GameObject box = new GameObject("PopupMessage", typeof(LuaComponent));
+        GameObject window = new GameObject("Window");
+        window.transform.SetParent(box.transform);
+        GameObject message = new GameObject("Message", typeof(UILabel));
+        message.transform.SetParent(window.transform);
+        message.GetComponent<UILabel>().text = msg;
+        GameObject basePanel = UIManager.Instance.m_uiRootBasePanel;
+        if (basePanel != null) box.transform.SetParent(basePanel.transform);
+        return box.GetComponent<LuaComponent>();
+    }
+
+    /// <summary>Writes GlobalConst.ResVersion into the version file of the downloaded bundles.</summary>
+    public static void SaveResVersion()
+    {
+        string folder = Path.Combine(GlobalConst.PersistentDataPath, GlobalConst.AssetBundlePath);
+        Directory.CreateDirectory(folder);
+        File.WriteAllText(Path.Combine(folder, GlobalConst.ResVersionFileName), GlobalConst.ResVersion.ToString());
     }
 }

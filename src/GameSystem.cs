@@ -73,6 +73,9 @@ public class GameSystem : MonoBehaviour
         LuaBinder.Bind(mLuaScriptMgr.lua.L);
         mNetworkManager = new NetworkManager();
         mClient = new Client();
+        JPushSDKManager.Instance.InitJpush();
+        new GameObject("CrashReportManager", typeof(CrashReportManager));
+        Singleton<LimitLogin>.Instance.Init();
         Debug.Log("GameSystem started");
     }
 
@@ -81,5 +84,11 @@ public class GameSystem : MonoBehaviour
         GameManager.Instance.Update(Time.deltaTime);
         mNetworkManager.Update(Time.deltaTime);
         Singleton<AudioManager>.Instance.Update();
+        Singleton<LimitLogin>.Instance.OnUpdate();
+    }
+
+    void OnApplicationQuit()
+    {
+        Singleton<LimitLogin>.Instance.OnApplicationQuit();
     }
 }

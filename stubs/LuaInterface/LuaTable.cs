@@ -22,6 +22,12 @@ namespace LuaInterface
         {
             lua.RawGetInteger(LuaRegistry.Index, reference);
         }
+
+        /// <summary>Releases the registry reference; the handle is not used afterwards.</summary>
+        public void Dispose()
+        {
+            lua.Unref(LuaRegistry.Index, reference);
+        }
     }
 
     public class LuaTable : LuaBase
@@ -87,6 +93,29 @@ namespace LuaInterface
             if (args != null)
                 foreach (object arg in args) LuaScriptMgr.PushAny(lua, arg);
             return LuaScriptMgr.PCall(lua, oldTop, args == null ? 0 : args.Length);
+        }
+
+        /// <summary>Pushes the function for a call whose arguments the caller pushes next; returns the old top.</summary>
+        public int BeginPCall()
+        {
+            int oldTop = lua.GetTop();
+            PushSelf();
+            return oldTop;
+        }
+
+        /// <summary>Calls the function pushed by BeginPCall with its args; a Lua error becomes LuaScriptException.</summary>
+        public bool PCall(int oldTop, int args)
+        {
+            if (lua.PCall(args, -1, 0) == LuaStatus.OK) return true;
+            string message = lua.ToString(-1, false);
+            lua.SetTop(oldTop);
+            throw new LuaScriptException(message);
+        }
+
+        /// <summary>Drops the results, back to the top BeginPCall returned.</summary>
+        public void EndPCall(int oldTop)
+        {
+            lua.SetTop(oldTop);
         }
     }
 

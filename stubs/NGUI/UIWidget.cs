@@ -44,6 +44,6 @@ public class UILabel : UIWidget
         Outline,
     }
 
-    public string text = "";
+    public string text;
     public Color effectColor = new Color(0f, 0f, 0f);
 }

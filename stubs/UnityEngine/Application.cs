@@ -110,5 +110,11 @@ namespace UnityEngine
 
         /// <summary>The platform the stand-in reports (its own setting, no such member in the engine).</summary>
         public static RuntimePlatform runningPlatform = RuntimePlatform.LinuxPlayer;
+
+        /// <summary>No browser is started here: the address is written to the log.</summary>
+        public static void OpenURL(string url)
+        {
+            Debug.Log("OpenURL " + url);
+        }
     }
 }

@@ -1,32 +1,27 @@
 /*
- * Stand-ins for UnityEngine.SystemInfo, which reports the device, and QualitySettings, which keeps
- * the chosen quality level. This machine reports its own memory; the graphics device and model
- * are fields a host or test sets (the stand-in's own), as no graphics device is used.
+ * Stand-in for UnityEngine.SystemInfo: the name and model of the machine the program runs on.
  */
 using System;
+using System.Runtime.InteropServices;
 
 namespace UnityEngine
 {
     public static class SystemInfo
     {
+        /// <summary>Memory in megabytes: what this machine has. The graphics device is none, unless a host
+        /// or test names one (the stand-in's own setting).</summary>
         public static int systemMemorySize = (int)(GC.GetGCMemoryInfo().TotalAvailableMemoryBytes / (1024 * 1024));
         public static string graphicsDeviceName = "None";
         public static int graphicsMemorySize;
-        public static string deviceModel = Environment.MachineName;
-    }
 
-    public static class QualitySettings
-    {
-        private static int level;
-
-        public static void SetQualityLevel(int index)
+        public static string deviceName
         {
-            level = index;
+            get { return Environment.MachineName; }
         }
 
-        public static int GetQualityLevel()
+        public static string deviceModel
         {
-            return level;
+            get { return RuntimeInformation.OSDescription; }
         }
     }
 }

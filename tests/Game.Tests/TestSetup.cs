@@ -10,6 +10,12 @@ public abstract class EngineTest : IDisposable
 {
     protected EngineTest()
     {
+        ResetProgram();
+    }
+
+    /// <summary>Empties the scene and drops the program's singletons, as a fresh start finds them.</summary>
+    protected static void ResetProgram()
+    {
         EngineLoop.Reset();
         GameSystem.Instance = null;
         GameManager.Destroy();
