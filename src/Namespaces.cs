@@ -9,3 +9,6 @@ namespace DataTable { }
 namespace UnityEngine.UI { }
 namespace UnityEngine.U2D { }
 namespace MatchCore { }
+namespace Macroses { }
+namespace Google.Protobuf { }
+namespace TDConfig { }

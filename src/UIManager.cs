@@ -22,6 +22,12 @@ public class UIManager : MonoSingleton<UIManager>
 
     public float AvgFPS { get; private set; }
 
+    /// <summary>The manager outlives scene loads, as its UI root does.</summary>
+    public override void Init()
+    {
+        DontDestroyOnLoad(gameObject);
+    }
+
     public void CreateUIRoot(bool forceRecreate)
     {
         if (m_uiRoot != null && !forceRecreate) return;
