@@ -64,4 +64,18 @@ public class PlatMsgHandler : MsgHandler
     {
         m_strId = "ps";
     }
+
+    /// <summary>Invitations that came while the player could not answer them (a loading screen), oldest first.</summary>
+    public readonly Queue<string> m_invitePool = new Queue<string>();
+
+    public bool InvitePoolNotEmpty()
+    {
+        return m_invitePool.Count > 0;
+    }
+
+    /// <summary>Shows the oldest waiting invitation in a message box.</summary>
+    public void PopupNextInviteMsg()
+    {
+        if (m_invitePool.Count > 0) CommonFunction.ShowPopupMsg(m_invitePool.Dequeue());
+    }
 }

@@ -5,8 +5,8 @@
 /// changes every stored or compared value. The groups run from sound, match modes, scripts and
 /// protocol data, character data and UI screens, through pool lifetimes (one match, one scene, long
 /// cache), to not-yet-assigned atlases, prefabs and others, and markers for never-release, the
-/// default packaged type and never-save; the groups the pools, match and UI sounds load under
-/// follow from 51.
+/// default packaged type and never-save; the groups the pools, match and UI sounds, the login and
+/// the loading screens load under follow from 51.
 /// </summary>
 public enum ResourceTag:short
 {
@@ -71,4 +71,7 @@ public enum ResourceTag:short
     CommonPool=52,                //common object pools
     MatchResources=53,            //match sounds and effects
     UI=54,                        //UI sounds and effects
+    ONLY_LOGIN_USE=55,            //login screen resources
+    ONLY_LOGIN_USE_Atlas=56,      //login screen atlases
+    LOADING_USE=57,               //loading screen resources
 }

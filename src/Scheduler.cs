@@ -1,6 +1,6 @@
 /*
- * Runs callbacks after a delay in game time, once or again every delay, from its own Update. A
- * timer is known by its callback, so RemoveTimer with the same delegate takes it back.
+ * Runs callbacks after a delay in game time or in frames, once or again every delay, from its own
+ * Update. A timer is known by its callback, so RemoveTimer with the same delegate takes it back.
  */
 using System;
 using System.Collections.Generic;
@@ -14,6 +14,7 @@ public class Scheduler : MonoSingleton<Scheduler>
         public float left;
         public bool repeat;
         public Action callback;
+        public bool inFrames;
     }
 
     private readonly List<Timer> timers = new List<Timer>();
@@ -28,12 +29,18 @@ public class Scheduler : MonoSingleton<Scheduler>
         timers.RemoveAll(t => t.callback == callback);
     }
 
+    /// <summary>Runs the callback after that many frames, once or again every that many frames.</summary>
+    public void AddFrame(int frames, bool repeat, Action callback)
+    {
+        timers.Add(new Timer { delay = frames, left = frames, repeat = repeat, callback = callback, inFrames = true });
+    }
+
     void Update()
     {
         foreach (Timer timer in timers.ToArray())
         {
             if (!timers.Contains(timer)) continue;
-            timer.left -= Time.deltaTime;
+            timer.left -= timer.inFrames ? 1f : Time.deltaTime;
             if (timer.left > 0f) continue;
             if (timer.repeat) timer.left += timer.delay;
             else timers.Remove(timer);

@@ -2,7 +2,8 @@
  * Stand-in for the JPush binding. Init names the GameObject the push service answers; the device's
  * tags are kept here, and each tag operation is answered to that object as the JSON string
  * {"sequence":n,"code":0,"tags":[...]} through OnJPushTagOperateResult. No push server is reachable,
- * so the device never gets a registration ID and no notification ever arrives.
+ * so the device never gets a registration ID and no notification ever arrives; local notifications
+ * are kept as scheduled, and none is shown.
  */
 using System.Collections.Generic;
 using LitJson;
@@ -85,6 +86,15 @@ namespace JPush
         public static void GetAllTags(int sequence)
         {
             AnswerTags(sequence);
+        }
+
+        /// <summary>The local notifications the device is to show, by id: the time and the text.</summary>
+        public static readonly SortedDictionary<int, KeyValuePair<System.DateTime, string>> localNotifications = new SortedDictionary<int, KeyValuePair<System.DateTime, string>>();
+
+        /// <summary>Schedules (or replaces) a local notification of the device; the stand-in keeps it.</summary>
+        public static void AddLocalNotification(int notificationId, string content, System.DateTime at)
+        {
+            localNotifications[notificationId] = new KeyValuePair<System.DateTime, string>(at, content);
         }
 
         private static void AnswerTags(int sequence)

@@ -27,6 +27,36 @@ public class SystemTests : EngineTest
     }
 
     [Fact]
+    public void LoadingScreenFillsAsConfigsParseHandsThePushNoticesToThePhoneAndThenShowsWaitingInvites()
+    {
+        GameSystem game = BootLoaded();
+        game.mNetworkManager.m_platMsgHandler.m_invitePool.Enqueue("Play with me?");
+        game.mConfigManager.ResetState(Loader.EnumConfigGroup.Hall);
+        game.mConfigManager.QueueParseGroupAsync(Loader.EnumConfigGroup.Hall);
+        GameObject screen = UIManager.Instance.CreateUI("UILoading");
+        UILoading loading = screen.GetComponent<UILoading>();
+        bool ended = false;
+        loading.RegisterOnLoadEnded(() => ended = true);
+        UILabel percent = screen.transform.Find("Point/Num").GetComponent<UILabel>();
+        Assert.Equal("0%", percent.text);
+
+        Frames(1);
+        Assert.Equal(LoadSceneState.Loading, MonoSingleton<SceneManager>.Instance.CurrentSceneState);
+        for (int i = 0; i < 100 && !ended; i++) Frames(1);
+        Assert.True(ended);
+        Assert.Equal("100%", percent.text);
+        Assert.False(loading.enabled);
+        Assert.Equal(LoadSceneState.NotLoading, MonoSingleton<SceneManager>.Instance.CurrentSceneState);
+        Assert.Equal("Your stamina is full", JPush.JPushBinding.localNotifications[1].Value);
+        Assert.Equal(8, JPush.JPushBinding.localNotifications[1].Key.Hour);
+
+        Assert.Null(GameObject.Find("PopupMessage"));
+        Frames(11);
+        Assert.Equal("Play with me?", GameObject.Find("PopupMessage").transform.Find("Window/Message").GetComponent<UILabel>().text);
+        Assert.False(game.mNetworkManager.m_platMsgHandler.InvitePoolNotEmpty());
+    }
+
+    [Fact]
     public void WaitOverlayShowsItsSpinnerAfterTheConfiguredDelayAndTimesOutWithATip()
     {
         BootLoaded();
