@@ -78,6 +78,7 @@ public class NetworkDownloadTests : EngineTest
             HttpHelper.AsyncOp text = Wait(new HttpHelper(op => called = op).GetResponseAsync(http.prefix + "list.txt"));
             Assert.Equal(string.Empty, text.Error);
             Assert.Equal("ResVersion 7 · ok", text.Content);
+            for (int i = 0; i < 500 && called == null; i++) Thread.Sleep(10);
             Assert.Same(text, called);
 
             HttpHelper.AsyncOp bytes = Wait(new HttpHelper().GetResponseBufferAsync(http.prefix + "list.txt"));
