@@ -483,4 +483,38 @@ public class SystemTests : EngineTest
         Assert.True(board2.activeSelf);
         Singleton<SceneDynamicADLoadManager>.Instance.LoadAD("no_such_scene");
     }
+
+    [Fact]
+    public void TheScenesListedEffectsAreRemovedWhileSceneEffectsAreSwitchedOff()
+    {
+        BootLoaded();
+        GameObject a = new GameObject("fx_a");
+        GameObject b = new GameObject("fx_b");
+        LuaHelper.MatchSceneEffectEnable = true;
+        Singleton<SceneDynamicADLoadManager>.Instance.InitSceneEffect("street");
+        Frames(1);
+        Assert.True(a != null && b != null);
+
+        LuaHelper.MatchSceneEffectEnable = false;
+        Singleton<SceneDynamicADLoadManager>.Instance.InitSceneEffect("street");
+        Frames(1);
+        Assert.True(a == null && b == null);
+    }
+
+    [Fact]
+    public void PopupsShowOneAtATimeAndTheNextLiveOneFollowsWhenTheFrontOneCloses()
+    {
+        GameObject first = new GameObject("First", typeof(UIPopuQueue));
+        GameObject gone = new GameObject("Gone", typeof(UIPopuQueue));
+        GameObject last = new GameObject("Last", typeof(UIPopuQueue));
+        Frames(1);
+        Assert.True(first.activeSelf);
+        Assert.False(gone.activeSelf);
+        Assert.False(last.activeSelf);
+
+        Object.DestroyImmediate(gone);
+        first.SetActive(false);
+        Assert.True(last.activeSelf);
+        Object.DestroyImmediate(last);
+    }
 }
