@@ -30,6 +30,15 @@ public class StartTests : EngineTest
         Singleton<MainPlayer>.Instance.onCheckUpdate = null;
     }
 
+    [Fact]
+    public void EngineFrameworkOutlivesASceneLoad()
+    {
+        GameSystem game = Boot();
+        UnityEngine.SceneManagement.SceneManager.LoadScene("Hall");
+        Assert.True(game.mEngineFramework);
+        Assert.Same(game.mEngineFramework, EngineFramework.Instance);
+    }
+
     private static IEnumerator Waiting(List<string> seen)
     {
         seen.Add("started");
