@@ -1,8 +1,9 @@
 /*
- * The game client's match side: it creates the match (and its view) from the match data the
- * server sends, keeps the current one, and each frame runs it - the user's input, the virtual
- * server's frames when the match is offline, and the turn controller that executes the frames -
- * unless paused.
+ * The game client that GameSystem creates at start: the UI manager that the client's screens hang
+ * under, and the match side - it creates the match (and its view) from the match data the server
+ * sends, keeps the current one, and each frame runs it (the user's input, the virtual server's
+ * frames when the match is offline, and the turn controller that executes the frames) unless
+ * paused.
  */
 using telnorix.proto.msg;
 using telnorix.proto.msg.core.conv;
@@ -20,10 +21,13 @@ public class Client
     public State curClientState = State.none;
     public GameMatch mCurMatch;
     public MatchView mCurMatchView;
+    public UIManager mUIManager;
     public bool pause;
 
     public Client()
     {
+        mUIManager = UIManager.Instance;
+        mUIManager.CreateUIRoot(false);
         new GameMatchFactoryEx();
     }
 

@@ -75,7 +75,11 @@ public class GameMatch
     public Number frameTime { get; private set; }
     public string[] _accIDList = new string[0];
 
-    public LeagueType leagueType { get { return m_config.leagueType; } }
+    public LeagueType leagueType
+    {
+        get { return m_config.leagueType; }
+        set { m_config.leagueType = value; }
+    }
     public MatchType matchType { get { return m_config.matchType; } }
     public bool isWatching { get { return !string.IsNullOrEmpty(m_config.matchData.watch_id); } }
 
@@ -118,6 +122,7 @@ public class GameMatch
             {
                 Player player = new Player(this, team, role.id, role.index, pd.name);
                 player.accountInfo = pd;
+                player.m_roleInfo = role;
                 foreach (SkillSlotProto slot in role.skill_slot_info)
                     if (slot.skill_id != 0) player.m_skillSystem.AddSkill(slot.skill_id);
                 playerMgr.Add(player);

@@ -1,9 +1,10 @@
 /*
  * The program's root component. The host puts it on a GameObject; Awake creates the engine
  * framework that runs coroutines, the config manager (the Pre tables parsed at once, the other
- * groups queued to parse over the next frames), the Lua state with every wrapper bound, and the
- * network manager, and Update ticks the game manager's event queue every frame. The config
- * properties hand out the tables the config manager loaded.
+ * groups queued to parse over the next frames), the quality level, the audio manager, the Lua state
+ * with every wrapper bound, the network manager and the client (with the UI root), and Update ticks
+ * the game manager's event queue and the audio manager every frame. The config properties hand out
+ * the tables the config manager loaded.
  */
 using Loader;
 using UnityEngine;
@@ -66,6 +67,8 @@ public class GameSystem : MonoBehaviour
         mConfigManager.QueueParseGroupAsync(EnumConfigGroup.Hall);
         mConfigManager.QueueParseGroupAsync(EnumConfigGroup.Match);
         mConfigManager.QueueParseGroupAsync(EnumConfigGroup.Action);
+        QualityManager.FPS();
+        Singleton<AudioManager>.Instance.Init();
         mLuaScriptMgr = new LuaScriptMgr();
         LuaBinder.Bind(mLuaScriptMgr.lua.L);
         mNetworkManager = new NetworkManager();
@@ -82,6 +85,7 @@ public class GameSystem : MonoBehaviour
         GameManager.Instance.Update(Time.deltaTime);
         mNetworkManager.Update(Time.deltaTime);
         mClient.Update(Time.deltaTime);
+        Singleton<AudioManager>.Instance.Update();
         Singleton<LimitLogin>.Instance.OnUpdate();
     }
 

@@ -13,6 +13,10 @@ public class MainPlayer : Singleton<MainPlayer>
     public HashSet<uint> completedGuides = new HashSet<uint>();
     public HaulBackCtrl haulBackCtrl = new HaulBackCtrl();
     public List<uint> loginPushPopList = new List<uint>();
+    public uint Level;
+    /// <summary>The world chat channel's messages, newest last; onNewChatMessage is told of each.</summary>
+    public List<telnorix.proto.msg.ChatBroadcast> WorldChatList = new List<telnorix.proto.msg.ChatBroadcast>();
+    public Action onNewChatMessage;
 
     public bool IsGuideCompleted(uint guideID)
     {

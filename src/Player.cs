@@ -29,6 +29,8 @@ public class Player
     public bool isNPC;
     public bool isNPCDataSource;
     public PlayerData accountInfo;
+    /// <summary>The role the player plays, as the match began with it (none for an NPC).</summary>
+    public RoleInfoCore m_roleInfo;
     public OperMode operMode;
 
     public Vector3 position;

@@ -39,7 +39,7 @@ namespace UnityEngine
 
         public static RuntimePlatform platform
         {
-            get { return RuntimePlatform.LinuxPlayer; }
+            get { return runningPlatform; }
         }
 
         /// <summary>False, as in a built player; a test may set it (the stand-in's own).</summary>
@@ -105,6 +105,9 @@ namespace UnityEngine
             }
             return null;
         }
+
+        /// <summary>The platform the stand-in reports (its own setting, no such member in the engine).</summary>
+        public static RuntimePlatform runningPlatform = RuntimePlatform.LinuxPlayer;
 
         /// <summary>No browser is started here: the address is written to the log.</summary>
         public static void OpenURL(string url)

@@ -1,8 +1,9 @@
 /*
- * Stand-in for UnityEngine.Input's keyboard, mouse buttons and touches: there are none, so the host
- * or a test presses a key with PressKey (the stand-in's own driver, no such member in the engine)
- * and GetKeyDown is true for that key during the next frame only, as the engine reports a key going
- * down; HoldMouseButton and touchCount stand for the mouse and the screen the same way.
+ * Stand-in for UnityEngine.Input's keyboard, mouse buttons and touch screen: there are none, so
+ * the host or a test presses a key with PressKey (the stand-in's own driver, no such member in the
+ * engine) and GetKeyDown is true for that key during the next frame only, as the engine reports a
+ * key going down; SetTouches (also the stand-in's own) puts fingers on the screen and
+ * HoldMouseButton holds a mouse button.
  */
 using System.Collections.Generic;
 
@@ -26,9 +27,6 @@ namespace UnityEngine
 
         private static readonly HashSet<int> heldButtons = new HashSet<int>();
 
-        /// <summary>Fingers on the screen; there is no screen, so a test sets it (the stand-in's own).</summary>
-        public static int touchCount;
-
         /// <summary>Holds or lets go of a mouse button (the stand-in's own driver).</summary>
         public static void HoldMouseButton(int button, bool held)
         {
@@ -40,5 +38,28 @@ namespace UnityEngine
         {
             return heldButtons.Contains(button);
         }
+
+        private static Touch[] touches = new Touch[0];
+
+        /// <summary>Puts fingers on the screen (the stand-in's own driver): they stay until set again.</summary>
+        public static void SetTouches(params Touch[] fingers)
+        {
+            touches = fingers;
+        }
+
+        public static int touchCount
+        {
+            get { return touches.Length; }
+        }
+
+        public static Touch GetTouch(int index)
+        {
+            return touches[index];
+        }
+    }
+
+    public struct Touch
+    {
+        public float pressure;
     }
 }

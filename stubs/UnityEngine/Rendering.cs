@@ -1,7 +1,7 @@
 /*
- * Stand-ins for the engine's renderer side: primitive shapes, renderers with their material's
- * colour, colliders, light shadows and static batching. Nothing is drawn or collides; they hold
- * the state the game sets.
+ * Stand-ins for more of the engine's renderer side: primitive shapes, colliders, light shadows and
+ * static batching (renderers and materials are in Renderer.cs). Nothing is drawn or collides; they
+ * hold the state the game sets.
  */
 namespace UnityEngine
 {
@@ -20,23 +20,6 @@ namespace UnityEngine
         None,
         Hard,
         Soft,
-    }
-
-    public class Material : Object
-    {
-        public Color color = Color.white;
-    }
-
-    public class Renderer : Component
-    {
-        public Material material = new Material();
-        public bool enabled = true;
-        /// <summary>Set once StaticBatchingUtility has combined the renderer into a static batch.</summary>
-        public bool isPartOfStaticBatch { get; internal set; }
-    }
-
-    public class MeshRenderer : Renderer
-    {
     }
 
     public class Collider : Component

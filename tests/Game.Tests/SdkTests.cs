@@ -163,7 +163,7 @@ public class SdkTests : EngineTest
 
     private static void Restart()
     {
-        EngineLoop.Reset();
+        ResetProgram();
         Singleton<LimitLogin>.Instance.Destroy();
         Boot();
     }

@@ -10,9 +10,16 @@ public abstract class EngineTest : IDisposable
 {
     protected EngineTest()
     {
+        ResetProgram();
+    }
+
+    /// <summary>Empties the scene and drops the program's singletons, as a fresh start finds them.</summary>
+    protected static void ResetProgram()
+    {
         EngineLoop.Reset();
         GameSystem.Instance = null;
         GameManager.Destroy();
+        Singleton<AudioManager>.Instance.Destroy();
         if (LuaScriptMgr.Instance != null) LuaScriptMgr.Instance.Destroy();
     }
 

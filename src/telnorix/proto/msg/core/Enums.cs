@@ -73,7 +73,10 @@ namespace telnorix.proto.msg.core
         LT_CHAMPIONSHIP = 12,
         LT_GRADECUP = 13,
         LT_MAX = 14,
-        LT_YZWWZ = 15,
+        LeagueRank = 15,
+        LeagueArena = 16,
+        LeagueTower = 17,
+        LT_YZWWZ = 18,
     }
 
     public enum ExitMatchType
