@@ -59,6 +59,7 @@ public class Client
     public void Reset()
     {
         if (mCurMatch != null) mCurMatch.Destroy();
+        if (mCurMatchView != null) mCurMatchView.Destroy();
         if (VirtualGameServer.Instance != null) VirtualGameServer.Instance.Stop();
         TurnController.Instance.Reset();
         mCurMatch = null;

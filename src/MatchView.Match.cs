@@ -47,6 +47,22 @@ public partial class MatchView
         return view;
     }
 
+    /// <summary>Takes the view's objects off the screen when the client leaves the match.</summary>
+    public void Destroy()
+    {
+        OnDestroy();
+    }
+
+    protected virtual void OnDestroy()
+    {
+        _sceneView.Destroy();
+        foreach (PlayerView view in _playerViews.Values) Object.Destroy(view.gameObject);
+        if (m_uiController != null) Object.Destroy(m_uiController.gameObject);
+        if (m_uiMatch != null) Object.Destroy(m_uiMatch.gameObject);
+        m_uiController = null;
+        m_uiMatch = null;
+    }
+
     public void ShowPlayers(bool isShow)
     {
         for (int i = 0; i < _match.playerMgr.GetPlayerCount(); ++i)
@@ -86,15 +102,21 @@ public partial class SceneView
 {
     private readonly List<GameObject> _audiences = new List<GameObject>();
     private readonly GameObject _audiencesShadow;
+    private readonly GameObject root;
 
     public SceneView(GameScene scene, MatchView matchView)
     {
-        GameObject root = new GameObject("Scene");
+        root = new GameObject("Scene");
         GameObject audience = new GameObject("Audiences");
         audience.transform.SetParent(root.transform);
         _audiences.Add(audience);
         _audiencesShadow = new GameObject("AudiencesShadow");
         _audiencesShadow.transform.SetParent(root.transform);
+    }
+
+    public void Destroy()
+    {
+        Object.Destroy(root);
     }
 
     public void ShowAudiences(bool isShow)

@@ -35,6 +35,13 @@ public class MatchView_Practise : MatchView
         }
     }
 
+    protected override void OnDestroy()
+    {
+        base.OnDestroy();
+        Object.Destroy(guideTip);
+        Object.Destroy(tipArrow);
+    }
+
     public void ShowGuideTip()
     {
         guideTip.SetActive(true);

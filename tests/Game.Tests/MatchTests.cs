@@ -61,6 +61,8 @@ public class MatchTests : MatchTest, MatchStateMachine.IListener
         }
         game.mClient.CreateNewMatch(Data(MatchType.MT_NEWPLAYER, 0), null);
         Assert.Null(game.mClient.mCurMatchView);
+        Frames(1);
+        Assert.Empty(Array.FindAll(UnityEngine.Object.FindObjectsOfType<UnityEngine.GameObject>(), go => go.name == "Scene" || go.name == "GuideTip"));
 
         game.mClient.CreateNewMatch(Data(MatchType.MT_NORMAL, 0, (2u, 1u, false)), null);
         GameMatch match = game.mClient.mCurMatch;
