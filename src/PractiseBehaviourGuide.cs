@@ -103,9 +103,9 @@ public class PractiseBehaviourGuide : PractiseBehaviour
         match.m_stateMachine.SetState(MatchState.State.START, true);
         float elapsed = 0f;
         float time = (float)curStep.time;
+        if (curStep.goal == 0 && time <= 0f) yield break;
         while (!match.over && (curStep.goal == 0 || m_goals < curStep.goal) && (time <= 0f || elapsed < time))
         {
-            if (curStep.goal == 0 && time <= 0f) break;
             elapsed += Time.deltaTime;
             yield return null;
         }

@@ -1,6 +1,6 @@
 /*
- * A player's skills. Every player has the basic skill of each command (the SkillAttr rows whose
- * actions are "basic"); a role adds the skills in its slots, an NPC those of its config. A skill's
+ * A player's skills. Every player has the basic skills (the common setting gBasicSkills lists
+ * their SkillAttr ids); a role adds the skills in its slots, an NPC those of its config. A skill's
  * cast names the command it performs. GetValidSkillInMatch picks the skill the player can use for
  * a command right now: the state must take the command, layups and dunks need the rim close, and a
  * caller's filter may narrow the choice; the player's own skills come before the basic ones.
@@ -14,14 +14,14 @@ public class SkillInstance
 {
     public SkillAttrConfig skill;
     public Command command;
+    public bool isBasic;
 
-    public SkillInstance(SkillAttrConfig skill, Command command)
+    public SkillInstance(SkillAttrConfig skill, Command command, bool isBasic)
     {
         this.skill = skill;
         this.command = command;
+        this.isBasic = isBasic;
     }
-
-    public bool isBasic { get { return skill.actions == "basic"; } }
 }
 
 public class SkillSystem
@@ -35,24 +35,26 @@ public class SkillSystem
     public SkillSystem(Player player)
     {
         m_player = player;
-        SkillConfig config = GameSystem.Instance.SkillConfig;
-        foreach (SkillAttrConfig row in config.configs.Values)
-            if (row.actions == "basic") Add(row);
+        foreach (string id in GameSystem.Instance.CommonConfig.GetString("gBasicSkills").Split(','))
+        {
+            uint skill;
+            if (uint.TryParse(id, out skill)) Add(skill, true);
+        }
     }
 
     public void AddSkill(uint id)
     {
-        if (m_skills.Exists(s => s.skill.id == id)) return;
-        SkillAttrConfig row = GameSystem.Instance.SkillConfig.GetConfig(id);
-        if (row != null) Add(row);
+        Add(id, false);
     }
 
-    private void Add(SkillAttrConfig row)
+    private void Add(uint id, bool basic)
     {
+        if (m_skills.Exists(s => s.skill.id == id)) return;
+        SkillAttrConfig row = GameSystem.Instance.SkillConfig.GetConfig(id);
         Command command;
-        if (!Enum.TryParse(row.cast, true, out command) || command == Command.None) return;
-        SkillInstance instance = new SkillInstance(row, command);
-        if (instance.isBasic) m_skills.Add(instance);
+        if (row == null || !Enum.TryParse(row.cast, true, out command) || command == Command.None) return;
+        SkillInstance instance = new SkillInstance(row, command, basic);
+        if (basic) m_skills.Add(instance);
         else m_skills.Insert(0, instance);
     }
 
