@@ -23,7 +23,6 @@ public class GameMatch
         /// <summary>Match length in seconds; 0 lets the clock stand.</summary>
         public uint MatchTime;
         public uint count24Time;
-        public uint sceneId;
 
         public Config(MatchDetailData data)
         {
@@ -32,7 +31,6 @@ public class GameMatch
             leagueType = data.league_type;
             MatchTime = data.match_time;
             count24Time = data.count24_time;
-            sceneId = data.scene_id;
         }
     }
 
