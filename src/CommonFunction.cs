@@ -77,6 +77,53 @@ public class CommonFunction
         return box.GetComponent<LuaComponent>();
     }
 
+    /// <summary>A message box as above with an OK button ("Window/ButtonOK"), and a cancel button
+    /// ("Window/ButtonCancel") when onCancel is given; a click closes the box and then runs that
+    /// button's callback. The box goes under parent when one is given.</summary>
+    public static LuaComponent ShowPopupMsg(string msg, Transform parent, UIEventListener.VoidDelegate onOK = null,
+        UIEventListener.VoidDelegate onCancel = null, string okText = null, string cancelText = null)
+    {
+        LuaComponent box = ShowPopupMsg(msg);
+        if (parent != null) box.transform.SetParent(parent);
+        AddPopupButton(box, "ButtonOK", okText, onOK);
+        if (onCancel != null) AddPopupButton(box, "ButtonCancel", cancelText, onCancel);
+        return box;
+    }
+
+    private static void AddPopupButton(LuaComponent box, string name, string text, UIEventListener.VoidDelegate callback)
+    {
+        GameObject button = new GameObject(name, typeof(UILabel));
+        button.transform.SetParent(box.transform.FindChild("Window"));
+        button.GetComponent<UILabel>().text = text;
+        UIEventListener.Get(button).onClick = go =>
+        {
+            UnityEngine.Object.Destroy(box.gameObject);
+            if (callback != null) callback(go);
+        };
+    }
+
+    /// <summary>The text of a server error code: the constant string named after the code.</summary>
+    public static string GetErrorMessage(telnorix.proto.msg.ErrorID code)
+    {
+        return GetConstString(code.ToString());
+    }
+
+    public static LuaComponent ShowErrorMsg(telnorix.proto.msg.ErrorID code, Transform parent = null, UIEventListener.VoidDelegate onOK = null)
+    {
+        return ShowPopupMsg(GetErrorMessage(code), parent, onOK);
+    }
+
+    /// <summary>The local time of a count of seconds since 1970 written as text.</summary>
+    public static DateTime GetTime(string seconds)
+    {
+        return EPOCH.AddSeconds(long.Parse(seconds)).ToLocalTime();
+    }
+
+    public static void StopWait()
+    {
+        UIManager.Instance.m_uiWait.StopWait();
+    }
+
     /// <summary>Writes GlobalConst.ResVersion into the version file of the downloaded bundles.</summary>
     public static void SaveResVersion()
     {

@@ -4,6 +4,12 @@
  */
 public class EngineFramework : MonoSingleton<EngineFramework>
 {
+    /// <summary>The engine's main thread, which the version check start notes.</summary>
+    public static int mainThreadID;
+
+    /// <summary>Set when the game goes back to its start as a restart would; the version check then skips the splash.</summary>
+    public static bool IsApplicationRestart;
+
     public override void Init()
     {
         DontDestroyOnLoad(gameObject);

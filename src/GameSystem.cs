@@ -74,6 +74,9 @@ public class GameSystem : MonoBehaviour
         mNetworkManager = new NetworkManager();
         mClient = new Client();
         JPushSDKManager.Instance.InitJpush();
+        Singleton<SDKManager.SDKUpdateManager>.Instance.Init();
+        Singleton<SDKManager.SDKFriendsManager>.Instance.Init();
+        Singleton<SDKManager.PaymentManager>.Instance.RegisterPay();
         new GameObject("CrashReportManager", typeof(CrashReportManager));
         Singleton<LimitLogin>.Instance.Init();
         Debug.Log("GameSystem started");

@@ -27,6 +27,8 @@ public class GlobalConst
     }
 
     // Goods ids of the currencies and experience kinds.
+    /// <summary>The platform ID the login server gave.</summary>
+    public static uint PlatId;
     public static uint DIAMOND_ID;
     public static uint GOLD_ID;
     public static uint HONOR_ID;

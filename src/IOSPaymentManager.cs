@@ -37,7 +37,7 @@ public class IOSPaymentManager : MonoSingleton<IOSPaymentManager>
 	{
 		Debug.Log("IOSPayment -- show loding");
 
-		UIManager.Instance.m_uiWait.ShowWait(execFunc: -1);
+		UIManager.Instance.m_uiWait.ShowWait(timeout: -1);
 	}
 
 	public void StopLoading()

@@ -13,4 +13,18 @@ public class MainPlayer
     /// <summary>The world chat channel's messages, newest last; onNewChatMessage is told of each.</summary>
     public List<telnorix.proto.msg.ChatBroadcast> WorldChatList = new List<telnorix.proto.msg.ChatBroadcast>();
     public Action onNewChatMessage;
+    public string Name;
+    public telnorix.proto.msg.VipInfo VipInfo = new telnorix.proto.msg.VipInfo();
+    /// <summary>The recharge offers open to the player now.</summary>
+    public List<telnorix.proto.msg.RechargeActivity> RechargeLimitedList = new List<telnorix.proto.msg.RechargeActivity>();
+    /// <summary>The platform privileges the server lists, and the login and VIP privilege taken from them.</summary>
+    public telnorix.proto.msg.PlatformPrivilege PlatformPrivilege;
+    public uint LoginPrivilege;
+    public uint PlatformVipPrivilege;
+
+    /// <summary>Buys a product of the app store, which answers the iOS payment manager.</summary>
+    public void Pay(string productId)
+    {
+        AppStore.Purchase(productId, MonoSingleton<IOSPaymentManager>.Instance.gameObject.name);
+    }
 }

@@ -57,12 +57,49 @@ public class MsgHandler : MsgHandler<Pack>
     }
 }
 
-/// <summary>Handlers of the platform server's messages; features register theirs at run time.</summary>
+/// <summary>Handlers of the platform server's messages; features register theirs at run time.
+/// Appointment notices and answers go to AppointMsgHandle: invitations queue for the lobby's
+/// appointment box, the other player's answer and the end of appointments become popups.</summary>
 public class PlatMsgHandler : MsgHandler
 {
     public PlatMsgHandler()
     {
         m_strId = "ps";
+        RegisterHandler(MsgID.AppointmentOperationRespID, HandleAppointmentOperation);
+        RegisterHandler(MsgID.NotifyAppointmentOverID, HandleAppointmentOver);
+    }
+
+    private void HandleAppointmentOperation(Pack pack)
+    {
+        AppointmentOperationResp resp = pack.Deserialize<AppointmentOperationResp>();
+        AppointMsgHandle appoint = Singleton<AppointMsgHandle>.Instance;
+        switch (resp.type)
+        {
+            case AppointmentOperationType.AOT_NOTIFY_APPOINTMENT:
+                appoint.appointorQueue.Enqueue(new AppointMsgHandle.AppointMsgData { userInfo = resp.user_info, matchType = resp.match_type, leagueType = resp.league_type });
+                if (appoint.onMatchUiMsgResq != null) appoint.onMatchUiMsgResq();
+                break;
+            case AppointmentOperationType.AOT_NOTIFY_ACCEPT_APPOINTMENT:
+            case AppointmentOperationType.AOT_NOTIFY_REFURE_APPOINTMENT:
+                appoint.AppointorTips(resp.user_info, resp.type);
+                break;
+            case AppointmentOperationType.AOT_ACCEPT_APPOINTMENT:
+            case AppointmentOperationType.AOT_REFURE_APPOINTMENT:
+                if (resp.result != 0 || appoint.appointorQueue.Count == 0) break;
+                AppointMsgHandle.AppointMsgData answered = appoint.appointorQueue.Dequeue();
+                if (appoint.onAppointedOver != null) appoint.onAppointedOver(answered, resp.type == AppointmentOperationType.AOT_ACCEPT_APPOINTMENT);
+                break;
+            case AppointmentOperationType.AOT_SET_APPOINTMENT:
+            case AppointmentOperationType.AOT_QUERY_APPOINTMENT:
+                if (appoint.onAppointedBan != null) appoint.onAppointedBan(resp.state);
+                break;
+        }
+    }
+
+    private void HandleAppointmentOver(Pack pack)
+    {
+        NotifyAppointmentOver notice = pack.Deserialize<NotifyAppointmentOver>();
+        Singleton<AppointMsgHandle>.Instance.AppointorOverMatchTips(new Queue<UserInfo>(notice.user_info), notice.type);
     }
 
     /// <summary>Invitations that came while the player could not answer them (a loading screen), oldest first.</summary>

@@ -20,7 +20,7 @@ public class NetworkManager
     public NetworkConn m_platConn;
     public NetworkConn m_gameConn;
 
-    public MsgHandler m_loginMsgHandler = new MsgHandler();
+    public LoginMsgHandler m_loginMsgHandler = new LoginMsgHandler();
     public PlatMsgHandler m_platMsgHandler = new PlatMsgHandler();
     public MsgHandler m_gameMsgHandler = new MsgHandler();
 

@@ -33,6 +33,11 @@ public class ResourceLoadManager : Singleton<ResourceLoadManager>
         return prefab;
     }
 
+    public Object GetResources(string path, bool cache, ResourceTag tag)
+    {
+        return Singleton<CLoaderHelper>.Instance.LoadAsset<Object>(path, tag);
+    }
+
     public void UnLoadResource(ResourceTag tag, bool unloadUnused)
     {
         prefabs.Remove(tag);

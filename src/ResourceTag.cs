@@ -6,7 +6,7 @@
 /// protocol data, character data and UI screens, through pool lifetimes (one match, one scene, long
 /// cache), to not-yet-assigned atlases, prefabs and others, and markers for never-release, the
 /// default packaged type and never-save; the groups the pools, match and UI sounds, the login and
-/// the loading screens load under follow from 51.
+/// the loading screens, the start scene and shared atlas textures load under follow from 51.
 /// </summary>
 public enum ResourceTag:short
 {
@@ -74,4 +74,6 @@ public enum ResourceTag:short
     ONLY_LOGIN_USE=55,            //login screen resources
     ONLY_LOGIN_USE_Atlas=56,      //login screen atlases
     LOADING_USE=57,               //loading screen resources
+    Startup=58,                   //start scene resources (server list)
+    ATLAS_TEXTURE=59,             //atlas textures copied for sharing
 }

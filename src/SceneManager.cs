@@ -20,6 +20,12 @@ public class SceneManager : MonoSingleton<SceneManager>
         DontDestroyOnLoad(gameObject);
     }
 
+    /// <summary>The name of the scene that is in.</summary>
+    public string _NowSceneName
+    {
+        get { return UnityEngine.SceneManagement.SceneManager.GetActiveScene().name; }
+    }
+
     public AsyncOperation ChangeSceneSimple(string sceneName)
     {
         AsyncOperation op = UnityEngine.SceneManagement.SceneManager.LoadSceneAsync(sceneName);

@@ -9,4 +9,9 @@ public class ThirdPartManager
     {
         return false;
     }
+
+    /// <summary>Asks the platform for the current restriction; a desktop host has none to ask about.</summary>
+    public static void FRUpdateNetworkState()
+    {
+    }
 }

@@ -45,6 +45,22 @@ public class UIManager : MonoSingleton<UIManager>
         m_uiNetLoading.transform.SetParent(m_uiRoot.transform);
     }
 
+    /// <summary>Fits the UI root's panel to the screen.</summary>
+    public static void AdaptiveUI()
+    {
+        Instance.CreateUIRoot(false);
+        UIPanel panel = Instance.m_uiRoot.GetComponent<UIPanel>();
+        if (panel == null) panel = Instance.m_uiRoot.AddComponent<UIPanel>();
+        panel.width = Screen.width;
+        panel.height = Screen.height;
+    }
+
+    /// <summary>Opens a screen by its prefab's name, as CreateUI does.</summary>
+    public GameObject ShowUI(string name)
+    {
+        return CreateUI(name);
+    }
+
     public void BringPanelForward(GameObject go)
     {
         NGUITools.BringForward(go);

@@ -2,10 +2,6 @@ using System.Collections;
 using UnityEngine;
 using Msdk;
 using System;
-using Tsinghua.Network;
-using RO.LitJson;
-using Red;
-using RO;
 namespace SDKManager
 {
     public class ShareManager : Singleton<ShareManager>
@@ -80,7 +76,7 @@ namespace SDKManager
                     }
                     else
                     {
-                        if (share.tag == ShareTag.ShareEnergy)
+                        if (share.tag == ShareTag.MSG_INVITE)
                         {
                             Singleton<SDKFriendsManager>.Instance.OnFriendShare(share.openid);
                         }
@@ -102,7 +98,7 @@ namespace SDKManager
                     }
                     else
                     {
-                        if (share.tag == ShareTag.ShareEnergy)
+                        if (share.tag == ShareTag.MSG_INVITE)
                         {
                             Singleton<SDKFriendsManager>.Instance.OnFriendShare(share.openid);
                         }

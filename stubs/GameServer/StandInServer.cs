@@ -5,7 +5,9 @@
  * session carrying UDP packs (8-byte header, body, CRC-16). Each request is answered from what it
  * carries: a heartbeat with the server's clock, a login (VerifyCDKey) with success and this
  * server as the platform server when it carries an access token and LOGIN_ACCESS_TOKEN_FAILED when
- * not, a match input (ClientInput) with the next frame holding that input, a request for the login
+ * not (a success names the account's bound channel, and, when asked for the zone list, the
+ * account's roles), an account bind (BindAccountReq) with success when it names the account and
+ * the bound ID (the server keeps the binding), an appointment operation with its outcome, a match input (ClientInput) with the next frame holding that input, a request for the login
  * pop-ups with the server's list of them (pushPops). Packs with a wrong CRC are dropped, as the
  * client does.
  */
@@ -43,6 +45,12 @@ namespace GameServer
         /// <summary>The login pop-ups this platform server offers.</summary>
         public readonly List<telnorix.proto.msg.LoginPushPopConfig> pushPops = new List<telnorix.proto.msg.LoginPushPopConfig>();
 
+        /// <summary>The roles of each account (by open ID), one a zone.</summary>
+        public readonly Dictionary<string, List<ZoneRoleList>> roles = new Dictionary<string, List<ZoneRoleList>>();
+
+        /// <summary>The channel each account (by open ID) is bound to.</summary>
+        private readonly Dictionary<string, uint> binds = new Dictionary<string, uint>();
+
         public void Stop()
         {
             m_stopped = true;
@@ -69,8 +77,34 @@ namespace GameServer
                     {
                         resp.plat_ip = EndPoint.Address.ToString();
                         resp.plat_port = (uint)EndPoint.Port;
+                        resp.open_id = login.open_id;
+                        lock (binds)
+                        {
+                            uint channel;
+                            binds.TryGetValue(login.open_id, out channel);
+                            resp.bind_channel = channel;
+                        }
+                        List<ZoneRoleList> zones;
+                        lock (roles)
+                            if (login.zone_list_req != 0 && roles.TryGetValue(login.open_id, out zones)) resp.zone_role_list.AddRange(zones);
                     }
                     return resp;
+                case MsgID.BindAccountReqID:
+                    BindAccountReq bind = ProtoBuf.Serializer.Deserialize<BindAccountReq>(body);
+                    replyId = MsgID.BindAccountRespID;
+                    BindAccountResp bound = new BindAccountResp { type = bind.type, bind_channel = bind.bind_channel };
+                    bool named = !string.IsNullOrEmpty(bind.open_id) && !string.IsNullOrEmpty(bind.bind_id);
+                    bound.result = (uint)(named ? ErrorID.SUCCESS : ErrorID.FAILED);
+                    if (named) lock (binds) binds[bind.open_id] = bind.bind_channel;
+                    return bound;
+                case MsgID.AppointmentOperationReqID:
+                    AppointmentOperationReq op = ProtoBuf.Serializer.Deserialize<AppointmentOperationReq>(body);
+                    replyId = MsgID.AppointmentOperationRespID;
+                    return new AppointmentOperationResp
+                    {
+                        type = op.type, user_info = op.user_info, league_type = op.league_type,
+                        match_type = op.match_type, state = op.state,
+                    };
                 case MsgID.ClientInputID:
                     ClientInput input = ProtoBuf.Serializer.Deserialize<ClientInput>(body);
                     replyId = MsgID.PlayFrameID;

@@ -77,6 +77,18 @@ namespace LuaInterface
             lua.Pop(1);
             return entries.GetEnumerator();
         }
+
+        /// <summary>The length of the table's array part (Lua's # operator, without metamethods).</summary>
+        public int Count
+        {
+            get
+            {
+                PushSelf();
+                int count = (int)lua.RawLen(-1);
+                lua.Pop(1);
+                return count;
+            }
+        }
     }
 
     public class LuaFunction : LuaBase

@@ -33,12 +33,28 @@ public abstract class UITweener : MonoBehaviour
 
     void Update()
     {
+        if (waited < delay)
+        {
+            waited += Time.unscaledDeltaTime;
+            return;
+        }
         factor = duration > 0f ? Mathf.Clamp01(factor + Time.unscaledDeltaTime / duration) : 1f;
         Sample(factor);
         if (factor < 1f) return;
         enabled = false;
         EventDelegate.Execute(onFinished);
     }
+
+    /// <summary>Seconds to wait after enabling before the tween starts to run.</summary>
+    public float delay;
+    private float waited;
+
+    public enum Style
+    {
+        Once,
+    }
+
+    public Style style = Style.Once;
 }
 
 public class TweenPosition : UITweener

@@ -26,6 +26,11 @@ public class EventDelegate
     {
         foreach (EventDelegate d in list.ToArray()) d.callback();
     }
+
+    public static bool Remove(List<EventDelegate> list, Callback callback)
+    {
+        return list.RemoveAll(d => d.callback == callback) > 0;
+    }
 }
 
 public class UIButton : MonoBehaviour

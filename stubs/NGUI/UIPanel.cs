@@ -14,6 +14,14 @@ public class UIPanel : MonoBehaviour
 
     /// <summary>Width of the clipped region.</summary>
     public float width;
+
+    /// <summary>Height of the clipped region.</summary>
+    public float height;
+
+    public Vector2 GetViewSize()
+    {
+        return new Vector2(width, height);
+    }
 }
 
 public class UICamera : MonoBehaviour

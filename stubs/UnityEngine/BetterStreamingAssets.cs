@@ -21,4 +21,9 @@ public static class BetterStreamingAssets
     {
         return File.OpenText(Path.Combine(Application.streamingAssetsPath, path));
     }
+
+    /// <summary>The plug-in indexes the packaged files here; plain files need no index.</summary>
+    public static void Initialize()
+    {
+    }
 }

@@ -22,7 +22,7 @@ public class NetworkTests : EngineTest
     }
 
     /// <summary>Runs frames, letting real time pass, until done or five seconds are up.</summary>
-    private static bool FramesUntil(Func<bool> done)
+    internal static bool FramesUntil(Func<bool> done)
     {
         DateTime end = DateTime.Now.AddSeconds(5);
         while (!done() && DateTime.Now < end)
