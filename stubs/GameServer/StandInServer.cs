@@ -7,7 +7,9 @@
  * server as the platform server when it carries an access token and LOGIN_ACCESS_TOKEN_FAILED when
  * not (a success names the account's bound channel, and, when asked for the zone list, the
  * account's roles), an account bind (BindAccountReq) with success when it names the account and
- * the bound ID (the server keeps the binding), an appointment operation with its outcome, a match input (ClientInput) with the next frame holding that input, a request for the login
+ * the bound ID (the server keeps the binding), an appointment operation with its outcome, a
+ * store receipt check (ValidatePurchase) with flag 0 (no store stands behind this server to confirm
+ * a payment, so none is confirmed), a match input (ClientInput) with the next frame holding that input, a request for the login
  * pop-ups with the server's list of them (pushPops). Packs with a wrong CRC are dropped, as the
  * client does.
  */
@@ -97,6 +99,10 @@ namespace GameServer
                     bound.result = (uint)(named ? ErrorID.SUCCESS : ErrorID.FAILED);
                     if (named) lock (binds) binds[bind.open_id] = bind.bind_channel;
                     return bound;
+                case MsgID.ValidatePurchaseReqID:
+                    ValidatePurchase purchase = ProtoBuf.Serializer.Deserialize<ValidatePurchase>(body);
+                    replyId = MsgID.ValidatePurchaseRespID;
+                    return new ValidatePurchase { acc_id = purchase.acc_id, order_id = purchase.order_id, product_id = purchase.product_id };
                 case MsgID.AppointmentOperationReqID:
                     AppointmentOperationReq op = ProtoBuf.Serializer.Deserialize<AppointmentOperationReq>(body);
                     replyId = MsgID.AppointmentOperationRespID;

@@ -174,4 +174,82 @@ public class LoginTests : EngineTest
         Assert.Equal("The server is closed for maintenance.", PopupText());
         Assert.Null(ServerManager.Instance.LastLoginArea);
     }
+
+    [Fact]
+    public void GameCenterAndGoogleSignInsAreRefusedHereAndAGoogleAccountHandedOverIsBoundByTheServer()
+    {
+        NetworkManager net = Boot().mNetworkManager;
+        MonoSingleton<USSDKManager>.Instance.GuestLogin();
+        Transform bind = UIManager.Instance.ShowUI("UIBind").transform;
+        Frames(1);
+        UILabel state = bind.Find("bg/unbind/StateTips").GetComponent<UILabel>();
+        Assert.False(state.gameObject.activeSelf);
+
+        // No Game Center or Google account is signed in here: nothing is sent to bind.
+        Click(bind.Find("bg/bind/Grid/BtnGC"));
+        Click(bind.Find("bg/bind/Grid/BtnGoogle"));
+        Frames(1);
+        Assert.Null(net.m_loginConn);
+        Assert.False(MonoSingleton<USSDKManager>.Instance.google_info_get_only);
+
+        // The Google account handed over: without a login connection the first try logs in again,
+        // the next one binds, and the reply closes the login connection.
+        UIBind.instance.GoogleGetInfoCallback("Ann*ann@example.com*g-42");
+        Assert.True(FramesUntil(() => net.connPlat));
+        UIBind.instance.GoogleGetInfoCallback("Ann*ann@example.com*g-42");
+        Assert.True(FramesUntil(() => net.m_loginConn == null));
+        Assert.True(state.gameObject.activeSelf);
+        Assert.Equal("已綁定 Google", state.text);
+        Assert.False(bind.Find("bg/bind/Grid/BtnGoogle").gameObject.activeSelf);
+
+        // The server keeps the binding: the next login names the channel.
+        Singleton<PlatNetwork>.Instance.SetBindChannel(0);
+        Singleton<LoginNetwork>.Instance.ConnectToLS(LoginNetwork.ConnectTypeLogin);
+        Assert.True(FramesUntil(() => Singleton<PlatNetwork>.Instance.BindInfo() == 2));
+    }
+
+    private static void Deliver<T>(NetworkManager net, T msg, MsgID id) where T : ProtoBuf.IExtensible
+    {
+        net.m_platConn.AddRecvPacks(new[] { net.m_platConn.SerializeToPack(0, msg, id) });
+        Frames(1);
+    }
+
+    [Fact]
+    public void AppointmentNoticesBecomePopupsAndAnInvitationIsAnsweredFromTheBox()
+    {
+        NetworkManager net = Boot().mNetworkManager;
+        net.ConnectToPS("127.0.0.1", server.EndPoint.Port);
+        Assert.True(FramesUntil(() => net.connPlat));
+
+        Deliver(net, new AppointmentOperationResp { type = AppointmentOperationType.AOT_NOTIFY_REFURE_APPOINTMENT, user_info = new UserInfo { name = "Bo" } }, MsgID.AppointmentOperationRespID);
+        Assert.Equal("\"Bo\" declined your appointment.", PopupText());
+        UIManager.Instance.ClearPopups();
+        Frames(1);
+        NotifyAppointmentOver over = new NotifyAppointmentOver { type = AppointmentOperationType.AOT_OVER_APPOINTMENT };
+        over.user_info.Add(new UserInfo { name = "Al" });
+        over.user_info.Add(new UserInfo { name = "Cy" });
+        Deliver(net, over, MsgID.NotifyAppointmentOverID);
+        Assert.Equal("The appointment with \"Al\",\"Cy\" is over.", UIManager.Instance.m_uiRootBasePanel.transform.FindChild("AppointDlg/Window/Message").GetComponent<UILabel>().text);
+
+        // An invitation waits in the box; accepting it goes to the server, whose answer closes it.
+        Transform ui = UIManager.Instance.ShowUI("UIAppointment").transform;
+        Frames(1);
+        Deliver(net, new AppointmentOperationResp { type = AppointmentOperationType.AOT_NOTIFY_APPOINTMENT, league_type = LeagueType.LT_QUALIFYING, user_info = new UserInfo { name = "Di", acc_id = "acc-di" } }, MsgID.AppointmentOperationRespID);
+        Assert.Equal("1", ui.Find("AppointBtn/countSpr/count").GetComponent<UILabel>().text);
+        Assert.True(ui.Find("AppointBtn/countSpr").gameObject.activeSelf);
+        Click(ui.Find("AppointBtn"));
+        Assert.True(ui.Find("AppointBox").gameObject.activeSelf);
+        Assert.Equal("\"Di\" invites you to a \"排位赛\" match.", ui.Find("AppointBox/Text1").GetComponent<UILabel>().text);
+        Click(ui.Find("AppointBox/ButtonOK"));
+        Assert.True(FramesUntil(() => Popup() != null));
+        Assert.Equal("You accepted the appointment of \"Di\".", PopupText());
+        Assert.False(ui.Find("AppointBox").gameObject.activeSelf);
+        Assert.False(ui.Find("AppointBtn/countSpr").gameObject.activeSelf);
+        Assert.Empty(Singleton<AppointMsgHandle>.Instance.appointorQueue);
+
+        // The switch goes to the server; its answer (state 0) turns the switch on and shows the ban icon.
+        ui.Find("AppointBox/Open").GetComponent<UIToggle>().value = true;
+        Click(ui.Find("AppointBox/Open"));
+        Assert.True(FramesUntil(() => ui.Find("AppointBtn/banIcon").gameObject.activeSelf));
+    }
 }
