@@ -1,6 +1,6 @@
 /*
  * The login screen. It shows the chosen server (the one chosen last, else the first of the list)
- * and opens the server list. The guest button signs in as a guest and logs in; the start button
+ * and opens the server list. The guest and Game Center buttons sign in and log in; the start button
  * logs in with the account signed in, unless LimitLogin locks login. A login connects to the login
  * server and sends the account (LoginNetwork); LoginMsgHandler handles the reply and calls back
  * here for the bind prompt, the real-name check and the ways back from its popups (sign out, or
@@ -30,6 +30,7 @@ public class UILogin : MonoBehaviour
         UIEventListener.Get(transform.Find("Server").gameObject).onClick = OnServerList;
         UIEventListener.Get(transform.Find("ButtonGuest").gameObject).onClick = OnGuestLogin;
         UIEventListener.Get(transform.Find("ButtonStart").gameObject).onClick = OnStart;
+        UIEventListener.Get(transform.Find("ButtonGC").gameObject).onClick = OnGameCenterLogin;
     }
 
     void Start()
@@ -60,6 +61,18 @@ public class UILogin : MonoBehaviour
     {
         MonoSingleton<USSDKManager>.Instance.GuestLogin();
         OnStart(go);
+    }
+
+    /// <summary>Signs in with Game Center, whose player ID is the token, and logs in.</summary>
+    private void OnGameCenterLogin(GameObject go)
+    {
+        Singleton<GamecenterManager>.Instance.onLoginUs = () =>
+        {
+            USSDKConst.tokenId = USSDKConst.userId;
+            SDKManager.LoginManager.Instance.SetAccount(SDKManager.LoginPlat.PlatUS, USSDKConst.userId, USSDKConst.tokenId);
+            OnStart(go);
+        };
+        Singleton<GamecenterManager>.Instance.Login();
     }
 
     private void OnStart(GameObject go)

@@ -99,6 +99,10 @@ public class LoginTests : EngineTest
         Transform login = UIManager.Instance.ShowUI("UILogin").transform;
         ErrorID? heard = null;
         net.m_loginMsgHandler.OnVerifyCDKeyRes = code => heard = code;
+        // No Game Center account is signed in here, so that sign-in sends nothing.
+        Click(login.Find("ButtonGC"));
+        Frames(1);
+        Assert.Null(net.m_loginConn);
 
         Click(login.Find("ButtonStart"));
         Assert.True(FramesUntil(() => heard != null));
