@@ -142,6 +142,31 @@ public class SdkServiceTests : EngineTest
     }
 
     [Fact]
+    public void OnlyTheRechargeEntryLinkShowsAndTheDataMigrationDotFollowsTheWebServiceAnswer()
+    {
+        GameSystem game = Boot();
+        Assert.True(PlatformPrivilegeManager.CheckLinkFlagByIndex(7));
+        Assert.False(PlatformPrivilegeManager.CheckLinkFlagByIndex(4));
+
+        // The data migration link is a setting of the PlatfromLink table; here it points at a loopback server.
+        using (NetworkDownloadTests.LoopbackHttp http = new NetworkDownloadTests.LoopbackHttp())
+        {
+            game.PlatformPrivilegeConfig.GetPlatformLinkDataByID(8).Link = http.prefix + "migrate";
+            List<bool> answers = new List<bool>();
+            http.files["/migrate"] = System.Text.Encoding.UTF8.GetBytes("{\"code\":\"200\",\"data\":\"TRUE\"}");
+            PlatformPrivilegeManager.RequestDataMore(answers.Add);
+            Assert.True(NetworkTests.FramesUntil(() => answers.Count == 1));
+            Assert.True(answers[0]);
+
+            http.files["/migrate"] = System.Text.Encoding.UTF8.GetBytes("{\"code\":\"500\",\"msg\":\"busy\"}");
+            PlatformPrivilegeManager.RequestDataMore(answers.Add);
+            Assert.True(NetworkTests.FramesUntil(() => answers.Count == 2));
+            Assert.False(answers[1]);
+            Assert.False(PlatformPrivilegeManager.DataMore);
+        }
+    }
+
+    [Fact]
     public void TheVoiceBarCapsTheMusicWhileMicOrSpeakerIsOffAndShowsTheSpeakerTipOnce()
     {
         SystemTests.BootLoaded();
