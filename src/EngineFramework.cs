@@ -1,11 +1,14 @@
 /*
  * The engine framework: one scene-wide component that runs coroutines for classes that are not
- * components themselves, and knows the engine's main thread (mainThreadID, the thread that first
- * loads the class). It is kept across scene loads, like GameSystem that holds it.
+ * components themselves. It is kept across scene loads, like GameSystem that holds it.
  */
 public class EngineFramework : MonoSingleton<EngineFramework>
 {
-    public static readonly int mainThreadID = System.Threading.Thread.CurrentThread.ManagedThreadId;
+    /// <summary>The engine's main thread, which the version check start notes.</summary>
+    public static int mainThreadID;
+
+    /// <summary>Set when the game goes back to its start as a restart would; the version check then skips the splash.</summary>
+    public static bool IsApplicationRestart;
 
     public override void Init()
     {
