@@ -8,7 +8,7 @@
  */
 using System;
 using IM;
-using GameUtils;
+using static GameUtils;
 
 public class AISystem_PractisePass : AISystem
 {

@@ -9,7 +9,7 @@
  */
 using System;
 using IM;
-using GameUtils;
+using static GameUtils;
 
 public class AISystem_PractiseRebound : AISystem
 {

@@ -6,7 +6,7 @@
  */
 using System;
 using IM;
-using GameUtils;
+using static GameUtils;
 
 public class AISystem_PractiseShoot : AISystem
 {

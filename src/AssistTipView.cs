@@ -87,6 +87,6 @@ public class AssistTipView : ViewBase
     protected override void OnDestroy()
     {
         base.OnDestroy();
-        ReleaseObject(_tip.gameObject, "Prefab/GUI/GuideTip_6");
+        if (_tip != null) ReleaseObject(_tip.gameObject, "Prefab/GUI/GuideTip_6");
     }
 }

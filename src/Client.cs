@@ -1,9 +1,9 @@
 /*
  * The game client that GameSystem creates at start: the UI manager that the client's screens hang
- * under, and the match side - it creates the match (and its view) from the match data the server
- * sends, keeps the current one, and each frame runs it (the user's input, the virtual server's
- * frames when the match is offline, and the turn controller that executes the frames) unless
- * paused.
+ * under, and the match side - it creates the match (and its view, which starts loading it) from
+ * the match data the server sends, keeps the current one, and each frame runs it: the screen
+ * input, the match sounds and the views always; the user's input, the virtual server's frames
+ * when the match is offline, and the turn controller that executes the frames unless paused.
  */
 using telnorix.proto.msg;
 using telnorix.proto.msg.core.conv;
@@ -18,10 +18,23 @@ public class Client
         gaming,
     }
 
-    public State curClientState = State.none;
+    private State m_state = State.none;
+
+    /// <summary>Where the client is; once the match is on, its view shows it anew (the screen, the camera).</summary>
+    public State curClientState
+    {
+        get { return m_state; }
+        set
+        {
+            bool started = value == State.gaming && m_state != State.gaming;
+            m_state = value;
+            if (started && mCurMatchView != null) mCurMatchView.Refresh();
+        }
+    }
     public GameMatch mCurMatch;
     public MatchView mCurMatchView;
     public UIManager mUIManager;
+    public InputManager mInputManager = new InputManager();
     public bool pause;
 
     public Client()
@@ -45,14 +58,25 @@ public class Client
         GameMatchFactoryEx factory = GameMatchFactoryEx.Instance;
         if (factory != null) mCurMatchView = factory.CreateMatchView(mCurMatch);
         curClientState = State.gameLoading;
+        if (mCurMatchView != null) mCurMatchView.StartLoading();
     }
 
     public void Update(float deltaTime)
     {
-        if (mCurMatch == null || pause) return;
+        if (mCurMatch == null) return;
+        mInputManager.Update();
+        Singleton<MatchSoundPlayer>.Instance.Update(deltaTime);
+        if (mCurMatchView != null && curClientState == State.gaming) mCurMatchView.Update(deltaTime);
+        if (pause) return;
         Singleton<InputReader>.Instance.Update(mCurMatch, mCurMatchView);
         if (VirtualGameServer.Instance != null) VirtualGameServer.Instance.Update(deltaTime);
         TurnController.Instance.Update(deltaTime);
+    }
+
+    /// <summary>The match's views follow the frame's moves (once the match is loaded).</summary>
+    public void LateUpdate(float deltaTime)
+    {
+        if (mCurMatchView != null && curClientState == State.gaming) mCurMatchView.LateUpdate(deltaTime);
     }
 
     /// <summary>Leaves the current match.</summary>

@@ -26,4 +26,14 @@ public enum Command
     _C14_OffBall_RequireBall = RequireBall,
     OffenseTakeOver = 15,
     Max = 16,
+    // The guide's names of the commands it teaches.
+    BACKBOARD_SELECTION = Shoot,
+    SLAM_DUNK = Rebound,
+    BLOCK_SHOT = Block,
+    // Kinds of skill actions that the skill effects single out; no player gives them.
+    COMMAND_CARD_EXTEND_CHECKINFO_MIN = 100,
+    MSG_EXTEND_CHECKINFO,
+    MSG_EXTEND_EQUIPINFO,
+    COMMAND_CARD_EXTEND_CHECKINFO_MAX,
+    COMMAND_PLAYER_ATTACH_BALLING,
 }

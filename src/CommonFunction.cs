@@ -102,6 +102,18 @@ public class CommonFunction
         };
     }
 
+    /// <summary>The pause box of a match: continue (cancel) or leave (confirm).</summary>
+    public static LuaComponent PopPauseDlg(Transform parent, UIEventListener.VoidDelegate onConfirm, UIEventListener.VoidDelegate onCancel)
+    {
+        return ShowPopupMsg(GetConstString("MATCH_PAUSE_EXIT"), parent, onConfirm, onCancel);
+    }
+
+    /// <summary>A number the user's settings keep under the key (0 when none).</summary>
+    public static int PreferGetInt(string key)
+    {
+        return PlayerPrefs.GetInt(key, 0);
+    }
+
     /// <summary>The text of a server error code: the constant string named after the code.</summary>
     public static string GetErrorMessage(telnorix.proto.msg.ErrorID code)
     {

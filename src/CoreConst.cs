@@ -78,6 +78,9 @@ public class CoreConst
     public const string DIR_XML_REBOUNDRANGE = "rebound";
     public const string DIR_XML_ROLE_SHAPE = "RoleShape";
     public const string DIR_XML_SKILL_ATTR = "SkillAttr";
+    public const string DIR_XML_SKILL_EFFECTS = "SkillEffects";
+    public const string DIR_XML_MATCH_SOUND = "MatchSound";
+    public const string DIR_XML_MATCH_ACHIEVEMENT = "MatchAchievement";
     public const string DIR_XML_SKILL_UPGRADE = "SkillUp";
     public const string DIR_XML_STEAL_STATE_RATIO = "StealStateRatio";
     public const string DIR_XML_TALENT = "Talent";

@@ -14,6 +14,22 @@ using telnorix.proto.msg.core;
 
 public class GameMatch
 {
+    /// <summary>Hears the match's moments: its start, players built, scores, possessions, checks and failed skills.</summary>
+    public interface IListener
+    {
+        void OnBegin();
+        void OnPlayerBuilt(Player player);
+        void OnGhostTrigger(Player player, bool param, Number time);
+        void OnMainRoleChanged(string acc_id, Player prevMainRole, Player curMainRole);
+        void OnScoreChanged(bool isHome, int delta);
+        void OnCriticalShoot(bool isMatchOver);
+        void OnSwitchRole();
+        void OnCheckBall();
+        void OnEndCheckBall();
+        void OnSkillFailed(Player player, Command cmd, SkillFailReason reason);
+        void OnAssumeDefendTarget();
+    }
+
     /// <summary>The start data of a match, from the match data the server sent.</summary>
     public class Config
     {
@@ -23,9 +39,11 @@ public class GameMatch
         /// <summary>Match length in seconds; 0 lets the clock stand.</summary>
         public uint MatchTime;
         public uint count24Time;
+        public bool isPVP;
 
         public Config(MatchDetailData data)
         {
+            isPVP = data.isPvP != 0;
             matchData = data;
             matchType = data.match_type;
             leagueType = data.league_type;
@@ -45,7 +63,9 @@ public class GameMatch
         Host = Offense,
         MAINROLE = Offense,
         MatchCoach = Offense,
+        HOME = Offense,
         Defense = 2,
+        Passive = Defense,
         Guest = Defense,
         NPC = Defense,
         MatchReferee = Defense,
@@ -72,6 +92,16 @@ public class GameMatch
     public bool destroyed { get; private set; }
     public Number frameTime { get; private set; }
     public string[] _accIDList = new string[0];
+    /// <summary>The court the match is played in: its scene, music, audience and opening shows.</summary>
+    public Scene sceneInfo;
+    /// <summary>Which of the scene's opening shows the match opens with.</summary>
+    public int openingShowIndex;
+    /// <summary>How many balls can be in play at once (a view keeps a place for each).</summary>
+    public uint m_maxBallCount = 1;
+    public RoadPathManager m_RoadPathManager;
+    private readonly ListenerList<IListener> m_listeners = new ListenerList<IListener>();
+    private Player m_lastScorer;
+    private int m_combo;
 
     public LeagueType leagueType
     {
@@ -105,7 +135,33 @@ public class GameMatch
         m_ruler = new Ruler(this);
         mCurScene = new GameScene(this);
         m_stateMachine = new MatchStateMachine(this);
+        m_RoadPathManager = new RoadPathManager(this);
+        sceneInfo = SceneConfig.CreateSceneInfo(config.matchData.scene_id);
+        if (sceneInfo.openingShows.Count > 0) openingShowIndex = m_random.Range(0, sceneInfo.openingShows.Count);
         CreatePlayers();
+    }
+
+    public void AddListener(IListener listener, int priority = 0)
+    {
+        m_listeners.Add(listener, priority);
+    }
+
+    public void RemoveListener(IListener listener)
+    {
+        m_listeners.Remove(listener);
+    }
+
+    /// <summary>Tells each listener; the listeners may come and go while they hear it.</summary>
+    public void Notify(System.Action<IListener> call)
+    {
+        m_listeners.Call(call);
+    }
+
+    /// <summary>The loading built the player's model: the views may show it from now on.</summary>
+    public void NotifyOnPlayerBuilt(Player player)
+    {
+        player.isBuilt = true;
+        Notify(l => l.OnPlayerBuilt(player));
     }
 
     void CreatePlayers()
@@ -118,9 +174,13 @@ public class GameMatch
             Team team = pd.is_home_field != 0 ? m_homeTeam : m_awayTeam;
             foreach (RoleInfoCore role in pd.roles)
             {
-                Player player = new Player(this, team, role.id, role.index, pd.name);
+                Player player = new Player(this, team, role.id, (int)role.index, pd.name);
                 player.accountInfo = pd;
                 player.m_roleInfo = role;
+                RoleBaseData roleBase = GameSystem.Instance.RoleBaseConfigData2.GetConfigData(role.id);
+                if (roleBase != null) player.SetShape((uint)roleBase.shape, (PositionType)roleBase.position);
+                foreach (GoalShowSlotProto slot in role.goal_show_slot_info)
+                    if (slot.goal_show_id != 0) player.gShowList.Add(slot.goal_show_id);
                 foreach (SkillSlotProto slot in role.skill_slot_info)
                     if (slot.skill_id != 0) player.m_skillSystem.AddSkill(slot.skill_id);
                 playerMgr.Add(player);
@@ -131,12 +191,15 @@ public class GameMatch
             Team team = npc.is_home_field != 0 ? m_homeTeam : m_awayTeam;
             foreach (NpcRoleInfo role in npc.npc_roles)
             {
-                Player player = new Player(this, team, role.npc_role_id, role.index, npc.npc_name);
+                Player player = new Player(this, team, role.npc_role_id, (int)role.index, npc.npc_name);
                 player.isNPC = true;
+                player.m_roleInfo = new RoleInfoCore { id = role.npc_role_id, index = role.index };
+                player.accountInfo = new PlayerData { name = npc.npc_name, is_home_field = npc.is_home_field };
                 var npcConfig = GameSystem.Instance.NPCConfigData.GetConfigData(role.npc_role_id);
                 if (npcConfig != null)
                 {
                     player.isNPCDataSource = true;
+                    player.SetShape(npcConfig.shape, (PositionType)npcConfig.position);
                     if (string.IsNullOrEmpty(player.m_name)) player.m_name = npcConfig.name;
                     foreach (uint skill in npcConfig.skills) player.m_skillSystem.AddSkill(skill);
                 }
@@ -153,6 +216,7 @@ public class GameMatch
     {
         if (running || over) return;
         running = true;
+        Notify(l => l.OnBegin());
         foreach (Player player in playerMgr)
         {
             if (!player.isNPC || player.m_aiMgr != null) continue;
@@ -167,7 +231,19 @@ public class GameMatch
         m_gameTime.remainingTime = (int)m_config.MatchTime;
         m_gameTime.ResetCount24Time();
         AssumeDefenseTarget();
-        m_stateMachine.SetState(MatchState.State.Opening);
+        m_stateMachine.SetState(EnableShowRule() ? MatchState.State.ShowRule : MatchState.State.Opening);
+    }
+
+    /// <summary>Whether the mode's rules are shown before the opening.</summary>
+    public virtual bool EnableShowRule()
+    {
+        return false;
+    }
+
+    /// <summary>Whether the count before each possession is shown (a match played against the clock).</summary>
+    public virtual bool TimmingOnStarting()
+    {
+        return m_config.MatchTime > 0;
     }
 
     /// <summary>The computer's control of an NPC; the user's and other people's players get none.</summary>
@@ -190,10 +266,10 @@ public class GameMatch
         player.SetTeam(team);
     }
 
-    /// <summary>The opening show is over: the first possession is made ready.</summary>
+    /// <summary>The opening show is over: the tip-off counts down to the first possession.</summary>
     public virtual void OnReady()
     {
-        m_stateMachine.SetState(MatchState.State.GameReady);
+        m_stateMachine.SetState(MatchState.State.TipOff);
     }
 
     /// <summary>One input frame of the match.</summary>
@@ -203,6 +279,7 @@ public class GameMatch
         m_stateMachine.Update(deltaTime);
         foreach (Player player in playerMgr.ToArray()) player.Update(deltaTime);
         mCurScene.Update(deltaTime);
+        m_RoadPathManager.Update();
         m_ruler.Update();
         m_gameTime.Update(deltaTime);
     }
@@ -222,6 +299,7 @@ public class GameMatch
             Player away = m_awayTeam.GetMember(i);
             if (away.m_defenseTarget == null) away.m_defenseTarget = m_homeTeam.GetMember(i) ?? m_homeTeam.GetMember(0);
         }
+        Notify(l => l.OnAssumeDefendTarget());
     }
 
     /// <summary>The team whose role is Offense attacks the next possession.</summary>
@@ -239,6 +317,7 @@ public class GameMatch
         m_homeTeam.m_role = m_awayTeam.m_role;
         m_awayTeam.m_role = role;
         AssignRoles();
+        Notify(l => l.OnSwitchRole());
     }
 
     /// <summary>
@@ -267,6 +346,7 @@ public class GameMatch
         {
             player.m_moveHelper.StopMove(MoveType.Stand);
             player.m_StateMachine.SetState(PlayerState.State.Idle, true);
+            player.NotifyPlaced();
         }
     }
 
@@ -326,14 +406,73 @@ public class GameMatch
         return manager.GetShootSolution((uint)sector, success, m_random.Range(0, 64));
     }
 
-    /// <summary>A ball scored in play: the shooter's team gets 2 or 3 points and the point ends.</summary>
+    /// <summary>
+    /// A ball scored in play: the shooter's team gets 2 or 3 points (and the passer an assist),
+    /// the listeners hear the new score - and of a shot that beat the match or shot clock - and
+    /// the point ends.
+    /// </summary>
     public virtual void OnGoal(UBasket basket, UBasketball ball)
     {
         if (!EnableGoalState() || ball.m_actor == null || !isBallLive) return;
-        int score = ball.m_shootArea == Area.OUTSIDE ? 3 : 2;
-        if (ball.m_actor.m_team == m_homeTeam) m_homeScore += score;
+        Player shooter = ball.m_actor;
+        int score = ball.m_pt;
+        bool isHome = shooter.m_team == m_homeTeam;
+        if (isHome) m_homeScore += score;
         else m_awayScore += score;
-        m_stateMachine.SetState(MatchState.State.PointEnd);
+        shooter.mStatistics.AddGoal(ball.m_shootArea, score);
+        if (m_ruler.m_assistor != null && m_ruler.m_assistee == shooter) m_ruler.m_assistor.mStatistics.Add(PlayerStatistics.StatType.Assist);
+        m_combo = shooter == m_lastScorer ? m_combo + 1 : 1;
+        m_lastScorer = shooter;
+        if (m_combo >= 2 && m_combo <= 4) shooter.NotifyEvent(Player.EventType.Combo2 + (m_combo - 2));
+        Notify(l => l.OnScoreChanged(isHome, score));
+        bool decisive = m_config.MatchTime > 0 && m_gameTime.remainingTime == Number.zero;
+        if (decisive) Notify(l => l.OnCriticalShoot(true));
+        else if (m_gameTime.m_count24Time == Number.zero) Notify(l => l.OnCriticalShoot(false));
+        GShowAnimData show = decisive ? GetGoalShow(shooter) : null;
+        if (show == null)
+        {
+            m_stateMachine.SetState(MatchState.State.PointEnd);
+            return;
+        }
+        ((MatchStateGoalSpecial)m_stateMachine.GetState(MatchState.State.GoalSpecial)).SetShow(shooter, show);
+        m_stateMachine.SetState(MatchState.State.GoalSpecial);
+    }
+
+    /// <summary>The first of the player's goal shows that may be played in the match's league, or null.</summary>
+    public GShowAnimData GetGoalShow(Player player)
+    {
+        foreach (uint id in player.gShowList)
+        {
+            GShowAnimData show = GameSystem.Instance.goalShowConfig.GetAnimDataByID(id);
+            if (show != null && show.IsUsableIn(leagueType)) return show;
+        }
+        return null;
+    }
+
+    /// <summary>
+    /// Counts what a player's taking the ball was: a rebound of a loose ball, a steal from the
+    /// other team's holder (the ball changes hands), or a catch of a team-mate's pass (who may
+    /// then score with the passer's assist).
+    /// </summary>
+    public void CountTakeBall(UBasketball ball, Player taker, Player prevOwner, BallState before)
+    {
+        if (before == BallState.Rebound && ball.m_actor != null)
+            taker.mStatistics.Add(PlayerStatistics.StatType.Rebound);
+        else if (prevOwner != null && prevOwner.m_team != taker.m_team)
+        {
+            taker.mStatistics.Add(PlayerStatistics.StatType.Steal);
+            taker.NotifyEvent(Player.EventType.CONVERSE);
+        }
+        bool passed = before == BallState.PassCatching && ball.m_actor != null && ball.m_actor != taker && ball.m_actor.m_team == taker.m_team;
+        m_ruler.m_assistor = passed ? ball.m_actor : null;
+        m_ruler.m_assistee = passed ? taker : null;
+    }
+
+    /// <summary>A block of the shot: counted for the blocker, whose team hears of it.</summary>
+    public virtual void OnBlocked(UBasketball ball, Player blocker)
+    {
+        blocker.mStatistics.Add(PlayerStatistics.StatType.Block);
+        blocker.NotifyEvent(Player.EventType.SUCCESS_BLOCK);
     }
 
     /// <summary>Whether a goal ends the point through the match's goal state.</summary>
@@ -361,7 +500,7 @@ public class GameMatch
         if (owner.m_team != m_offenseTeam)
         {
             SwitchRoles();
-            m_ruler.m_toCheckBallTeam = m_offenseTeam;
+            m_ruler.CheckBall(m_offenseTeam);
             m_gameTime.ResetCount24Time();
         }
         if (m_stateMachine.m_curState.m_eState == MatchState.State.ChaseBall) m_stateMachine.SetState(MatchState.State.COMBAT);
@@ -384,9 +523,29 @@ public class GameMatch
         OnPointOver();
     }
 
+    /// <summary>Time is up: a tie goes to overtime when the match has it, anything else ends the match.</summary>
     public virtual void MatchTimeUp()
     {
+        if (EnableOverTime() && m_homeScore == m_awayScore)
+        {
+            m_stateMachine.SetState(MatchState.State.OverTime);
+            return;
+        }
         GameOver();
+    }
+
+    /// <summary>A match against the clock goes to overtime on a tie when the common setting gOverTime (seconds) has it.</summary>
+    public virtual bool EnableOverTime()
+    {
+        return m_config.MatchTime > 0 && GameSystem.Instance.CommonConfig.GetUInt("gOverTime") > 0;
+    }
+
+    /// <summary>The overtime's clock starts and the next possession is made ready.</summary>
+    public void OnOverTimeBegin()
+    {
+        m_gameTime.m_bOverTime = true;
+        m_gameTime.remainingTime = new Number((int)GameSystem.Instance.CommonConfig.GetUInt("gOverTime"));
+        m_stateMachine.SetState(MatchState.State.GameReady);
     }
 
     public void GameOver()

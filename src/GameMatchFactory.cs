@@ -16,9 +16,17 @@ public class GameMatchFactory
         return CreateMatch(config);
     }
 
-    /// <summary>The plain match plays every type it is handed.</summary>
+    /// <summary>The modes with rules of their own; the plain match plays every other type it is handed.</summary>
     protected virtual GameMatch CreateMatch(GameMatch.Config config)
     {
+        switch (config.matchType)
+        {
+            case telnorix.proto.msg.core.MatchType.MT_BLOCK_STORM: return new GameMatch_BlockStorm(config);
+            case telnorix.proto.msg.core.MatchType.MT_REBOUND_STORM: return new GameMatch_ReboundStorm(config);
+            case telnorix.proto.msg.core.MatchType.MT_GRABZONE: return new GameMatch_GrabZone(config);
+            case telnorix.proto.msg.core.MatchType.MT_GRABPOINT: return new GameMatch_GrabPoint(config);
+            case telnorix.proto.msg.core.MatchType.MT_BULLFIGHT: return new GameMatch_BullFight(config);
+        }
         return new GameMatch(config);
     }
 }

@@ -29,6 +29,11 @@ public class GameModeConfig : ConfigBase
 
     /// <summary>The bonus of the row of the match type with the most combos, up to combo; 0 when
     /// combo reaches no row.</summary>
+    public float GetComboBonus(telnorix.proto.msg.core.MatchType matchType, long combo)
+    {
+        return GetComboBonus((MatchType)(int)matchType, combo);
+    }
+
     public float GetComboBonus(MatchType matchType, long combo)
     {
         CheckState();

@@ -5,6 +5,16 @@ using telnorix.proto.msg;
 
 public static class GameMsgSender
 {
+    /// <summary>
+    /// A player's short message to the match (the receivers by recvType): the match shows and says
+    /// it as the game server's broadcast of it does.
+    /// </summary>
+    public static void SendGameShortMsg(Player player, uint msgId, uint recvType)
+    {
+        MatchView matchView = GameSystem.Instance.mClient.mCurMatchView;
+        if (matchView != null) matchView.OnBroadcast(msgId, (uint)player.index);
+    }
+
     /// <summary>Asks the watch server for the watched match's frames from frameID on.</summary>
     public static void RequestWatchPlayFrame(int frameID = 0)
     {

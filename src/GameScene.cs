@@ -8,25 +8,46 @@ using telnorix.proto.msg.core;
 
 public class GameScene
 {
+    /// <summary>Hears the balls that come into play and leave it.</summary>
+    public interface IListener
+    {
+        void OnBallCreated(UBasketball ball);
+        void OnBallDestroyed(UBasketball ball);
+    }
+
     public GameMatch match { get; private set; }
     public UBasket mBasket;
-    public UGround mGround;
+    public PlayGround mGround;
     public List<UBasketball> balls = new List<UBasketball>();
-    private uint m_nextBallId;
+    private readonly ListenerList<IListener> m_listeners = new ListenerList<IListener>();
 
     public GameScene(GameMatch match)
     {
         this.match = match;
         mBasket = new UBasket(match);
-        mGround = new UGround(this);
+        mGround = new PlayGround(this);
+    }
+
+    public void AddListener(IListener listener, int priority = 0)
+    {
+        m_listeners.Add(listener, priority);
+    }
+
+    public void RemoveListener(IListener listener)
+    {
+        m_listeners.Remove(listener);
     }
 
     public UBasketball mBall { get { return balls.Count > 0 ? balls[0] : null; } }
 
+    /// <summary>A new ball in play, in the first free place (its id).</summary>
     public UBasketball CreateBall(bool special)
     {
-        UBasketball ball = new UBasketball(this, m_nextBallId++, special);
+        uint id = 0;
+        while (balls.Exists(b => b.m_id == id)) id++;
+        UBasketball ball = new UBasketball(this, id, special);
         balls.Add(ball);
+        m_listeners.Call(l => l.OnBallCreated(ball));
         return ball;
     }
 
@@ -35,6 +56,7 @@ public class GameScene
         if (ball.m_owner != null) ball.m_owner.ReleaseBall();
         ball.m_owner = null;
         balls.Remove(ball);
+        m_listeners.Call(l => l.OnBallDestroyed(ball));
     }
 
     public bool IsShotInAir()
@@ -85,6 +107,14 @@ public class UBasket
 {
     public delegate void Delegate(UBasket basket, UBasketball ball);
 
+    /// <summary>Hears each shot's end at the basket: in, or off the rim.</summary>
+    public interface IListener
+    {
+        void OnGoal(UBasket basket, UBasketball ball);
+        void OnNoGoal(UBasket basket, UBasketball ball);
+        void OnRimCollision(UBasket basket, UBasketball ball);
+    }
+
     public class Rim
     {
         public Vector3 center;
@@ -97,7 +127,10 @@ public class UBasket
     public Delegate onNoGoal;
     public Vector3 m_vShootTarget = new Vector3(0, new Number(3, 50), 12);
     public Rim m_rim = new Rim();
+    /// <summary>Where the last shot stands: none, on its way, in, or off the rim.</summary>
+    public BasketState state;
     private readonly GameMatch m_match;
+    private readonly ListenerList<IListener> m_listeners = new ListenerList<IListener>();
 
     public UBasket(GameMatch match)
     {
@@ -113,16 +146,47 @@ public class UBasket
         return distance <= Ruler.THREE_POINT_RADIUS ? Area.eMiddle : Area.OUTSIDE;
     }
 
+    public BasketState m_state { get { return state; } }
+
+    public void AddListener(IListener listener, int priority = 0)
+    {
+        m_listeners.Add(listener, priority);
+    }
+
+    public void RemoveListener(IListener listener)
+    {
+        m_listeners.Remove(listener);
+    }
+
     internal void OnGoal(UBasketball ball)
     {
+        m_listeners.Call(l => l.OnGoal(this, ball));
         if (onGoal != null) onGoal(this, ball);
         m_match.OnGoal(this, ball);
     }
 
     internal void OnNoGoal(UBasketball ball)
     {
+        m_listeners.Call(l => l.OnNoGoal(this, ball));
         if (onNoGoal != null) onNoGoal(this, ball);
     }
+
+    internal void OnRimCollision(UBasketball ball)
+    {
+        m_listeners.Call(l => l.OnRimCollision(this, ball));
+    }
+}
+
+/// <summary>Where the basket's last shot stands.</summary>
+public enum BasketState
+{
+    /// <summary>No shot since the ball was last taken.</summary>
+    Dormant = 0,
+    Goal = 1,
+    NoGoal = 2,
+    BS_SHOOTBACK = NoGoal,
+    /// <summary>A shot on its way.</summary>
+    Waiting = 3,
 }
 
 /// <summary>A rule that keeps a floor position inside an allowed zone.</summary>
@@ -133,14 +197,28 @@ public interface ZoneConstrain
     void Constraint(ref Vector3 pos);
 }
 
-/// <summary>The floor: its zone constraints apply, in order, to every player's position.</summary>
-public class UGround
+/// <summary>
+/// The floor, a half court in front of the basket with the painted key under it: its zone
+/// constraints apply, in order, to every player's position.
+/// </summary>
+public class PlayGround
 {
+    public static readonly Number HALF_WIDTH = new Number(7, 500);
+    public static readonly Number HALF_LENGTH = new Number(7);
+    /// <summary>The middle of the floor (its height is the floor's).</summary>
+    public Vector3 mCenter;
+    /// <summary>Half the floor's width (x) and length (y).</summary>
+    public Vector2 mHalfSize = new Vector2(HALF_WIDTH, HALF_LENGTH);
+    /// <summary>The key: half its width at the free-throw line (x), half its length (y), half its width at the baseline (z).</summary>
+    public Vector3 mSpecialHalfSize = new Vector3(new Number(2, 450), new Number(2, 900), new Number(2, 450));
+    private readonly GameScene m_scene;
     private readonly List<ZoneConstrain> m_constrains = new List<ZoneConstrain>();
 
-    public UGround(GameScene scene)
+    public PlayGround(GameScene scene)
     {
-        AddZoneConstrain(new HalfCourt(scene));
+        m_scene = scene;
+        mCenter = new Vector3(Number.zero, Number.zero, scene.mBasket.m_vShootTarget.z + new Number(1, 200) - HALF_LENGTH);
+        AddZoneConstrain(new HalfCourt(this));
     }
 
     public void AddZoneConstrain(ZoneConstrain constrain)
@@ -164,15 +242,28 @@ public class UGround
             if (constrain.enabled) constrain.Constraint(ref pos);
     }
 
+    /// <summary>Keeps a floor position on the court.</summary>
+    public void BoundInZone(ref Vector3 pos)
+    {
+        pos.x = IM.Math.Clamp(pos.x, mCenter.x - mHalfSize.x, mCenter.x + mHalfSize.x);
+        pos.z = IM.Math.Clamp(pos.z, mCenter.z - mHalfSize.y, mCenter.z + mHalfSize.y);
+    }
+
+    /// <summary>Whether the floor spot lies inside the three-point arc, widened by offset.</summary>
+    public bool In3PointRange(Vector2 xz, Number offset = default(Number))
+    {
+        Vector3 rim = m_scene.mBasket.m_vShootTarget;
+        return (xz - new Vector2(rim.x, rim.z)).magnitude <= Ruler.THREE_POINT_RADIUS + offset;
+    }
+
     /// <summary>The "Default" zone: the half court in front of the basket.</summary>
     private class HalfCourt : ZoneConstrain
     {
-        public static readonly Number HALF_WIDTH = new Number(7, 500);
-        private readonly GameScene m_scene;
+        private readonly PlayGround m_ground;
 
-        public HalfCourt(GameScene scene)
+        public HalfCourt(PlayGround ground)
         {
-            m_scene = scene;
+            m_ground = ground;
             enabled = true;
         }
 
@@ -181,9 +272,7 @@ public class UGround
 
         public void Constraint(ref Vector3 pos)
         {
-            Number baseline = m_scene.mBasket.m_vShootTarget.z + new Number(1, 200);
-            pos.x = IM.Math.Clamp(pos.x, -HALF_WIDTH, HALF_WIDTH);
-            pos.z = IM.Math.Clamp(pos.z, baseline - new Number(14), baseline);
+            m_ground.BoundInZone(ref pos);
         }
     }
 }

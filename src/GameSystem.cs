@@ -92,6 +92,11 @@ public class GameSystem : MonoBehaviour
         Singleton<LimitLogin>.Instance.OnUpdate();
     }
 
+    void LateUpdate()
+    {
+        mClient.LateUpdate(Time.deltaTime);
+    }
+
     void OnApplicationQuit()
     {
         Singleton<LimitLogin>.Instance.OnApplicationQuit();

@@ -5,6 +5,7 @@ using System.IO;
 using telnorix.proto.msg;
 using telnorix.proto.msg.core;
 using IM;
+using MatchType = telnorix.proto.msg.core.MatchType;
 
 public class GameTimeView
     : ViewBase

@@ -40,6 +40,9 @@ public class GlobalConst
 
     /// <summary>Colours of the goods qualities 1 to 5.</summary>
     public static Color[] QUALITY_COLOR = new Color[5];
+    /// <summary>The match's colours: the user's player's ring, a warning tip.</summary>
+    public static Color YELLOW = new Color(1f, 0.988f, 0.039f, 1f);
+    public static Color MATCH_TIP_COLOR_RED = new Color(1f, 0.2f, 0.2f, 1f);
 
     public static bool IS_GUIDE;
     public static bool IS_DEBUG_START_GUIDE;

@@ -9,6 +9,11 @@ using telnorix.proto.msg;
 public class InputReader : Singleton<InputReader>
 {
     public bool enabled = true;
+    /// <summary>The player the user plays now (the match view sets it).</summary>
+    public Player player;
+    /// <summary>The user touched the screen to skip a show, and confirmed the mode's rules: the match's phases take them.</summary>
+    public bool screenTouched;
+    public bool endShowRule;
     private readonly List<Command> m_pressed = new List<Command>();
 
     public void PressButton(Command cmd)

@@ -26,4 +26,10 @@ public class ListenerList<T> where T : class
     {
         return m_listeners.ConvertAll(kv => kv.Key).ToArray();
     }
+
+    /// <summary>Calls each listener in order.</summary>
+    public void Call(System.Action<T> call)
+    {
+        foreach (T listener in ToArray()) call(listener);
+    }
 }

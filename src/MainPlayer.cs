@@ -14,6 +14,10 @@ public class MainPlayer : Singleton<MainPlayer>
     public HaulBackCtrl haulBackCtrl = new HaulBackCtrl();
     public List<uint> loginPushPopList = new List<uint>();
     public uint Level;
+    /// <summary>The user is joining a match against people (and so plays no skill camera or short message yet).</summary>
+    public bool inPvpJoining;
+    /// <summary>The practice matches against the computer that the user has completed, by id.</summary>
+    public HashSet<uint> completedPractisePve = new HashSet<uint>();
     /// <summary>The world chat channel's messages, newest last; onNewChatMessage is told of each.</summary>
     public List<telnorix.proto.msg.ChatBroadcast> WorldChatList = new List<telnorix.proto.msg.ChatBroadcast>();
     public Action onNewChatMessage;
@@ -34,5 +38,10 @@ public class MainPlayer : Singleton<MainPlayer>
     public bool IsGuideCompleted(uint guideID)
     {
         return completedGuides.Contains(guideID);
+    }
+
+    public bool IsPractisePveCompleted(uint id)
+    {
+        return completedPractisePve.Contains(id);
     }
 }

@@ -1,11 +1,19 @@
 /*
  * The piece of MatchMsgCenter (the in-match message handling of the network area) that the match
- * area's files call. MatchMsgCenter.cs holds the full class; once it builds, this piece goes.
+ * and view areas' files call: going back to the hall, sending the match's end and showing its
+ * result. MatchMsgCenter.cs holds the full class - the server's answers set serverResponsed and
+ * exitGameResp there - ; once it builds, this piece goes.
  */
+using System;
+using telnorix.proto.msg;
 using telnorix.proto.msg.core.conv;
 
 public static partial class MatchMsgCenter
 {
+    /// <summary>The server has answered the match's end, with this answer.</summary>
+    public static bool serverResponsed { get; private set; }
+    public static ExitGameResp exitGameResp { get; private set; }
+
     /// <summary>Back to the hall, or to where the finished match's Lua side returns to.</summary>
     public static void BackToHallByMatch(GameMatch match)
     {
@@ -17,5 +25,39 @@ public static partial class MatchMsgCenter
         {
             LuaScriptMgr.Instance.CallLuaFunction("GameProcessUtil.ReturnFromMatchOrUISelectRole", match.m_config.matchType.ToOrigin(), match.m_config.leagueType.ToOrigin(), false);
         }
+    }
+
+    /// <summary>Tells the platform server that the user's match is over.</summary>
+    public static void SendMatchResult()
+    {
+        GameMatch match = GameSystem.Instance.mClient.mCurMatch;
+        NetworkConn conn = GameSystem.Instance.mNetworkManager.m_platConn;
+        if (match == null || conn == null) return;
+        ExitGameReq req = new ExitGameReq
+        {
+            acc_id = MainPlayer.Instance.AccountID,
+            match_type = match.m_config.matchType.ToOrigin(),
+            league_type = match.m_config.leagueType.ToOrigin(),
+        };
+        conn.SendPack(0, req, MsgID.ExitGameReqID, true);
+    }
+
+    /// <summary>The result screen of the match.</summary>
+    public static void ShowGameResult()
+    {
+        UIManager.Instance.CreateUI("UIChallengeResult");
+    }
+
+    /// <summary>The drill is over: the practice court's screen again.</summary>
+    public static void ShowPractiseResult()
+    {
+        CommonFunction.ShowPopupMsg(CommonFunction.GetConstString("STR_SUCCESS_PRACTICE"), null,
+            go => LuaScriptMgr.Instance.CallLuaFunction("jumpToUI", "UIPractice"));
+    }
+
+    /// <summary>The connection is lost: a box that tells so (naming who went offline) and runs onClick when closed.</summary>
+    public static void ShowOffLine(string offlineName, Action onClick)
+    {
+        CommonFunction.ShowPopupMsg(CommonFunction.GetConstString("STR_OFFLINE") + offlineName, null, go => { if (onClick != null) onClick(); });
     }
 }

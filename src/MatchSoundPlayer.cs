@@ -1,5 +1,5 @@
 using UnityEngine;
-using GameUtils;
+using static GameUtils;
 using System.Collections.Generic;
 
 public class MatchSoundPlayer : Singleton<MatchSoundPlayer>

@@ -5,6 +5,7 @@ using telnorix.proto.msg;
 using telnorix.proto.msg.core;
 using IM;
 using UnityEngine;
+using Area = telnorix.proto.msg.core.Area;
 
 // 比赛声音处理
 public class MatchSoundView : ViewBase,

@@ -1,8 +1,11 @@
 /*
  * The match's phases and the machine that runs them. A phase reacts when it is entered, each frame
- * and when it is left; the timed ones hand the match on when their time is up: the opening to the
- * first possession, a possession's setup to play, a point's end and an expired shot clock to the
- * next possession (through the match, whose mode may keep them). Listeners hear every change.
+ * and when it is left; the timed ones hand the match on when their time is up: the rule panel (when
+ * the mode shows one) to the opening, the opening to the tip-off count, the count to the first
+ * possession, a possession's setup to play, a point's end (or the goal show of a match-winning
+ * goal) and an expired shot clock to the next possession (through the match, whose mode may keep
+ * them), overtime to the next possession. Listeners hear every change. The views name the phases
+ * in several ways: all the names of one phase stand for one value.
  */
 using IM;
 
@@ -12,16 +15,73 @@ public class MatchState
     {
         None = 0,
         Opening,
+        OPENING = Opening,
+        kOpening = Opening,
+        OpeningShow = Opening,
+        BEGIN = Opening,
         /// <summary>A possession is set up: roles, places, the ball to the first attacker.</summary>
         GameReady,
         START = GameReady,
+        READY = GameReady,
+        Begin = GameReady,
+        kWarm = GameReady,
+        InboundPassing = GameReady,
         AssignRole,
         /// <summary>The ball is live.</summary>
         COMBAT,
+        PLAY = COMBAT,
+        Play = COMBAT,
+        kPlaying = COMBAT,
+        eRun = COMBAT,
         ChaseBall,
+        eShootRebound = ChaseBall,
+        /// <summary>A goal was scored: the point is over.</summary>
         PointEnd,
+        GOAL = PointEnd,
+        AfterGoal = PointEnd,
+        eShootDone = PointEnd,
+        kFieldGoalMade = PointEnd,
+        BALL_DEAD = PointEnd,
         ShotClockExpire,
+        kFoul = ShotClockExpire,
         GameEnd,
+        OVER = GameEnd,
+        kGameOver = GameEnd,
+        eOver = GameEnd,
+        MATCHOVER = GameEnd,
+        End = GameEnd,
+        WaitingPhoto = GameEnd,
+        /// <summary>The mode's rules shown before the match.</summary>
+        ShowRule,
+        SHOW_RULE = ShowRule,
+        /// <summary>The count before the first possession.</summary>
+        TipOff,
+        TIP_OFF = TipOff,
+        JUMP = TipOff,
+        /// <summary>The show of the goal that decided the match.</summary>
+        GoalSpecial,
+        GOAL_SPECIAL = GoalSpecial,
+        GoalShow = GoalSpecial,
+        /// <summary>A tie when time is up: the match goes on.</summary>
+        OverTime,
+        OVERTIME = OverTime,
+        // Phases of rules the match does not play (fouls, free throws, replays...).
+        kCheckBall,
+        kPause,
+        kReplay,
+        kFreeThrowA,
+        FreeThrow,
+        kTakeInbound,
+        kShootCounter,
+        DirectionalAttack,
+        PlayerCloseUp,
+        Finish,
+        Render,
+        Timeout,
+        Free,
+        Check,
+        FIVESECOND,
+        POST,
         Max,
     }
 
@@ -53,6 +113,15 @@ public class MatchState
         if (wasBefore && m_elapsed >= m_duration) OnTimeUp();
     }
 
+    /// <summary>The user touched the screen to skip a show: the phase ends at once.</summary>
+    protected void SkipOnTouch()
+    {
+        InputReader input = Singleton<InputReader>.Instance;
+        if (!input.screenTouched) return;
+        input.screenTouched = false;
+        if (m_elapsed < m_duration) OnTimeUp();
+    }
+
     public virtual void OnExit()
     {
     }
@@ -63,6 +132,9 @@ public class MatchState
         {
             case State.Opening:
                 m_match.OnReady();
+                break;
+            case State.OverTime:
+                m_match.OnOverTimeBegin();
                 break;
             case State.GameReady:
                 m_stateMachine.SetState(State.COMBAT);
@@ -77,21 +149,164 @@ public class MatchState
     }
 }
 
-/// <summary>Sets up a possession on entering: roles, the players' places and the ball holder.</summary>
-public class MatchState_Ready : MatchState
+/// <summary>
+/// Sets up a possession on entering: roles, the players' places and the ball holder; counts down
+/// to play. After a goal the view shows the court anew.
+/// </summary>
+public class MatchStateBegin : MatchState
 {
-    public MatchState_Ready(MatchStateMachine stateMachine) : base(State.GameReady, stateMachine, Number.one)
+    public bool needShowScreenShotAmin { get; private set; }
+
+    public MatchStateBegin(MatchStateMachine stateMachine) : base(State.GameReady, stateMachine, Number.one)
+    {
+    }
+
+    /// <summary>Seconds until play.</summary>
+    public Number countTime { get { return m_duration - m_elapsed; } }
+
+    public override void OnEnter(MatchState lastState)
+    {
+        needShowScreenShotAmin = lastState != null && lastState.m_eState == State.PointEnd;
+        base.OnEnter(lastState);
+        m_match.AssignRoles();
+        m_match.m_ruler.EndCheckBall();
+        m_match.m_gameTime.ResetCount24Time();
+        m_match.ResetPlayerPos();
+        m_match.InitBallHolder();
+    }
+}
+
+/// <summary>An opening show the user may skip by touching the screen.</summary>
+public class MatchStateOpening : MatchState
+{
+    public MatchStateOpening(MatchStateMachine stateMachine) : base(State.Opening, stateMachine, new Number(3))
+    {
+    }
+
+    public override void Update(Number deltaTime)
+    {
+        SkipOnTouch();
+        base.Update(deltaTime);
+    }
+}
+
+/// <summary>The mode's rules on screen until the user confirms them (the input reader's endShowRule).</summary>
+public class MatchStateShowRule : MatchState
+{
+    public MatchStateShowRule(MatchStateMachine stateMachine) : base(State.ShowRule, stateMachine, Number.zero)
+    {
+    }
+
+    public override void Update(Number deltaTime)
+    {
+        base.Update(deltaTime);
+        InputReader input = Singleton<InputReader>.Instance;
+        if (!input.endShowRule) return;
+        input.endShowRule = false;
+        m_stateMachine.SetState(State.Opening);
+    }
+}
+
+/// <summary>Counts three seconds down to the first possession; its listeners hear when the count is done.</summary>
+public class MatchStateTipOff : MatchState
+{
+    public event System.Action onCounterDone;
+
+    public MatchStateTipOff(MatchStateMachine stateMachine) : base(State.TipOff, stateMachine, new Number(3))
+    {
+    }
+
+    /// <summary>Seconds left of the count.</summary>
+    public float countDownTime { get { return (float)IM.Math.Max(Number.zero, m_duration - m_elapsed); } }
+
+    protected override void OnTimeUp()
+    {
+        if (onCounterDone != null) onCounterDone();
+        m_stateMachine.SetState(State.GameReady);
+    }
+}
+
+/// <summary>A goal: its scorer, who celebrates once the ball is through (readyForPlay).</summary>
+public class MatchStateGoal : MatchState
+{
+    public static readonly Number CELEBRATE_AFTER = new Number(0, 500);
+    public Player m_goalOwner { get; private set; }
+
+    public MatchStateGoal(MatchStateMachine stateMachine) : base(State.PointEnd, stateMachine, new Number(2))
+    {
+    }
+
+    public bool readyForPlay { get { return m_elapsed >= CELEBRATE_AFTER; } }
+
+    public override void OnEnter(MatchState lastState)
+    {
+        base.OnEnter(lastState);
+        UBasketball ball = m_match.mCurScene.mBall;
+        m_goalOwner = ball != null && ball.m_bGoal ? ball.m_actor : null;
+    }
+}
+
+/// <summary>
+/// The show of the goal that decided the match, when its scorer has one for the league: the scorer,
+/// the team-mates and the other team take part once the ball is through (waitUntil); the user may
+/// skip it. Then the point is over.
+/// </summary>
+public class MatchStateGoalSpecial : MatchState
+{
+    public static readonly Number START_AFTER = new Number(0, 500);
+    public static readonly Number SHOW_TIME = new Number(4);
+    public Player m_goalOwner { get; private set; }
+    public GShowAnimData animationData { get; private set; }
+    public System.Collections.Generic.List<Player> m_teamMates = new System.Collections.Generic.List<Player>();
+    public System.Collections.Generic.List<Player> m_defenderTeamMates = new System.Collections.Generic.List<Player>();
+
+    public MatchStateGoalSpecial(MatchStateMachine stateMachine) : base(State.GoalSpecial, stateMachine, SHOW_TIME)
+    {
+    }
+
+    public bool waitUntil { get { return m_elapsed >= START_AFTER; } }
+
+    /// <summary>The scorer's show to play, set before the phase is entered.</summary>
+    public void SetShow(Player scorer, GShowAnimData show)
+    {
+        m_goalOwner = scorer;
+        animationData = show;
+        m_teamMates = scorer.m_team.members.FindAll(p => p != scorer);
+        m_defenderTeamMates = new System.Collections.Generic.List<Player>(scorer.rivalTeam.members);
+    }
+
+    public override void Update(Number deltaTime)
+    {
+        SkipOnTouch();
+        base.Update(deltaTime);
+    }
+
+    protected override void OnTimeUp()
+    {
+        m_match.OnPointOver();
+    }
+}
+
+/// <summary>The match is over: its ending plays until the result is shown (Over).</summary>
+public class MatchStateOver : MatchState
+{
+    /// <summary>Seconds before the ending's poses are shown.</summary>
+    public const float DELAY_TIME = 1f;
+    public bool endingPlaying { get; private set; }
+
+    public MatchStateOver(MatchStateMachine stateMachine) : base(State.GameEnd, stateMachine, Number.zero)
     {
     }
 
     public override void OnEnter(MatchState lastState)
     {
         base.OnEnter(lastState);
-        m_match.AssignRoles();
-        m_match.m_ruler.m_toCheckBallTeam = null;
-        m_match.m_gameTime.ResetCount24Time();
-        m_match.ResetPlayerPos();
-        m_match.InitBallHolder();
+        endingPlaying = true;
+    }
+
+    public void Over()
+    {
+        endingPlaying = false;
     }
 }
 
@@ -125,14 +340,18 @@ public class MatchStateMachine
     public MatchStateMachine(GameMatch match)
     {
         this.match = match;
-        Add(new MatchState(MatchState.State.Opening, this, new Number(3)));
-        Add(new MatchState_Ready(this));
+        Add(new MatchStateShowRule(this));
+        Add(new MatchStateOpening(this));
+        Add(new MatchStateTipOff(this));
+        Add(new MatchStateBegin(this));
         Add(new MatchState_AssignRole(this));
         Add(new MatchState(MatchState.State.COMBAT, this, Number.zero));
         Add(new MatchState(MatchState.State.ChaseBall, this, Number.zero));
-        Add(new MatchState(MatchState.State.PointEnd, this, new Number(2)));
+        Add(new MatchStateGoal(this));
+        Add(new MatchStateGoalSpecial(this));
         Add(new MatchState(MatchState.State.ShotClockExpire, this, Number.one));
-        Add(new MatchState(MatchState.State.GameEnd, this, Number.zero));
+        Add(new MatchState(MatchState.State.OverTime, this, new Number(3)));
+        Add(new MatchStateOver(this));
     }
 
     private void Add(MatchState state)

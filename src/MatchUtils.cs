@@ -29,7 +29,7 @@ public static class MatchUtils
     }
 }
 
-namespace GameUtils
+public static partial class GameUtils
 {
     /// <summary>
     /// Calls back each time its delay has run by in the match time given to Update, as many times

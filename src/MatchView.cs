@@ -7,6 +7,9 @@ using System.Text.RegularExpressions;
 using System.Linq;
 using telnorix.proto.msg;
 using telnorix.proto.msg.core;
+using MatchType = telnorix.proto.msg.core.MatchType;
+using LeagueType = telnorix.proto.msg.core.LeagueType;
+using SecMatchStart = telnorix.proto.msg.SecMatchStart;
 
 
 public class MatchView : ViewBase, MatchStateMachine.IListener, UBasket.IListener, GameMatch.IListener, Player.IListener

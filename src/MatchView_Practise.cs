@@ -18,12 +18,14 @@ public class MatchView_Practise : MatchView
     public MatchView_Practise(GameMatch match) : base(match)
     {
         guideTip = new GameObject("GuideTip");
+        Object.DontDestroyOnLoad(guideTip);
         guideTip.SetActive(false);
         UIEventListener.Get(guideTip).onClick += go =>
         {
             if (onTipClick != null) onTipClick(go);
         };
         tipArrow = new GameObject("TipArrow");
+        Object.DontDestroyOnLoad(tipArrow);
         tipArrow.SetActive(false);
         GameMatch_Practise practise = match as GameMatch_Practise;
         if (practise == null) return;

@@ -5,6 +5,8 @@
  * player. Grabbing and dropping the ball go through here so that ball, player state and the grab
  * event stay together.
  */
+using System.Collections.Generic;
+using Double;
 using IM;
 using telnorix.proto.msg.core;
 
@@ -14,8 +16,44 @@ public class Player
     public enum OperMode
     {
         Input,
+        Manual = Input,
         AI,
+        Computer = AI,
         NPC_TEAMMATE,
+    }
+
+    /// <summary>Hears the player's moments: ball taken or dropped, moved in place, statistics, buffs and deeds.</summary>
+    public interface IListener
+    {
+        void OnStatisticsUpdated(PlayerStatistics.StatType type, PlayerStatistics playerStatistics);
+        void OnInsufficientStamina();
+        void OnGrabBall(UBasketball ball, bool bCatch);
+        void OnDropBall(UBasketball ball);
+        void OnPositioned();
+        void OnRotated();
+        void OnScaled();
+        void OnBuffStateChanged(SkillBuff buff);
+        void OnEvent(EventType type, Player player);
+    }
+
+    /// <summary>A player's deeds worth a word on screen or from the commentator.</summary>
+    public enum EventType
+    {
+        CleverPass,
+        Coordination,
+        WellDone,
+        /// <summary>The second, third and fourth goal in a row.</summary>
+        Combo2,
+        Combo3,
+        Combo4,
+        /// <summary>The ball won from the other team.</summary>
+        CONVERSE,
+        MAGIC_PASS,
+        MAGIC_SKILL,
+        SUCCESS_BLOCK,
+        UNLOCKED_BALLSTYLE,
+        UNLOCKED_BALLMODEL,
+        UNLOCKED_BALLEFFECT,
     }
 
     public static readonly Number PICK_DISTANCE = new Number(0, 800);
@@ -24,7 +62,7 @@ public class Player
     public GameMatch m_match { get; private set; }
     public Team m_team { get; private set; }
     public uint m_id;
-    public uint index;
+    public int index;
     public string m_name;
     public bool isNPC;
     public bool isNPCDataSource;
@@ -56,8 +94,32 @@ public class Player
     public bool m_enableAction = true;
     public bool m_enableMovement = true;
     public bool m_bOnGround = true;
+    /// <summary>The loading built the player's model.</summary>
+    public bool isBuilt;
+    public PlayerStatistics mStatistics;
+    public Stamina m_stamina;
+    public AOD m_AOD;
+    public AnimationManager animMgr;
+    public CatchHelper m_catchHelper;
+    /// <summary>The body shape and court position of the role, and its goal poses.</summary>
+    public uint m_shapeID;
+    public PositionType m_position;
+    public string[] m_goalPos = new string[0];
+    /// <summary>The goal shows the player may celebrate with.</summary>
+    public List<uint> gShowList = new List<uint>();
+    public Vector3 scale = Vector3.one;
+    /// <summary>The model's root offset from the player's place (its animation moves it; none here).</summary>
+    public Vector3 rootLocalPos;
+    public Quaternion rootLocalRotation = Quaternion.identity;
+    /// <summary>How fast the player moved in the last frame, and turns (radians a second).</summary>
+    public Number velocity;
+    public Number turningSpeed = new Number(12);
+    /// <summary>The player has moved since taking the ball.</summary>
+    public bool m_bMovedWithBall;
+    private Vector3 m_lastPosition;
+    private readonly ListenerList<IListener> m_listeners = new ListenerList<IListener>();
 
-    public Player(GameMatch match, Team team, uint id, uint index, string name)
+    public Player(GameMatch match, Team team, uint id, int index, string name)
     {
         m_match = match;
         m_team = team;
@@ -65,6 +127,11 @@ public class Player
         this.index = index;
         m_name = name;
         team.members.Add(this);
+        mStatistics = new PlayerStatistics(this);
+        m_stamina = new Stamina(this);
+        m_AOD = new AOD(this);
+        animMgr = new AnimationManager(this);
+        m_catchHelper = new CatchHelper(this);
         m_skillSystem = new SkillSystem(this);
         m_StateMachine = new PlayerStateMachine(this, match);
         m_inputDispatcher = new InputDispatcher(this);
@@ -74,6 +141,73 @@ public class Player
     }
 
     public bool m_bWithBall { get { return m_ball != null; } }
+
+    public GameMatch match { get { return m_match; } }
+
+    /// <summary>The other team.</summary>
+    public Team rivalTeam { get { return m_team == m_match.m_homeTeam ? m_match.m_awayTeam : m_match.m_homeTeam; } }
+
+    /// <summary>The way the player faces.</summary>
+    public Quaternion rotation { get { return Quaternion.LookRotation(forward); } }
+
+    public void AddListener(IListener listener, int priority = 0)
+    {
+        m_listeners.Add(listener, priority);
+    }
+
+    public void RemoveListener(IListener listener)
+    {
+        m_listeners.Remove(listener);
+    }
+
+    public void Notify(System.Action<IListener> call)
+    {
+        m_listeners.Call(call);
+    }
+
+    public void NotifyEvent(EventType type)
+    {
+        Notify(l => l.OnEvent(type, this));
+    }
+
+    /// <summary>The role's body shape (its size and goal poses) and court position.</summary>
+    public void SetShape(uint shapeID, PositionType position)
+    {
+        m_shapeID = shapeID;
+        m_position = position;
+        RoleShape shape = GameSystem.Instance.RoleShapeConfig.GetConfig(shapeID);
+        if (shape == null) return;
+        scale = Vector3.one * shape.scale;
+        m_goalPos = shape.goal_pos.ToArray();
+    }
+
+    /// <summary>The match put the player in a place, facing a way: the views follow at once.</summary>
+    public void NotifyPlaced()
+    {
+        m_lastPosition = position;
+        Notify(l => l.OnPositioned());
+        Notify(l => l.OnRotated());
+    }
+
+    /// <summary>
+    /// Whether a player of the other team stands in front within the distance (a default one when
+    /// zero), within the angle (degrees, 45 when zero) either side of the way to the basket.
+    /// </summary>
+    public bool IsDefended(Number angle, Number distance)
+    {
+        if (angle == Number.zero) angle = new Number(45);
+        if (distance == Number.zero) distance = new Number(2);
+        foreach (Player rival in rivalTeam.members)
+            if (GetDistToOther(rival) <= distance && Vector3.Angle(dirToBasket, GetDirToOther(rival)) <= angle) return true;
+        return false;
+    }
+
+    /// <summary>When into an action of the state its moment comes (the release, the grab...).</summary>
+    public Number GetAnimKeyFrameTime(PlayerState.State state, string action, string key)
+    {
+        PlayerState_Action actionState = m_StateMachine.GetState(state) as PlayerState_Action;
+        return actionState != null ? actionState.actTime : Number.zero;
+    }
 
     /// <summary>The floor direction from the player to the basket.</summary>
     public Vector3 dirToBasket
@@ -94,7 +228,12 @@ public class Player
             m_toSkillInstance = null;
         m_StateMachine.Update(deltaTime);
         if (m_enableMovement) m_moveHelper.Update(deltaTime);
-        if (m_ball != null) m_ball.position = position + new Vector3(0, 1, 0) + forward * new Number(0, 300);
+        if (m_ball != null) m_ball.position = animMgr.BallPosition();
+        velocity = deltaTime > Number.zero ? MatchUtils.HorizonalDistance(position, m_lastPosition) / deltaTime : Number.zero;
+        if (m_ball != null && velocity > Number.zero) m_bMovedWithBall = true;
+        m_lastPosition = position;
+        m_stamina.Update(deltaTime);
+        animMgr.Update(deltaTime);
     }
 
     /// <summary>
@@ -120,6 +259,8 @@ public class Player
         }
         PlayerState.State state = PlayerStateMachine.StateOfCommand(command);
         if (state == PlayerState.State.None) return false;
+        PlayerState_Action action = m_StateMachine.GetState(state) as PlayerState_Action;
+        if (action != null && action.jumps && !m_stamina.Consume(Stamina.JUMP_COST)) return false;
         m_StateMachine.m_curSkill = skill;
         m_StateMachine.SetState(state);
         return m_StateMachine.m_curState.m_eState != current.m_eState;
@@ -131,8 +272,11 @@ public class Player
         if (ball == null) return;
         if (ball.m_owner != null && ball.m_owner != this) ball.m_owner.DropBall();
         if (m_ball != null && m_ball != ball) DropBall();
+        bool caught = ball.m_ballState == BallState.PassCatching;
         m_ball = ball;
+        m_bMovedWithBall = false;
         ball.OnGrabbed(this, notify);
+        Notify(l => l.OnGrabBall(ball, caught));
         if (notify) eventHandler.NotifyEvent(PlayerActionEventHandler.AnimEvent.Grab, ball);
         PlayerState current = m_StateMachine.m_curState;
         if (current == null || current.IsIdle) m_StateMachine.SetState(PlayerState.State.Hold);
@@ -143,6 +287,7 @@ public class Player
     {
         if (m_ball == null) return;
         UBasketball ball = m_ball;
+        Notify(l => l.OnDropBall(ball));
         m_ball = null;
         ball.OnDropped();
         if (m_StateMachine.m_curState != null && m_StateMachine.m_curState.m_eState == PlayerState.State.Hold)
@@ -152,6 +297,8 @@ public class Player
     /// <summary>Gives the ball up to a shot, pass or block: the player keeps its state.</summary>
     public void ReleaseBall()
     {
+        UBasketball ball = m_ball;
+        if (ball != null) Notify(l => l.OnDropBall(ball));
         m_ball = null;
     }
 
@@ -262,6 +409,12 @@ public class ShootStrength
     public Mode mode = Mode.Normal;
     /// <summary>Seconds the strength bar takes to fill in normal mode.</summary>
     public Number fillTime = new Number(0, 500);
+
+    /// <summary>The sprite of the tip over a shooter who is intimidated: by the strength mode.</summary>
+    public string GetShootTipsIcon()
+    {
+        return mode == Mode.Legacy ? "gameInterface_tip_shots" : "gameInterface_tip_strength";
+    }
 }
 
 /// <summary>
@@ -273,10 +426,34 @@ public class PlayerActionEventHandler
     public enum AnimEvent
     {
         Jump,
+        LeaveGround = Jump,
+        ON_TAKE_OFF = Jump,
         Grab,
+        ON_GRAB = Grab,
         Shoot,
+        ON_THROW_BALL = Shoot,
         Pass,
         Land,
+        GroundDown = Land,
+        ON_LAND = Land,
+        /// <summary>A skill's sound at its start (no moment of its own).</summary>
+        NONE,
+        ON_BLOCK_BALL,
+        Show,
+        Hide,
+        CrossFadeLowPriorityAnim,
+        IntimidateMsg,
+        RemoveBlob,
+        PerfectDefense,
+        ON_GUARD,
+        ON_GUARD_SUCC,
+        ON_ADD,
+        ON_READY_TO_CATCH_BALL,
+        ON_THREEPTR_SHOOT,
+        ON_CATCH_BALL,
+        ON_FOOT_STEEP,
+        ON_REQUIRE_ALLEYOOP,
+        ON_REQUIRE_ALLEYOOP_END,
     }
 
     public interface IListener

@@ -20,12 +20,17 @@ public class PlayerState
         Idle = 1,
         Stand = Idle,
         Hold = 2,
+        Dribble = Hold,
+        DribbleBack = Hold,
         PrepareToShoot = 3,
+        SteadyShooting = PrepareToShoot,
         KNOCKED = 4,
+        STOP_FALL = KNOCKED,
         SAVE = 5,
         Save_Action = 6,
         POST_SHOOT = 7,
         Steal = 8,
+        STEAL = Steal,
         _S23_BackCourt_Outlet_Dribble = 23,
         _S40_OffBall_RequireBall = 40,
         RequireBall = _S40_OffBall_RequireBall,
@@ -35,17 +40,35 @@ public class PlayerState
         ReboundLand = _S41_BasField_Rebound,
         _S42_Offense_Pass = 42,
         Pass = _S42_Offense_Pass,
+        PASS = _S42_Offense_Pass,
         _S44_Offense_Layup = 44,
         Layup = _S44_Offense_Layup,
+        LAYUP = _S44_Offense_Layup,
+        Layup_Shoot = _S44_Offense_Layup,
         _S45_Offense_Shooting = 45,
         Shoot = _S45_Offense_Shooting,
         JumpShoot = _S45_Offense_Shooting,
+        JUMP_SHOOT_SKILL = _S45_Offense_Shooting,
         Dunk = 46,
         DefenseDunk = Dunk,
+        DUNK = Dunk,
         _S50_BasField_Block = 50,
         Block = _S50_BasField_Block,
+        BLOCK = _S50_BasField_Block,
         Cross = 51,
-        Max = 52,
+        // States of actions the match does not play yet.
+        Show,
+        PnR,
+        Stunned,
+        CATCH,
+        CATCH_AIR,
+        ALLEYOOPDUNK,
+        Alleyoop_Dunk = ALLEYOOPDUNK,
+        Putback_Dunk,
+        STOP,
+        COLLIDE_RECOVER,
+        PASS_MAGIC,
+        Max,
     }
 
     public State m_eState;
@@ -53,6 +76,8 @@ public class PlayerState
     protected GameMatch m_match;
     protected PlayerStateMachine m_stateMachine;
     protected Number m_time;
+    /// <summary>The clips the state plays, by the body's animation type.</summary>
+    public System.Collections.Generic.Dictionary<AnimType, string> m_mapAnimType = new System.Collections.Generic.Dictionary<AnimType, string>();
 
     public PlayerState(PlayerStateMachine owner, GameMatch match, State state)
     {
@@ -60,6 +85,19 @@ public class PlayerState
         m_player = owner.m_player;
         m_match = match;
         m_eState = state;
+        m_mapAnimType[AnimType.N_TYPE_1] = state.ToString();
+    }
+
+    /// <summary>The clip the state plays now.</summary>
+    public virtual string curAction
+    {
+        get { return m_mapAnimType[AnimType.N_TYPE_1]; }
+    }
+
+    /// <summary>Clips played on the upper body over another; none here.</summary>
+    public virtual string[] GetMixingAnimationList()
+    {
+        return null;
     }
 
     /// <summary>A resting state: the player may take the ball or start an action.</summary>
@@ -165,16 +203,50 @@ public class PlayerState_Hold : PlayerState
 }
 
 /// <summary>
+/// A state that performs a skill: the skill given with the command (the player's basic one of the
+/// state's command when none is given; its action picked by the match's random numbers), the
+/// court area it is performed in.
+/// </summary>
+public class PlayerState_Skill : PlayerState
+{
+    public SkillInstance m_curExecSkill;
+    public Area m_skillArea;
+
+    public PlayerState_Skill(PlayerStateMachine owner, GameMatch match, State state) : base(owner, match, state)
+    {
+    }
+
+    public override void OnEnter(PlayerState lastState)
+    {
+        base.OnEnter(lastState);
+        m_curExecSkill = m_stateMachine.m_curSkill ?? m_player.m_skillSystem.GetBasicSkillsByCommand(PlayerStateMachine.CommandOfState(m_eState)).Find(s => true);
+        m_skillArea = m_match.mCurScene.mBasket.GetArea(m_player.position);
+        if (m_curExecSkill != null) m_curExecSkill.PickAction(m_match.m_random);
+    }
+
+    /// <summary>The action's clip, or the state's own when the action names none.</summary>
+    public override string curAction
+    {
+        get { return m_curExecSkill != null && !string.IsNullOrEmpty(m_curExecSkill.curAction.action_id) ? m_curExecSkill.curAction.action_id : base.curAction; }
+    }
+
+    /// <summary>A skill of the player's own tells the team-mates by a short message.</summary>
+    public bool EnableSendShortMsg()
+    {
+        return m_curExecSkill != null && !m_curExecSkill.isBasic;
+    }
+}
+
+/// <summary>
 /// An action that plays out over a time: Act runs once at its moment, and the player goes back to
 /// rest (holding or standing) when the time is over.
 /// </summary>
-public class PlayerState_Action : PlayerState
+public class PlayerState_Action : PlayerState_Skill
 {
     protected Number m_duration;
     protected Number m_actTime;
     protected bool m_acted;
     protected bool m_jump;
-    protected SkillInstance m_skill;
 
     public PlayerState_Action(PlayerStateMachine owner, GameMatch match, State state, Number duration, Number actTime, bool jump)
         : base(owner, match, state)
@@ -184,16 +256,22 @@ public class PlayerState_Action : PlayerState
         m_jump = jump;
     }
 
+    /// <summary>When into the action its moment comes.</summary>
+    public Number actTime { get { return m_actTime; } }
+
+    /// <summary>The action leaves the ground (and costs stamina).</summary>
+    public bool jumps { get { return m_jump; } }
+
     public override void OnEnter(PlayerState lastState)
     {
         base.OnEnter(lastState);
         m_acted = false;
-        m_skill = m_stateMachine.m_curSkill;
+        if (m_curExecSkill != null && !m_curExecSkill.isBasic) m_player.mStatistics.Add(PlayerStatistics.StatType.Skill);
         m_player.m_moveHelper.StopMove(MoveType.Stand);
         if (m_jump)
         {
             m_player.m_bOnGround = false;
-            m_player.eventHandler.NotifyEvent(PlayerActionEventHandler.AnimEvent.Jump, m_skill);
+            m_player.eventHandler.NotifyEvent(PlayerActionEventHandler.AnimEvent.Jump, m_curExecSkill);
         }
     }
 
@@ -221,7 +299,7 @@ public class PlayerState_Action : PlayerState
         if (m_jump)
         {
             m_player.m_bOnGround = true;
-            m_player.eventHandler.NotifyEvent(PlayerActionEventHandler.AnimEvent.Land, m_skill);
+            m_player.eventHandler.NotifyEvent(PlayerActionEventHandler.AnimEvent.Land, m_curExecSkill);
         }
     }
 
@@ -235,7 +313,7 @@ public class PlayerState_Action : PlayerState
 }
 
 /// <summary>Aims the shot while the strength bar fills, then shoots.</summary>
-public class PlayerState_PrepareToShoot : PlayerState
+public class PlayerState_PrepareToShoot : PlayerState_Skill
 {
     public PlayerState_PrepareToShoot(PlayerStateMachine owner, GameMatch match) : base(owner, match, State.PrepareToShoot)
     {
@@ -246,14 +324,27 @@ public class PlayerState_PrepareToShoot : PlayerState
         base.OnEnter(lastState);
         m_player.m_moveHelper.StopMove(MoveType.Stand);
         m_player.forward = m_player.dirToBasket;
-        if (Ready) m_stateMachine.SetState(State.Shoot);
+        if (Ready) Shoot();
     }
 
     public override void Update(Number deltaTime)
     {
         base.Update(deltaTime);
         if (!m_player.m_bWithBall) m_stateMachine.SetState(State.Idle);
-        else if (Ready) m_stateMachine.SetState(State.Shoot);
+        else if (Ready) Shoot();
+    }
+
+    /// <summary>How full the strength bar is (0 to 1).</summary>
+    public float strength
+    {
+        get { return System.Math.Min(1f, (float)m_time / (float)m_player.shootStrength.fillTime); }
+    }
+
+    /// <summary>The shot goes with the skill it was aimed for.</summary>
+    private void Shoot()
+    {
+        m_stateMachine.m_curSkill = m_curExecSkill;
+        m_stateMachine.SetState(State.Shoot);
     }
 
     protected virtual bool Ready
@@ -279,7 +370,7 @@ public class PlayerState_PrepareToShoot_ForceShoot : PlayerState_PrepareToShoot
 public class PlayerState_Shoot : PlayerState_Action
 {
     public static readonly PrecNumber BASE_RATE = (PrecNumber)new Number(0, 500);
-    private readonly ShootSolution.Type m_type;
+    protected readonly ShootSolution.Type m_type;
 
     public PlayerState_Shoot(PlayerStateMachine owner, GameMatch match, State state, ShootSolution.Type type)
         : base(owner, match, state, type == ShootSolution.Type.Shoot ? new Number(1) : new Number(1, 200), type == ShootSolution.Type.Shoot ? new Number(0, 500) : new Number(0, 800), true)
@@ -326,6 +417,42 @@ public class PlayerState_Shoot : PlayerState_Action
     }
 }
 
+/// <summary>The motion of a dunk that the view eases: from the release the player comes down.</summary>
+public interface IStateDunk
+{
+    bool m_readyDownTime { get; }
+    float m_costEasingTime { get; set; }
+    Number m_easingTime { get; }
+}
+
+/// <summary>A dunk: after the ball goes down into the rim the player comes down for the rest of the action.</summary>
+public class PlayerState_Dunk : PlayerState_Shoot, IStateDunk
+{
+    public PlayerState_Dunk(PlayerStateMachine owner, GameMatch match) : base(owner, match, State.Dunk, ShootSolution.Type.Dunk)
+    {
+    }
+
+    public bool m_readyDownTime { get { return m_acted; } }
+    public float m_costEasingTime { get; set; }
+    public Number m_easingTime { get { return m_duration - m_actTime; } }
+
+    public override void OnEnter(PlayerState lastState)
+    {
+        base.OnEnter(lastState);
+        m_costEasingTime = 0f;
+    }
+}
+
+/// <summary>A layup: the ball is out of the hand from its release on.</summary>
+public class PlayerState_Layup : PlayerState_Shoot
+{
+    public PlayerState_Layup(PlayerStateMachine owner, GameMatch match) : base(owner, match, State.Layup, ShootSolution.Type.Layup)
+    {
+    }
+
+    public bool m_bShootOut { get { return m_acted; } }
+}
+
 /// <summary>Throws the ball to the pass target at the release moment.</summary>
 public class PlayerState_Pass : PlayerState_Action
 {
@@ -356,6 +483,8 @@ public class PlayerState_Rebound : PlayerState_Action
 {
     public static readonly Number REACH = new Number(1, 500);
     public bool m_forceToLose;
+    /// <summary>How high the player jumps, against the model's jump.</summary>
+    public Number heiScale = Number.one;
 
     public PlayerState_Rebound(PlayerStateMachine owner, GameMatch match)
         : base(owner, match, State.Rebound, new Number(0, 900), new Number(0, 200), true)
@@ -388,10 +517,20 @@ public class PlayerState_Block : PlayerState_Action
 {
     public static readonly Number REACH = new Number(1, 500);
     public static readonly Number BASE_RATE = new Number(0, 400);
+    /// <summary>The jump blocked a shot, and where the ball was hit; a block knocks the ball away (none is caught).</summary>
+    public bool m_success;
+    public Vector3 ballPosOnBlock;
+    public bool BlockAndGrabBall { get { return false; } }
 
     public PlayerState_Block(PlayerStateMachine owner, GameMatch match)
         : base(owner, match, State.Block, new Number(0, 900), new Number(0, 200), true)
     {
+    }
+
+    public override void OnEnter(PlayerState lastState)
+    {
+        base.OnEnter(lastState);
+        m_success = false;
     }
 
     protected override void Act()
@@ -407,7 +546,11 @@ public class PlayerState_Block : PlayerState_Action
             if (MatchUtils.HorizonalDistance(ball.position, m_player.position) > REACH) continue;
             ball.m_blockChecked = true;
             Number rate = m_match.AdjustBlockRate(ball.m_actor, m_player, BASE_RATE);
-            if (m_match.m_random.value < rate) ball.Blocked(m_player);
+            if (m_match.m_random.value >= rate) continue;
+            m_success = true;
+            ballPosOnBlock = ball.position;
+            m_player.eventHandler.NotifyEvent(PlayerActionEventHandler.AnimEvent.ON_BLOCK_BALL, ball);
+            ball.Blocked(m_player);
         }
     }
 }
@@ -492,6 +635,24 @@ public class PlayerState_Knocked_NoHold : PlayerState_Knocked
     }
 }
 
+/// <summary>Catching a pass in a clip of its own; the match's players catch in any state, so none plays it yet.</summary>
+public class PlayerState_Catch : PlayerState
+{
+    public PlayerState_Catch(PlayerStateMachine owner, GameMatch match) : base(owner, match, State.CATCH)
+    {
+    }
+}
+
+/// <summary>Catching a lob in the air and dunking it; no pass of the match is a lob yet, so none plays it.</summary>
+public class PlayerState_AlleyoopDunk : PlayerState_Skill
+{
+    public bool CatchBallSucess;
+
+    public PlayerState_AlleyoopDunk(PlayerStateMachine owner, GameMatch match) : base(owner, match, State.ALLEYOOPDUNK)
+    {
+    }
+}
+
 public class PlayerStateMachine
 {
     public interface IListener
@@ -507,7 +668,8 @@ public class PlayerStateMachine
     public PlayerState m_curState { get; private set; }
     /// <summary>The skill the action being entered performs.</summary>
     public SkillInstance m_curSkill;
-    private readonly PlayerState[] m_states = new PlayerState[(int)PlayerState.State.Max];
+    /// <summary>The states by kind.</summary>
+    public readonly PlayerState[] m_arStateList = new PlayerState[(int)PlayerState.State.Max];
     private readonly ListenerList<IListener> m_listeners = new ListenerList<IListener>();
 
     public PlayerStateMachine(Player player, GameMatch match)
@@ -517,8 +679,8 @@ public class PlayerStateMachine
         ReplaceState(new PlayerState_Hold(this, match));
         ReplaceState(new PlayerState_PrepareToShoot(this, match));
         ReplaceState(new PlayerState_Shoot(this, match, PlayerState.State.Shoot, ShootSolution.Type.Shoot));
-        ReplaceState(new PlayerState_Shoot(this, match, PlayerState.State.Layup, ShootSolution.Type.Layup));
-        ReplaceState(new PlayerState_Shoot(this, match, PlayerState.State.Dunk, ShootSolution.Type.Dunk));
+        ReplaceState(new PlayerState_Layup(this, match));
+        ReplaceState(new PlayerState_Dunk(this, match));
         ReplaceState(new PlayerState_Pass(this, match));
         ReplaceState(new PlayerState_Rebound(this, match));
         ReplaceState(new PlayerState_Block(this, match));
@@ -546,16 +708,24 @@ public class PlayerStateMachine
         return PlayerState.State.None;
     }
 
+    /// <summary>The command a state performs (None for the states no command starts).</summary>
+    public static Command CommandOfState(PlayerState.State state)
+    {
+        for (Command command = Command.None + 1; command < Command.Max; command++)
+            if (StateOfCommand(command) == state) return command;
+        return Command.None;
+    }
+
     public PlayerState GetState(PlayerState.State state)
     {
-        return m_states[(int)state];
+        return m_arStateList[(int)state];
     }
 
     /// <summary>Puts a state in place of the one with the same kind; the current one is swapped too.</summary>
     public void ReplaceState(PlayerState state)
     {
-        PlayerState old = m_states[(int)state.m_eState];
-        m_states[(int)state.m_eState] = state;
+        PlayerState old = m_arStateList[(int)state.m_eState];
+        m_arStateList[(int)state.m_eState] = state;
         if (old != null && old == m_curState) m_curState = state;
     }
 
@@ -572,7 +742,7 @@ public class PlayerStateMachine
     /// <summary>Enters the state; entering the current one again happens only when forced.</summary>
     public void SetState(PlayerState.State state, bool force = false)
     {
-        PlayerState next = m_states[(int)state];
+        PlayerState next = m_arStateList[(int)state];
         if (next == null || (next == m_curState && !force)) return;
         PlayerState last = m_curState;
         var listeners = m_listeners.ToArray();
@@ -586,7 +756,14 @@ public class PlayerStateMachine
         next.OnEnter(last);
         m_curSkill = null;
         if (m_curState != next) return;
+        m_player.animMgr.Play(next.curAction);
         foreach (IListener listener in listeners) listener.OnEnterState(last, next);
+    }
+
+    /// <summary>The player is on the run.</summary>
+    public bool IsRunning()
+    {
+        return m_player.m_moveHelper.m_bMoving || m_player.m_dir >= 0;
     }
 
     public void Update(Number deltaTime)

@@ -4,6 +4,9 @@ using IM;
 using UnityEngine;
 using telnorix.proto.msg;
 using telnorix.proto.msg.core;
+using Vector3 = UnityEngine.Vector3;
+using Quaternion = UnityEngine.Quaternion;
+using LeagueType = telnorix.proto.msg.core.LeagueType;
 
 public class PlayerView : ViewBase, PlayerActionEventHandler.IListener, MatchStateMachine.IListener, PlayerStateMachine.IListener, Player.IListener
 {

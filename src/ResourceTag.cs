@@ -76,4 +76,12 @@ public enum ResourceTag:short
     LOADING_USE=57,               //loading screen resources
     Startup=58,                   //start scene resources (server list)
     ATLAS_TEXTURE=59,             //atlas textures copied for sharing
+    // The match views' names.
+    Match=etGameMatch,
+    MATCH_RES=etGameMatch,
+    MATCH_RESOURCE=etGameMatch,
+    GAME_MATCH_RESOURCE=etGameMatch,
+    SceneTag=MatchResources,
+    AUDIO=etSoundEffect,
+    LOBBY_UI=etUIPrefab,
 }

@@ -39,6 +39,26 @@ public class SceneManager : MonoSingleton<SceneManager>
         if (OnSceneLoad != null) OnSceneLoad();
     }
 
+    /// <summary>The scene that is in.</summary>
+    public static UnityEngine.SceneManagement.Scene GetActiveScene()
+    {
+        return UnityEngine.SceneManagement.SceneManager.GetActiveScene();
+    }
+
+    /// <summary>Loads the scene (async) and calls back once it is in; the flags ask to keep the UI and to clear the object pool, which the load does anyway.</summary>
+    public void ChangeScene(string sceneName, bool keepUI, bool clearPool, Action onLoaded)
+    {
+        CurrentSceneState = LoadSceneState.Loading;
+        StartCoroutine(ChangeWhenLoaded(ChangeSceneSimple(sceneName), onLoaded));
+    }
+
+    private IEnumerator ChangeWhenLoaded(AsyncOperation op, Action onLoaded)
+    {
+        yield return op;
+        CurrentSceneState = LoadSceneState.NotLoading;
+        if (onLoaded != null) onLoaded();
+    }
+
     public void PlayerSceneMusic(string sceneName)
     {
         AudioManager audio = Singleton<AudioManager>.Instance;

@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.SceneManagement;
+using Audience = telnorix.proto.msg.core.Audience;
 
 /// <summary>
 /// 比赛场景(球场 / 篮圈 / 篮球等)

@@ -8,19 +8,27 @@
 using System;
 using System.Collections.Generic;
 using IM;
-using telnorix.proto.config;
 
 public class SkillInstance
 {
-    public SkillAttrConfig skill;
+    public SkillAttr skill;
     public Command command;
     public bool isBasic;
+    /// <summary>The action the skill performs this time.</summary>
+    public SkillAction curAction;
 
-    public SkillInstance(SkillAttrConfig skill, Command command, bool isBasic)
+    public SkillInstance(SkillAttr skill, Command command, bool isBasic)
     {
         this.skill = skill;
         this.command = command;
         this.isBasic = isBasic;
+        curAction = skill.actions[0];
+    }
+
+    /// <summary>One of the skill's actions, drawn from the match's random numbers.</summary>
+    public void PickAction(IM.Random random)
+    {
+        curAction = skill.actions[skill.actions.Count > 1 ? random.Range(0, skill.actions.Count) : 0];
     }
 }
 
@@ -31,6 +39,9 @@ public class SkillSystem
 
     private readonly Player m_player;
     private readonly List<SkillInstance> m_skills = new List<SkillInstance>();
+    /// <summary>The player's own skills, and the basic ones, by the command they perform.</summary>
+    public Dictionary<Command, List<SkillInstance>> m_cachedSkillList = new Dictionary<Command, List<SkillInstance>>();
+    public Dictionary<Command, List<SkillInstance>> m_basicMatchedSkills = new Dictionary<Command, List<SkillInstance>>();
 
     public SkillSystem(Player player)
     {
@@ -50,12 +61,29 @@ public class SkillSystem
     private void Add(uint id, bool basic)
     {
         if (m_skills.Exists(s => s.skill.id == id)) return;
-        SkillAttrConfig row = GameSystem.Instance.SkillConfig.GetConfig(id);
+        SkillAttr attr = GameSystem.Instance.SkillConfig.GetSkill(id);
         Command command;
-        if (row == null || !Enum.TryParse(row.cast, true, out command) || command == Command.None) return;
-        SkillInstance instance = new SkillInstance(row, command, basic);
+        if (attr == null || !Enum.TryParse(attr.cast, true, out command) || command == Command.None) return;
+        SkillInstance instance = new SkillInstance(attr, command, basic);
         if (basic) m_skills.Add(instance);
         else m_skills.Insert(0, instance);
+        Dictionary<Command, List<SkillInstance>> byCommand = basic ? m_basicMatchedSkills : m_cachedSkillList;
+        List<SkillInstance> list;
+        if (!byCommand.TryGetValue(command, out list)) byCommand[command] = list = new List<SkillInstance>();
+        list.Add(instance);
+    }
+
+    /// <summary>The clips an action plays, added to the names once each.</summary>
+    public static void ParseActionByConfig(string action_id, ref List<string> animNames)
+    {
+        if (!string.IsNullOrEmpty(action_id) && !animNames.Contains(action_id)) animNames.Add(action_id);
+    }
+
+    /// <summary>The first basic skill that makes a shot of the kind.</summary>
+    public SkillInstance GetBasicSkill(ShootSolution.Type type)
+    {
+        Command command = type == ShootSolution.Type.Dunk ? Command.Dunk : type == ShootSolution.Type.Layup ? Command.Layup : Command.Shoot;
+        return GetBasicSkillsByCommand(command).Find(s => true);
     }
 
     public List<SkillInstance> GetBasicSkillsByCommand(Command command)

@@ -10,8 +10,11 @@ public class Team
     {
         HOST = 0,
         Home = HOST,
+        HOME = HOST,
+        kHome = HOST,
         VISITOR = 1,
         Away = VISITOR,
+        AWAY = VISITOR,
     }
 
     public GameMatch m_match { get; private set; }
@@ -28,6 +31,12 @@ public class Team
     public int GetMemberCount()
     {
         return members.Count;
+    }
+
+    /// <summary>Whether the user may switch between the team's players (it has more than one).</summary>
+    public bool isEnableSwitch()
+    {
+        return members.Count > 1;
     }
 
     /// <summary>The i-th player, or null when the team has fewer.</summary>

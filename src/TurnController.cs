@@ -68,9 +68,9 @@ public class TurnManager
     }
 
     /// <summary>One input: the player's index, the joystick direction (-1 none) and the command.</summary>
-    public static uint EncodeInput(uint index, Command command, int dir)
+    public static uint EncodeInput(int index, Command command, int dir)
     {
-        return (index << 24) | ((uint)(dir + 1) << 8) | (uint)command;
+        return ((uint)index << 24) | ((uint)(dir + 1) << 8) | (uint)command;
     }
 
     public static void DecodeInput(uint input, out uint index, out Command command, out int dir)

@@ -1,7 +1,7 @@
 /*
  * The on-screen match buttons. Each button carries the command it gives now; UpdateBtnCmd sets
- * them from what the user's player can do (with the ball: shoot, pass, layup; without: rebound,
- * block, steal), and pressing one hands its command to the input reader.
+ * them each frame from what the user's player can do (with the ball: shoot, pass, layup; without:
+ * rebound, block, steal), and pressing one hands its command to the input reader.
  */
 using System.Collections.Generic;
 using UnityEngine;
@@ -56,9 +56,22 @@ public class UController : MonoBehaviour
         return m_btns.Find(b => b.cmd == cmd);
     }
 
+    /// <summary>The button that gives the command now, whatever the player's court position.</summary>
+    public Button GetButton(Command cmd, telnorix.proto.msg.core.PositionType position)
+    {
+        return GetButton(cmd);
+    }
+
+    /// <summary>The buttons follow whether the user's player has the ball.</summary>
+    void Update()
+    {
+        UpdateBtnCmd();
+    }
+
     public void UpdateBtnCmd()
     {
-        Player mainRole = matchView != null ? matchView.mainRole : null;
+        MatchView view = matchView ?? GameSystem.Instance.mClient.mCurMatchView;
+        Player mainRole = view != null ? view.mainRole : null;
         Command[] cmds = mainRole != null && mainRole.m_bWithBall ? WITH_BALL : WITHOUT_BALL;
         for (int i = 0; i < m_btns.Count; i++) m_btns[i].cmd = cmds[i];
     }

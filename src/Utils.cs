@@ -56,4 +56,9 @@ public class Utils
     {
         return IM.Utils.Convert(v);
     }
+
+    public static UnityEngine.Quaternion Convert(IM.Quaternion q)
+    {
+        return IM.Utils.Convert(q);
+    }
 }

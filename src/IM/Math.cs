@@ -85,5 +85,10 @@ namespace IM
         {
             return new Vector3((Number)v.x, (Number)v.y, (Number)v.z);
         }
+
+        public static UnityEngine.Quaternion Convert(Quaternion q)
+        {
+            return new UnityEngine.Quaternion((float)q.x, (float)q.y, (float)q.z, (float)q.w);
+        }
     }
 }

@@ -94,6 +94,10 @@ namespace IM
         public static Vector3 operator *(Vector3 a, Number d) { return new Vector3(a.x * d, a.y * d, a.z * d); }
         public static Vector3 operator *(Number d, Vector3 a) { return a * d; }
         public static Vector3 operator /(Vector3 a, Number d) { return new Vector3(a.x / d, a.y / d, a.z / d); }
+        /// <summary>Divides part by part.</summary>
+        public static Vector3 operator /(Vector3 a, Vector3 b) { return new Vector3(a.x / b.x, a.y / b.y, a.z / b.z); }
+        /// <summary>The floor part (x, z).</summary>
+        public Vector2 xz { get { return new Vector2(x, z); } }
         public static bool operator ==(Vector3 a, Vector3 b) { return a.x == b.x && a.y == b.y && a.z == b.z; }
         public static bool operator !=(Vector3 a, Vector3 b) { return !(a == b); }
 
@@ -120,6 +124,17 @@ namespace IM
         public static Quaternion identity { get { return new Quaternion(0, 0, 0, 1); } }
 
         /// <summary>A rotation of angle degrees about axis.</summary>
+        /// <summary>The rotation that turns forward (z) to the direction, about the vertical (the floor's heading).</summary>
+        public static Quaternion LookRotation(Vector3 forward)
+        {
+            Vector3 d = new Vector3(forward.x, Number.zero, forward.z);
+            if (d == Vector3.zero) return identity;
+            d = d.normalized;
+            Number yaw = Math.Acos(Math.Clamp(d.z, -Number.one, Number.one));
+            if (d.x < Number.zero) yaw = -yaw;
+            return new Quaternion(Number.zero, Math.Sin(yaw / 2), Number.zero, Math.Cos(yaw / 2));
+        }
+
         public static Quaternion AngleAxis(Number angle, Vector3 axis)
         {
             Vector3 n = axis.normalized;

@@ -55,6 +55,29 @@ public abstract class UITweener : MonoBehaviour
     }
 
     public Style style = Style.Once;
+
+    /// <summary>How the tween eases from its start to its end.</summary>
+    public enum Method
+    {
+        Linear,
+        EaseIn,
+        EaseOut,
+        EaseInOut,
+    }
+
+    public Method method = Method.Linear;
+
+    /// <summary>The tween's factor eased by its method.</summary>
+    protected float Eased(float at)
+    {
+        switch (method)
+        {
+            case Method.EaseIn: return at * at;
+            case Method.EaseOut: return 1f - (1f - at) * (1f - at);
+            case Method.EaseInOut: return at < 0.5f ? 2f * at * at : 1f - 2f * (1f - at) * (1f - at);
+            default: return at;
+        }
+    }
 }
 
 public class TweenPosition : UITweener

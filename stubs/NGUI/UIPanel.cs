@@ -76,6 +76,38 @@ public static class NGUITools
         UnityEngine.Object.Destroy(obj);
     }
 
+    /// <summary>Raises the depths of the object's widgets (and panels) by the adjustment; returns it.</summary>
+    public static int AdjustDepth(GameObject go, int adjustment)
+    {
+        if (go == null) return 0;
+        foreach (UIPanel panel in go.GetComponentsInChildren<UIPanel>(true)) panel.depth += adjustment;
+        foreach (UIWidget widget in go.GetComponentsInChildren<UIWidget>(true)) widget.depth += adjustment;
+        return adjustment;
+    }
+
+    /// <summary>The component of the type on the transform or the nearest of its parents, or null.</summary>
+    public static T FindInParents<T>(Transform trans) where T : Component
+    {
+        for (Transform t = trans; t != null; t = t.parent)
+        {
+            T found = t.GetComponent<T>();
+            if (found != null) return found;
+        }
+        return null;
+    }
+
+    public static T FindInParents<T>(GameObject go) where T : Component
+    {
+        return go == null ? null : FindInParents<T>(go.transform);
+    }
+
+    /// <summary>The object's component of the type, added when it has none.</summary>
+    public static T AddMissingComponent<T>(GameObject go) where T : Component
+    {
+        T comp = go.GetComponent<T>();
+        return comp != null ? comp : go.AddComponent<T>();
+    }
+
     /// <summary>The object's path from its root, names joined by '/'.</summary>
     public static string GetHierarchy(GameObject obj)
     {

@@ -21,6 +21,19 @@ public class UIWidget : MonoBehaviour
     public int width = 100;
     public int height = 100;
     public Color color = Color.white;
+
+    public void SetDimensions(int w, int h)
+    {
+        width = w;
+        height = h;
+    }
+
+    /// <summary>The widget's alpha (its colour's).</summary>
+    public float alpha
+    {
+        get { return color.a; }
+        set { color.a = value; }
+    }
 }
 
 public class UIBasicSprite : UIWidget

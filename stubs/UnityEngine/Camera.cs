@@ -72,5 +72,8 @@ namespace UnityEngine
         {
             if (targetTexture != null) targetTexture.Clear();
         }
+
+        public CameraClearFlags clearFlags = CameraClearFlags.Skybox;
+        public Color backgroundColor = Color.black;
     }
 }

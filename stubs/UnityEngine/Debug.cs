@@ -79,5 +79,11 @@ namespace UnityEngine
 
         public static void Break() { }
         public static void DebugBreak() { }
+
+        /// <summary>A line in the editor's scene view: counted in Gizmos' lines, none is drawn.</summary>
+        public static void DrawLine(Vector3 start, Vector3 end, Color color)
+        {
+            Gizmos.DrawLine(start, end);
+        }
     }
 }

@@ -201,5 +201,21 @@ namespace UnityEngine
             go.AddComponent<Collider>();
             return go;
         }
+
+        /// <summary>The active objects of the tag in the scene, roots and their children.</summary>
+        public static GameObject[] FindGameObjectsWithTag(string tag)
+        {
+            System.Collections.Generic.List<GameObject> found = new System.Collections.Generic.List<GameObject>();
+            foreach (GameObject root in EngineLoop.Roots())
+                foreach (Transform t in root.GetComponentsInChildren<Transform>())
+                    if (t.gameObject.tag == tag) found.Add(t.gameObject);
+            return found.ToArray();
+        }
+
+        public static GameObject FindGameObjectWithTag(string tag)
+        {
+            GameObject[] found = FindGameObjectsWithTag(tag);
+            return found.Length > 0 ? found[0] : null;
+        }
     }
 }

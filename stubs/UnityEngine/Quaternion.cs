@@ -150,5 +150,12 @@ namespace UnityEngine
             float n = Mathf.Sqrt(q.x * q.x + q.y * q.y + q.z * q.z + q.w * q.w);
             return new Quaternion(q.x / n, q.y / n, q.z / n, q.w / n);
         }
+
+        /// <summary>Turns from towards to by at most the degrees.</summary>
+        public static Quaternion RotateTowards(Quaternion from, Quaternion to, float maxDegreesDelta)
+        {
+            float angle = Angle(from, to);
+            return angle == 0f ? to : Slerp(from, to, Mathf.Min(1f, maxDegreesDelta / angle));
+        }
     }
 }

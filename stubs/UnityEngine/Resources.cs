@@ -1,8 +1,8 @@
 /*
  * Stand-ins for UnityEngine.Resources and TextAsset: Load reads a file under Assets/Resources by its
  * path without extension, the way the engine finds an asset: a .prefab layout as a GameObject tree
- * (see Prefab) or its component, a WAV file as an AudioClip, an image as a Texture2D of its bytes,
- * any other file as a TextAsset.
+ * (see Prefab) or its component, a .mat file as a blank material, a WAV file as an AudioClip, an
+ * image as a Texture2D of its bytes, any other file as a TextAsset.
  */
 using System;
 using System.Collections.Generic;
@@ -35,16 +35,26 @@ namespace UnityEngine
 
     public static class Resources
     {
-        /// <summary>The file under Assets/Resources whose path, less its extension, is path.</summary>
+        /// <summary>The file under Assets/Resources whose path, less its extension, is path (in any case, as the engine finds it).</summary>
         internal static string Locate(string path)
         {
-            string full = Path.Combine(Application.dataPath, "Resources", path.Replace('\\', '/'));
-            string dir = Path.GetDirectoryName(full);
+            string[] parts = path.Replace('\\', '/').Split('/');
+            string dir = Path.Combine(Application.dataPath, "Resources");
+            for (int i = 0; i < parts.Length - 1; i++)
+            {
+                if (!Directory.Exists(dir)) return null;
+                string next = null;
+                foreach (string candidate in Directory.GetDirectories(dir))
+                    if (string.Equals(Path.GetFileName(candidate), parts[i], StringComparison.OrdinalIgnoreCase)) next = candidate;
+                if (next == null) return null;
+                dir = next;
+            }
             if (!Directory.Exists(dir)) return null;
-            string file = Path.GetFileName(full);
-            foreach (string candidate in Directory.GetFiles(dir, file + ".*"))
-                if (Path.GetFileNameWithoutExtension(candidate) == file) return candidate;
-            return File.Exists(full) ? full : null;
+            string file = parts[parts.Length - 1];
+            foreach (string candidate in Directory.GetFiles(dir))
+                if (string.Equals(Path.GetFileNameWithoutExtension(candidate), file, StringComparison.OrdinalIgnoreCase)
+                    || string.Equals(Path.GetFileName(candidate), file, StringComparison.OrdinalIgnoreCase)) return candidate;
+            return null;
         }
 
         public static Object Load(string path)
@@ -62,6 +72,7 @@ namespace UnityEngine
                 GameObject prefab = Prefab.Build(File.ReadAllLines(file), name);
                 return typeof(Component).IsAssignableFrom(type) ? prefab.GetComponent(type) : prefab;
             }
+            if (Path.GetExtension(file) == ".mat") return new Material { name = name };
             if (type == typeof(AudioClip)) return AudioClip.FromWav(name, File.ReadAllBytes(file));
             if (typeof(Texture).IsAssignableFrom(type)) return new Texture2D(File.ReadAllBytes(file)) { name = name };
             if (type == typeof(Object) || type == typeof(TextAsset))

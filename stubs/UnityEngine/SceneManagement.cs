@@ -1,6 +1,7 @@
 /*
  * Stand-in for UnityEngine.SceneManagement: scenes are not written, so loading one by name gives an
- * empty scene. A Single load destroys every root object not kept with DontDestroyOnLoad, then
+ * empty scene - or the blank placeholders of its layout file, when the project has one (see
+ * SceneLayout). A Single load destroys every root object not kept with DontDestroyOnLoad, then
  * sceneLoaded is raised; an asynchronous load does the same on the next frame.
  */
 using System;
@@ -38,6 +39,7 @@ namespace UnityEngine.SceneManagement
                     if (!root.keptOnLoad) root.OnDestroyObject();
                 activeScene = new Scene { name = sceneName };
             }
+            SceneLayout.Build(sceneName);
             if (sceneLoaded != null) sceneLoaded(new Scene { name = sceneName }, mode);
         }
 

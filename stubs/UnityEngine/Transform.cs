@@ -138,6 +138,7 @@ namespace UnityEngine
         public Vector3 forward
         {
             get { return rotation * Vector3.forward; }
+            set { if (value.sqrMagnitude > 0f) rotation = Quaternion.LookRotation(value); }
         }
 
         public Vector3 right
@@ -183,6 +184,14 @@ namespace UnityEngine
         public void Rotate(float xAngle, float yAngle, float zAngle)
         {
             localRotation = localRotation * Quaternion.Euler(xAngle, yAngle, zAngle);
+        }
+
+        /// <summary>Turns the transform by the angle in degrees about the axis, in the world's or its own frame.</summary>
+        public void Rotate(Vector3 axis, float angle, Space relativeTo)
+        {
+            Quaternion turn = Quaternion.AngleAxis(angle, axis);
+            if (relativeTo == Space.World) rotation = turn * rotation;
+            else localRotation = localRotation * turn;
         }
     }
 }

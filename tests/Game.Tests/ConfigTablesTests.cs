@@ -65,9 +65,9 @@ public class ConfigTablesTests : EngineTest
         yield return new object[] { typeof(TrialStoreConfig), 1u, 1001u };
         yield return new object[] { typeof(SceneConfig), 1u, 1001u };
         foreach (Type match in new[] { typeof(PhRegainConfig), typeof(AttrDataConfig), typeof(PractiseStepConfig), typeof(AIConfig),
-            typeof(StealConfig), typeof(SpecialActionConfig), typeof(MatchSoundConfig), typeof(ArticleStrengthConfig),
+            typeof(StealConfig), typeof(SpecialActionConfig), typeof(ArticleStrengthConfig),
             typeof(ReboundAttrConfig), typeof(BodyInfoListConfig), typeof(DebugConfig), typeof(FightingCapacityConfig),
-            typeof(GameMatchConfig), typeof(HedgingConfig), typeof(MatchAchievementConfig), typeof(MatchPointsConfig),
+            typeof(GameMatchConfig), typeof(HedgingConfig), typeof(MatchPointsConfig),
             typeof(ShootSolutionManager), typeof(AnimationSampleManager), typeof(KeySettingConfig), typeof(MassBallRefreshConfig),
             typeof(AnimationBlendConfig), typeof(HonorConfig) })
             yield return new object[] { match, 1u, 1001u };

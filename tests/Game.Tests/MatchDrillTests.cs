@@ -245,7 +245,7 @@ public class MatchDrillTests : MatchTest, PlayerActionEventHandler.IListener
         Player me = P(match, 0);
         List<(int zone, int count)> zones = new List<(int, int)>();
         match.m_onCatchBall = (zone, count) => zones.Add((zone, count));
-        UGround ground = match.mCurScene.mGround;
+        PlayGround ground = match.mCurScene.mGround;
         Assert.False(ground.GetZoneConstrain("ShootHardZone").enabled);
         Assert.True(ground.GetZoneConstrain("Default").enabled);
         Assert.Equal(MatchState.State.ShotClockExpire, match.m_stateMachine.m_curState.m_eState);
@@ -284,7 +284,7 @@ public class MatchDrillTests : MatchTest, PlayerActionEventHandler.IListener
         Player me = P(match, 0), npc = P(match, 1);
         bool over = false;
         guide.onOver += () => over = true;
-        Assert.False(View.m_uiMatch.enableBack);
+        Assert.False(((UIMatch)View.m_uiMatch).enableBack);
         Assert.Equal(120u, match.m_config.MatchTime);
         Frames(1);
         Assert.Equal(1u, guide.curStep.id);

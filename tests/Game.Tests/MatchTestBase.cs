@@ -7,6 +7,7 @@ using System.IO;
 using telnorix.proto.msg;
 using UnityEngine;
 using MatchType = telnorix.proto.msg.MatchType;
+using Xunit;
 
 public abstract class MatchTest : EngineTest
 {
@@ -38,7 +39,7 @@ public abstract class MatchTest : EngineTest
     /// <summary>Match data: me (role 1, index 0) at home and the NPCs given (npc id, index, home field).</summary>
     protected static MatchDetailData Data(MatchType type, uint gameMode, params (uint npc, uint index, bool home)[] npcs)
     {
-        MatchDetailData data = new MatchDetailData { match_type = type, league_type = LeagueType.LT_PRACTISE, random_seed = 7, game_mode_id = gameMode };
+        MatchDetailData data = new MatchDetailData { match_type = type, league_type = LeagueType.LT_PRACTISE, random_seed = 7, game_mode_id = gameMode, scene_id = 1 };
         PlayerData me = new PlayerData { acc_id = ME, name = "Me", is_home_field = 1 };
         me.roles.Add(new RoleInfoCore { id = 1, index = 0, acc_id = ME });
         data.role_players.Add(me);
@@ -56,11 +57,14 @@ public abstract class MatchTest : EngineTest
         return Data((MatchType)telnorix.proto.msg.core.MatchType.MT_PRACTISE, practise, npcs);
     }
 
-    /// <summary>Creates the match as the server's start notice does and begins it as its loading screen does.</summary>
+    /// <summary>
+    /// Creates the match as the server's start notice does and, once its loading is over, begins it
+    /// as the game server's answer to the loading screen does.
+    /// </summary>
     protected GameMatch Start(MatchDetailData data)
     {
         game.mClient.CreateNewMatch(data, null);
-        game.mClient.curClientState = Client.State.gaming;
+        Assert.True(Until(() => game.mClient.curClientState == Client.State.gaming, 5));
         game.mClient.mCurMatch.Begin(new telnorix.proto.msg.core.GameBeginResp());
         return game.mClient.mCurMatch;
     }

@@ -49,8 +49,8 @@ public class MatchTests : MatchTest, MatchStateMachine.IListener
             (CoreMatchType.MT_POSE_PRACTISE, typeof(GameMatch_Practise), typeof(MatchView_Practise)),
             (CoreMatchType.MT_GUIDE_1ON1, typeof(GameMatch_Guide1ON1), typeof(MatchView_Guide1On1)),
             (CoreMatchType.MT_PRACTISE_FREESHOOT, typeof(GameMatch_FreePractice), typeof(MatchView_FreePractise)),
-            (CoreMatchType.MT_BLOCK_STORM, typeof(GameMatch), typeof(MatchView_BlockStorm)),
-            (CoreMatchType.MT_CROSSBULL_VENUES, typeof(GameMatch), typeof(MatchView_BullFight)),
+            (CoreMatchType.MT_BLOCK_STORM, typeof(GameMatch_BlockStorm), typeof(MatchView_BlockStorm)),
+            (CoreMatchType.MT_CROSSBULL_VENUES, typeof(GameMatch_BullFight), typeof(MatchView_BullFight)),
         };
         foreach (var t in types)
         {
@@ -68,13 +68,13 @@ public class MatchTests : MatchTest, MatchStateMachine.IListener
         GameMatch match = game.mClient.mCurMatch;
         match.m_stateMachine.AddListener(this);
         Assert.Same(P(match, 0), game.mClient.mCurMatchView.mainRole);
-        Seconds(1);
+        Assert.True(Until(() => game.mClient.curClientState == Client.State.gaming, 5));
         Assert.Empty(entered);
         match.Begin(new telnorix.proto.msg.core.GameBeginResp());
-        Seconds(5);
-        Assert.Equal(new[] { MatchState.State.Opening, MatchState.State.GameReady, MatchState.State.COMBAT }, entered.GetRange(0, 3));
+        Seconds(8);
+        Assert.Equal(new[] { MatchState.State.Opening, MatchState.State.TipOff, MatchState.State.GameReady, MatchState.State.COMBAT }, entered.GetRange(0, 4));
         TurnManager turns = TurnController.Instance.turnManager;
-        Assert.InRange(turns.curExecTurnID, 80u, 102u);
+        Assert.InRange(turns.curExecTurnID, 140u, 162u);
         game.mClient.pause = true;
         uint executed = turns.curExecTurnID;
         Seconds(1);
@@ -202,6 +202,16 @@ public class MatchTests : MatchTest, MatchStateMachine.IListener
         Assert.NotEqual(a.value, c.value);
     }
 
+    /// <summary>Runs until the condition, going on through the guide's dialogues as the user would.</summary>
+    private bool GuideUntil(Func<bool> condition, float seconds)
+    {
+        return Until(() =>
+        {
+            game.mClient.pause = false;
+            return condition();
+        }, seconds);
+    }
+
     private GameMatch_Guide1ON1 StartGuide(List<uint> steps)
     {
         GameMatch_Guide1ON1 guide = (GameMatch_Guide1ON1)Start(Data((MatchType)CoreMatchType.MT_GUIDE_1ON1, 0, (2u, 1u, false)));
@@ -224,10 +234,11 @@ public class MatchTests : MatchTest, MatchStateMachine.IListener
         Assert.True(away.m_enableAction);
         Assert.Equal(MatchState.State.Opening, guide.m_stateMachine.m_curState.m_eState);
 
-        Assert.True(Until(() => guide.mGuideStep == 1, 4));
+        Assert.True(GuideUntil(() => guide.mGuideStep == 1, 4));
         Assert.True(((AI_TraceBall)away.m_aiMgr.GetState(AIState.Type.Isolated)).disableBodyThrowCatch);
         Assert.True(((AI_Steal)away.m_aiMgr.GetState(AIState.Type.StealPerson)).bypass);
         Assert.True(((PlayerState_DefenseCross)home.m_StateMachine.GetState(PlayerState.State.Cross)).mustCollide);
+        game.mClient.pause = false;
         Frames(1);
         Assert.False(home.m_inputDispatcher.m_enable);
         Assert.False(away.m_aiMgr.m_enable);
@@ -235,16 +246,18 @@ public class MatchTests : MatchTest, MatchStateMachine.IListener
         Vector3 underRim = guide.mCurScene.mBasket.m_vShootTarget;
         underRim.y = Number.zero;
         Shot(home, underRim - Vector3.forward, false);
-        Assert.True(Until(() => guide.mGuideStep == 2, 1));
+        Assert.True(GuideUntil(() => guide.mGuideStep == 2, 1));
         Assert.True(home.m_inputDispatcher.m_enable);
         home.GrabBall(guide.mCurScene.mBall, true);
         Assert.Equal(3u, guide.mGuideStep);
         Assert.True(away.m_aiMgr.m_enable);
+        game.mClient.pause = false;
         Frames(2);
         Assert.Equal(3u, guide.mGuideStep);
         guide.waitingStep4 = true;
-        Assert.True(Until(() => guide.mGuideStep == 4, 1));
+        Assert.True(GuideUntil(() => guide.mGuideStep == 4, 1));
         guide.m_gameTime.m_count24Time = new Number(3, 900);
+        game.mClient.pause = false;
         Frames(2);
         Assert.True(guide.m_gameTime.m_count24TimeStop && guide.m_gameTime.m_gameMatchCountStop);
 
@@ -257,6 +270,7 @@ public class MatchTests : MatchTest, MatchStateMachine.IListener
         home.eventHandler.NotifyEvent(PlayerActionEventHandler.AnimEvent.Jump, null);
         Assert.Equal(8u, guide.mGuideStep);
         guide.m_gameTime.m_count24Time = new Number(10);
+        game.mClient.pause = false;
         Frames(2);
         Assert.Equal(9u, guide.mGuideStep);
         Assert.False(guide.m_gameTime.m_count24TimeStop);

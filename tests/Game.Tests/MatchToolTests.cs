@@ -68,9 +68,12 @@ public class MatchToolTests : MatchTest
     public void TestSceneTogglesAudiencePlayersShadowsAndLightsFromItsEditorWindow()
     {
         game.mClient.CreateNewMatch(Data(MatchType.MT_NORMAL, 0, (2u, 1u, false)), null);
+        Assert.True(Until(() => game.mClient.curClientState == Client.State.gaming, 5));
         Light sun = new GameObject("Sun").AddComponent<Light>();
         new GameObject("TestScene", typeof(TestScene));
         Application.isEditor = true;
+        GameObject audience = GameObject.Find("Points").transform.GetChild(0).GetChild(0).gameObject;
+        GameObject shadows = GameObject.Find("audiencesShadow");
         Seconds(1.1f);
         Input.HoldMouseButton(0, true);
         Input.HoldMouseButton(1, true);
@@ -78,16 +81,15 @@ public class MatchToolTests : MatchTest
         Input.HoldMouseButton(0, false);
         foreach (string button in new[] { "隐藏观众", "隐藏玩家", "隐藏观众影子", "显示实际影子", "隐藏灯光" }) GUI.ClickButton(button);
         Frames(1);
-        Transform scene = GameObject.Find("Scene").transform;
-        Assert.False(scene.Find("Audiences").gameObject.activeSelf);
-        Assert.False(scene.Find("AudiencesShadow").gameObject.activeSelf);
+        Assert.False(audience.activeSelf);
+        Assert.False(shadows.activeSelf);
         Assert.False(game.mClient.mCurMatchView.GetPlayerView(0).gameObject.activeSelf);
         Assert.False(game.mClient.mCurMatchView.GetPlayerView(1).gameObject.activeSelf);
         Assert.Equal(LightShadows.Hard, sun.shadows);
         Assert.False(sun.enabled);
         GUI.ClickButton("显示观众");
         Frames(1);
-        Assert.True(scene.Find("Audiences").gameObject.activeSelf);
+        Assert.True(audience.activeSelf);
 
         Input.HoldMouseButton(0, true);
         Frames(1);

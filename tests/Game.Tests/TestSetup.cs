@@ -20,6 +20,7 @@ public abstract class EngineTest : IDisposable
         GameSystem.Instance = null;
         GameManager.Destroy();
         Singleton<AudioManager>.Instance.Destroy();
+        if (UIManager.IsHasInstance()) UIManager.Instance.Destroy();
         if (LuaScriptMgr.Instance != null) LuaScriptMgr.Instance.Destroy();
     }
 

@@ -10,6 +10,7 @@ namespace telnorix.proto.msg.core
         eSpecial = 4,
         /// <summary>Beyond the three-point arc.</summary>
         OUTSIDE = eFar,
+        THREEPOINT = eFar,
     }
 
     public enum PositionType
@@ -21,6 +22,11 @@ namespace telnorix.proto.msg.core
         PT_PG = 4,
         PT_SG = 5,
         PT_TOTAL = 6,
+        // The views' names.
+        None = PT_NONE,
+        PowerForward = PT_PF,
+        SmallForward = PT_SF,
+        Center = PT_C,
     }
 
     public enum MatchType
@@ -54,6 +60,17 @@ namespace telnorix.proto.msg.core
         MT_TRIAL_PRACTISE = 18,
         MT_POSE_PRACTISE = 19,
         MT_JOSTLE_VENUES = 20,
+        // The views' names, and the types of leagues that no match of this client plays.
+        kMatchPractise = MT_PRACTISE,
+        Practice = MT_PRACTISE,
+        MT_NIUDAN_SHOOT = 21,
+        kMatchPVP,
+        kMatchDenseMatrix,
+        kMatchFriendly,
+        kMatchChanllengePVP,
+        kMatchPlot,
+        kMatchWorldTour,
+        kMatchLadder,
     }
 
     public enum LeagueType
@@ -77,6 +94,28 @@ namespace telnorix.proto.msg.core
         LeagueArena = 16,
         LeagueTower = 17,
         LT_YZWWZ = 18,
+        // The views' names, and leagues that no match of this client plays.
+        PRACTISE = LT_PRACTISE,
+        kMatchPractise = LT_PRACTISE,
+        QUALIFYING = LT_QUALIFYING,
+        kCHALLENGE = LT_CHALLENGE,
+        Champion = LT_CHAMPIONSHIP,
+        kFRIENDLY = LT_ROOM,
+        NAMED = 19,
+        FRESHMAN,
+        INCENTIVE,
+        Worldwide,
+        ProQualifying,
+        WorldwideQualifying,
+        Axf,
+        SkillSpecializedMatch,
+        Arcade,
+        kDEMO,
+        kEQUAL_CHALLENGE,
+        kPVP,
+        kServerPVP,
+        kTerraceServerPVP,
+        LEAGUE_TYPE_BATTLE,
     }
 
     public enum ExitMatchType
@@ -99,6 +138,7 @@ namespace telnorix.proto.msg.core
 
     public enum AnimType
     {
+        kAnimTypeNone = 0,
         B_TYPE_1 = 1,
         B_TYPE_2 = 2,
         B_TYPE_3 = 3,

@@ -1,0 +1,19 @@
+/*
+ * Stand-ins for two animation plug-ins: iTween's path (a named list of points an object may be
+ * moved along) and the DOTween namespace (none of its members is used).
+ */
+using System.Collections.Generic;
+using UnityEngine;
+
+public class iTweenPath : MonoBehaviour
+{
+    public string pathName = "";
+    public List<Vector3> nodes = new List<Vector3>();
+}
+
+namespace DG.Tweening
+{
+    public static class DOTween
+    {
+    }
+}
