@@ -125,6 +125,9 @@ public class ClientConfigCustomizer : ConfigManager.ICustomizer, ConfigBase.ICon
         mgr.RegisterConfig<MonthCardConfig>(EnumConfigGroup.Hall);
         mgr.RegisterConfig<IntimacyScoreConfig>(EnumConfigGroup.Hall);
         mgr.RegisterConfig<TrialStoreConfig>(EnumConfigGroup.Hall);
+        mgr.RegisterConfig<SnatchTreasureConfig>(EnumConfigGroup.Hall);
+        mgr.RegisterConfig<SkillSlotConfig>(EnumConfigGroup.Hall);
+        mgr.RegisterConfig<BadgeLevelConfig>(EnumConfigGroup.Hall);
 
 
         // EnumConfigGroup.Match

@@ -63,6 +63,12 @@ public static class LuaConfigMgr
         return LuaTool.ObjectToLuaTable(result);
     }
 
+    public static string GetConfigDataString(string typeName, string methodName, LuaTable param)
+    {
+        object result = CallConfigFunction(typeName, methodName, param);
+        return (string)result;
+    }
+
     public static int GetConfigDataInt32(string typeName, string methodName, LuaTable param)
     {
         object result = CallConfigFunction(typeName, methodName, param);

@@ -35,4 +35,18 @@ public class MainPlayer : Singleton<MainPlayer>
     {
         return completedGuides.Contains(guideID);
     }
+
+    /// <summary>The player's roles by role id.</summary>
+    public Dictionary<uint, telnorix.proto.msg.RoleInfo> RoleInfos = new Dictionary<uint, telnorix.proto.msg.RoleInfo>();
+
+    /// <summary>The player's role, or null when the player has no such role.</summary>
+    public telnorix.proto.msg.RoleInfo GetRoleInfo(uint roleId)
+    {
+        telnorix.proto.msg.RoleInfo role;
+        RoleInfos.TryGetValue(roleId, out role);
+        return role;
+    }
+
+    /// <summary>The stats of the season just closed, until the new season's screen has shown them.</summary>
+    public telnorix.proto.msg.QualifyingStatsInfo NewSeasonStatsInfo;
 }

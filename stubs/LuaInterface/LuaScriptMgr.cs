@@ -342,6 +342,20 @@ return define, find
         return (LuaTable)ToAny(s, i);
     }
 
+    public static LuaTable ToLuaTable(IntPtr L, int i)
+    {
+        return GetLuaTable(L, i);
+    }
+
+    /// <summary>A string argument's bytes, unchanged (binary-safe); null for nil.</summary>
+    public static LuaStringBuffer GetStringBuffer(IntPtr L, int i)
+    {
+        Lua s = Lua.FromIntPtr(L);
+        if (s.IsNoneOrNil(i)) return null;
+        if (s.Type(i) != LuaType.String) throw ArgumentError(s, i, "string");
+        return new LuaStringBuffer(s.ToBuffer(i, false));
+    }
+
     public static LuaInterface.LuaFunction GetLuaFunction(IntPtr L, int i)
     {
         Lua s = Lua.FromIntPtr(L);
@@ -503,6 +517,7 @@ return define, find
         {
             case null: s.PushNil(); break;
             case string text: s.PushString(text); break;
+            case LuaStringBuffer bytes: s.PushBuffer(bytes.buffer); break;
             case bool b: s.PushBoolean(b); break;
             case LuaBase value: s.RawGetInteger(LuaRegistry.Index, value.reference); break;
             case double or float or decimal: s.PushNumber(Convert.ToDouble(o)); break;

@@ -1,0 +1,9 @@
+/*
+ * The BadgeLevel table: the badge levels, keyed by id.
+ */
+public class BadgeLevelConfig : TableConfig<TableRow>
+{
+    public BadgeLevelConfig() : base("BadgeLevel")
+    {
+    }
+}
