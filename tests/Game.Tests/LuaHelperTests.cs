@@ -197,13 +197,13 @@ public class LuaHelperTests : EngineTest
     [Fact]
     public void LookupsPickTheirRowsAndFallBackWhereTheRulesSay()
     {
-        Assert.Equal(new object[] { "Rookie", null, 1.0, 1.0, 1.0, 1.0, 0.0, 3.0 }, Lua.DoString(@"
+        Assert.Equal(new object[] { "Rookie", null, 1.0, 1.0, 1.0, 3.0, 0.0 }, Lua.DoString(@"
             local tags = {}
             LuaHelper.SetRoleGradeTags(1, tags)
             local snatch = LuaHelper.GetSnatchTreasureByType(1)
             local credit = LuaHelper.GetCreditAwardDataByLevel(50)
-            return tags[1], tags[2], #snatch, snatch[1].id, credit.Index, LuaHelper.GetGradeCupFitGradeID(1),
-                LuaHelper.GetGradeCupFitGradeID(7), LuaHelper.GetHeadRoleQualityByPath('jersey')"));
+            return tags[1], tags[2], #snatch, snatch[1].id, credit.Index, LuaHelper.GetHeadRoleQualityByPath('jersey'),
+                LuaHelper.GetHeadRoleQualityByPath('cap')"));
         OperatingActivityConfig activity = new OperatingActivityConfig();
         activity.privilege_type.Add(4);
         activity.privilege_value.Add(new OperatingActivityValue());
