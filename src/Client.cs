@@ -2,8 +2,9 @@
  * The game client that GameSystem creates at start: the UI manager that the client's screens hang
  * under, and the match side - it creates the match (and its view, which starts loading it) from
  * the match data the server sends, keeps the current one, and each frame runs it: the screen
- * input, the match sounds and the views always; the user's input, the virtual server's frames
- * when the match is offline, and the turn controller that executes the frames unless paused.
+ * input, the match sounds and the views always; the user's input (and the credit watch on it), the
+ * virtual server's frames when the match is offline, and the turn controller that executes the
+ * frames unless paused.
  */
 using telnorix.proto.msg;
 using telnorix.proto.msg.core.conv;
@@ -29,6 +30,7 @@ public class Client
             bool started = value == State.gaming && m_state != State.gaming;
             m_state = value;
             if (started && mCurMatchView != null) mCurMatchView.Refresh();
+            if (started) Singleton<CreditStatisticsManager>.Instance.Begin();
         }
     }
     public GameMatch mCurMatch;
@@ -69,6 +71,7 @@ public class Client
         if (mCurMatchView != null && curClientState == State.gaming) mCurMatchView.Update(deltaTime);
         if (pause) return;
         Singleton<InputReader>.Instance.Update(mCurMatch, mCurMatchView);
+        Singleton<CreditStatisticsManager>.Instance.Update();
         if (VirtualGameServer.Instance != null) VirtualGameServer.Instance.Update(deltaTime);
         TurnController.Instance.Update(deltaTime);
     }

@@ -21,6 +21,7 @@ public enum Command
     _C07_Offense_Pass = Pass,
     Cross = 8,
     Defense = 9,
+    CMD_DEF = Defense,
     GRAB = 10,
     RequireBall = 14,
     _C14_OffBall_RequireBall = RequireBall,

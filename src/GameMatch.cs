@@ -40,6 +40,8 @@ public class GameMatch
         public uint MatchTime;
         public uint count24Time;
         public bool isPVP;
+        public string room_id;
+        public string watchID;
 
         public Config(MatchDetailData data)
         {
@@ -49,6 +51,8 @@ public class GameMatch
             leagueType = data.league_type;
             MatchTime = data.match_time;
             count24Time = data.count24_time;
+            room_id = data.room_id;
+            watchID = data.watch_id;
         }
     }
 

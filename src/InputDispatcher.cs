@@ -19,10 +19,12 @@ public class InputDispatcher
 {
     private readonly Player m_player;
     public bool m_enable = true;
+    public readonly AutoDefTakeOver _autoDefTakeOver;
 
     public InputDispatcher(Player player)
     {
         m_player = player;
+        _autoDefTakeOver = new AutoDefTakeOver(player);
     }
 
     /// <summary>Which of the four quarters around the facing direction dir points into.</summary>
@@ -57,6 +59,22 @@ public class InputDispatcher
             if (basics.Count > 0) skill = basics[0];
         }
         if (skill != null) m_player.ExecuteSkill(skill);
+    }
+}
+
+/// <summary>The computer plays the user's player in the user's place (its AI steers it).</summary>
+public class AutoDefTakeOver
+{
+    private readonly Player m_player;
+
+    public AutoDefTakeOver(Player player)
+    {
+        m_player = player;
+    }
+
+    public bool InTakeOver
+    {
+        get { return m_player.operMode != Player.OperMode.Input && m_player.m_aiMgr != null && m_player.m_aiMgr.m_enable; }
     }
 }
 

@@ -15,10 +15,20 @@ public class InputReader : Singleton<InputReader>
     public bool screenTouched;
     public bool endShowRule;
     private readonly List<Command> m_pressed = new List<Command>();
+    /// <summary>The button the user pressed last, and whether it is still held down.</summary>
+    public Command CurCmd { get; private set; }
+    public InputDirection CurDir { get; private set; }
 
     public void PressButton(Command cmd)
     {
         m_pressed.Add(cmd);
+        CurCmd = cmd;
+        CurDir = InputDirection.INPUT_DOWN;
+    }
+
+    public void ReleaseButton()
+    {
+        CurDir = InputDirection.INPUT_UP;
     }
 
     public void Update(GameMatch match, MatchView matchView)
@@ -37,4 +47,11 @@ public class InputReader : Singleton<InputReader>
                 GameSystem.Instance.mNetworkManager.m_gameConn.SendPack(0, input, MsgID.ClientInputID);
         }
     }
+}
+
+/// <summary>Which way the user's button went last: down (held) or up.</summary>
+public enum InputDirection
+{
+    INPUT_UP = 0,
+    INPUT_DOWN = 1,
 }

@@ -33,13 +33,10 @@ public static partial class MatchMsgCenter
         GameMatch match = GameSystem.Instance.mClient.mCurMatch;
         NetworkConn conn = GameSystem.Instance.mNetworkManager.m_platConn;
         if (match == null || conn == null) return;
-        ExitGameReq req = new ExitGameReq
-        {
-            acc_id = MainPlayer.Instance.AccountID,
-            match_type = match.m_config.matchType.ToOrigin(),
-            league_type = match.m_config.leagueType.ToOrigin(),
-        };
-        conn.SendPack(0, req, MsgID.ExitGameReqID, true);
+        if (match.isWatching)
+            conn.SendPack(0, ResultHelperEx.AssembleExitWatchGameReq(GameSystem.Instance.mClient.mCurMatchView.mainAccID, match), MsgID.ExitWatchGameReqID, true);
+        else
+            conn.SendPack(0, ResultHelperEx.AssembleExitGameReq(MainPlayer.Instance.AccountID, null, match), MsgID.ExitGameReqID, true);
     }
 
     /// <summary>The result screen of the match.</summary>

@@ -33,6 +33,7 @@ public class MatchState
         Play = COMBAT,
         kPlaying = COMBAT,
         eRun = COMBAT,
+        GAMING = COMBAT,
         ChaseBall,
         eShootRebound = ChaseBall,
         /// <summary>A goal was scored: the point is over.</summary>

@@ -1,5 +1,5 @@
 /*
- * A player's match statistics: points scored from near, mid-range and beyond the arc, rebounds,
+ * A player's match statistics: points scored, goals made from near, mid-range and beyond the arc, rebounds,
  * blocks, steals, assists and skills used. Each count that changes tells the player's listeners.
  * The first six kinds are the match's achievements; the later ones are personal.
  */
@@ -72,10 +72,10 @@ public class PlayerStatistics
         player.Notify(l => l.OnStatisticsUpdated(type, this));
     }
 
-    /// <summary>A goal of the points from the area: to the total and to the area's score.</summary>
+    /// <summary>A goal of the points from the area: the points to the total, the goal to the area's count.</summary>
     public void AddGoal(Area area, int points)
     {
-        Add(area == Area.OUTSIDE ? StatType.FarScore : area == Area.eNear ? StatType.NearScore : StatType.MidScore, (uint)points);
+        Add(area == Area.OUTSIDE ? StatType.FarScore : area == Area.eNear ? StatType.NearScore : StatType.MidScore);
         Add(StatType.Score, (uint)points);
     }
 }

@@ -1,5 +1,7 @@
 using telnorix.proto.msg;
 using telnorix.proto.msg.core.conv;
+using LeagueType = telnorix.proto.msg.core.LeagueType;
+using MatchType = telnorix.proto.msg.core.MatchType;
 using System;
 using UnityEngine;
 

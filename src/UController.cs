@@ -45,6 +45,7 @@ public class UController : MonoBehaviour
             UIEventListener.Get(go).onPress += (obj, pressed) =>
             {
                 if (pressed) Singleton<InputReader>.Instance.PressButton(button.cmd);
+                else Singleton<InputReader>.Instance.ReleaseButton();
             };
             m_btns.Add(button);
         }

@@ -56,6 +56,7 @@ namespace telnorix.proto.msg.core
         MT_GRABPOINT_VENUES = MT_GRABPOINT,
         MT_CROSSBULL_VENUES = MT_BULLFIGHT,
         MT_TRAINING = MT_SPECALTRIN,
+        Special_Train = MT_SPECALTRIN,
         MT_PRACTISE = 17,
         MT_TRIAL_PRACTISE = 18,
         MT_POSE_PRACTISE = 19,
@@ -97,6 +98,8 @@ namespace telnorix.proto.msg.core
         // The views' names, and leagues that no match of this client plays.
         PRACTISE = LT_PRACTISE,
         kMatchPractise = LT_PRACTISE,
+        // The career's matches, which end with the career's result.
+        Match_Practice = LT_CAREER,
         QUALIFYING = LT_QUALIFYING,
         kCHALLENGE = LT_CHALLENGE,
         Champion = LT_CHAMPIONSHIP,
