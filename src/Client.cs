@@ -1,9 +1,9 @@
 /*
  * The game client that GameSystem creates at start: the UI manager that the client's screens hang
  * under, and the match side - it creates the match (and its view) from the match data the server
- * sends, keeps the current one, and each frame runs it (the user's input, the virtual server's
- * frames when the match is offline, and the turn controller that executes the frames) unless
- * paused.
+ * sends, opens the view's loading screen (whose end begins the match), keeps the current one, and
+ * each frame runs it (the user's input, the virtual server's frames when the match is offline, and
+ * the turn controller that executes the frames) unless paused.
  */
 using telnorix.proto.msg;
 using telnorix.proto.msg.core.conv;
@@ -45,6 +45,7 @@ public class Client
         GameMatchFactoryEx factory = GameMatchFactoryEx.Instance;
         if (factory != null) mCurMatchView = factory.CreateMatchView(mCurMatch);
         curClientState = State.gameLoading;
+        if (mCurMatchView != null) mCurMatchView.StartLoading();
     }
 
     public void Update(float deltaTime)

@@ -131,4 +131,10 @@ public class CommonFunction
         Directory.CreateDirectory(folder);
         File.WriteAllText(Path.Combine(folder, GlobalConst.ResVersionFileName), GlobalConst.ResVersion.ToString());
     }
+
+    /// <summary>Takes every child off the grid and destroys it.</summary>
+    public static void ClearGridChild(Transform grid)
+    {
+        for (int i = grid.childCount - 1; i >= 0; i--) NGUITools.Destroy(grid.GetChild(i).gameObject);
+    }
 }

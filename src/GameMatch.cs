@@ -32,6 +32,12 @@ public class GameMatch
             MatchTime = data.match_time;
             count24Time = data.count24_time;
         }
+
+        /// <summary>Whether people play against each other through the game server.</summary>
+        public bool isPVP
+        {
+            get { return matchData.isPvP != 0; }
+        }
     }
 
     /// <summary>
@@ -72,6 +78,10 @@ public class GameMatch
     public bool destroyed { get; private set; }
     public Number frameTime { get; private set; }
     public string[] _accIDList = new string[0];
+    /// <summary>The court's scene; its resource is the match data's scene id, which the Scene table names.</summary>
+    public Scene sceneInfo;
+    /// <summary>Told of each player as the loading screen builds it.</summary>
+    public event Action<Player> onPlayerBuilt;
 
     public LeagueType leagueType
     {
@@ -105,6 +115,7 @@ public class GameMatch
         m_ruler = new Ruler(this);
         mCurScene = new GameScene(this);
         m_stateMachine = new MatchStateMachine(this);
+        sceneInfo = new Scene { id = config.matchData.scene_id, resourceId = config.matchData.scene_id.ToString() };
         CreatePlayers();
     }
 
@@ -121,6 +132,9 @@ public class GameMatch
                 Player player = new Player(this, team, role.id, role.index, pd.name);
                 player.accountInfo = pd;
                 player.m_roleInfo = role;
+                player.m_vip = pd.vip;
+                RoleBaseData baseData = GameSystem.Instance.RoleBaseConfigData2.GetConfigData(role.id);
+                if (baseData != null) player.m_position = (PositionType)baseData.position;
                 foreach (SkillSlotProto slot in role.skill_slot_info)
                     if (slot.skill_id != 0) player.m_skillSystem.AddSkill(slot.skill_id);
                 playerMgr.Add(player);
@@ -133,10 +147,13 @@ public class GameMatch
             {
                 Player player = new Player(this, team, role.npc_role_id, role.index, npc.npc_name);
                 player.isNPC = true;
+                player.m_roleInfo = new RoleInfoCore { id = role.npc_role_id, index = role.index };
+                player.accountInfo = new PlayerData { name = npc.npc_name, is_home_field = npc.is_home_field };
                 var npcConfig = GameSystem.Instance.NPCConfigData.GetConfigData(role.npc_role_id);
                 if (npcConfig != null)
                 {
                     player.isNPCDataSource = true;
+                    player.m_position = (PositionType)npcConfig.position;
                     if (string.IsNullOrEmpty(player.m_name)) player.m_name = npcConfig.name;
                     foreach (uint skill in npcConfig.skills) player.m_skillSystem.AddSkill(skill);
                 }
@@ -333,6 +350,9 @@ public class GameMatch
         int score = ball.m_shootArea == Area.OUTSIDE ? 3 : 2;
         if (ball.m_actor.m_team == m_homeTeam) m_homeScore += score;
         else m_awayScore += score;
+        ball.m_actor.mStatistics.OnGoal(ball.m_shootArea);
+        if (ball.m_assister != null && ball.m_assister != ball.m_actor && ball.m_assister.m_team == ball.m_actor.m_team)
+            ball.m_assister.mStatistics.data.secondary_attack++;
         m_stateMachine.SetState(MatchState.State.PointEnd);
     }
 
@@ -364,7 +384,11 @@ public class GameMatch
             m_ruler.m_toCheckBallTeam = m_offenseTeam;
             m_gameTime.ResetCount24Time();
         }
-        if (m_stateMachine.m_curState.m_eState == MatchState.State.ChaseBall) m_stateMachine.SetState(MatchState.State.COMBAT);
+        if (m_stateMachine.m_curState.m_eState == MatchState.State.ChaseBall)
+        {
+            owner.mStatistics.data.success_rebound_times++;
+            m_stateMachine.SetState(MatchState.State.COMBAT);
+        }
     }
 
     /// <summary>The point after a goal or an expired shot clock is over: the other team attacks.</summary>
@@ -395,6 +419,11 @@ public class GameMatch
         m_stateMachine.SetState(MatchState.State.GameEnd);
         over = true;
         running = false;
+    }
+
+    public void NotifyOnPlayerBuilt(Player player)
+    {
+        if (onPlayerBuilt != null) onPlayerBuilt(player);
     }
 
     public Player GetMainRole(string accID)

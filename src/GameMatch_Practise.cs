@@ -27,6 +27,7 @@ public class GameMatch_Practise : GameMatch
         }
         Type type = string.IsNullOrEmpty(practise.behaviour) ? null : Type.GetType(practise.behaviour);
         GameObject go = new GameObject("PractiseBehaviour");
+        UnityEngine.Object.DontDestroyOnLoad(go);
         practise_behaviour = (PractiseBehaviour)go.AddComponent(type ?? typeof(PractiseBehaviour));
         Team npcTeam = practise_behaviour.GetNPCSide() == Team.Side.HOST ? m_homeTeam : m_awayTeam;
         foreach (Player player in playerMgr.ToArray())

@@ -15,4 +15,20 @@ public static class GameMsgSender
         req.frame_num = (uint)frameID;
         conn.SendPack(0, req, MsgID.GetWatchPlayFrameReqID, true);
     }
+
+    /// <summary>Tells the game server that the match is loaded, so that it begins the match.</summary>
+    public static void SendGameBegin()
+    {
+        NetworkConn conn = GameSystem.Instance.mNetworkManager.m_gameConn;
+        if (conn == null) return;
+        conn.SendPack(0, new GameBeginReq(), MsgID.GameBeginReqID, true);
+    }
+
+    /// <summary>Tells the platform how far (percent) this player's match loading is, for the others of a PvP match.</summary>
+    public static void SendPVPLoadProgress(uint progress)
+    {
+        NetworkConn conn = GameSystem.Instance.mNetworkManager.m_platConn;
+        if (conn == null) return;
+        conn.SendPack(0, new PVPLoadProgress { progress = progress }, MsgID.PVPLoadProgressID);
+    }
 }

@@ -35,4 +35,22 @@ public class MainPlayer : Singleton<MainPlayer>
     {
         return completedGuides.Contains(guideID);
     }
+
+    /// <summary>
+    /// The newer qualifying: the score before and after the last match (without and with the
+    /// scream score's stars), the scream score before and after it with its parts, the player's
+    /// standing, the legend marks and whether the last result screen showed the star grade.
+    /// </summary>
+    public uint QualifyingNewerScore;
+    public uint QualifyingNewerPreScore;
+    public uint QualifyingNewerScoreAfterScream;
+    public uint QualifyingNewerScreamScore;
+    public uint QualifyingNewerPreScreamScore;
+    public telnorix.proto.msg.ScreamScoreInfo QualifyingNewerScreamInfo;
+    public telnorix.proto.msg.QualifyingNewerInfo QualifyingNewerInfo;
+    public telnorix.proto.msg.QualifyingNewerSeasonStatsInfo NewSeasonStatsInfo;
+    public uint LegendCount;
+    public uint isPreRMT;
+    /// <summary>Set while the player joins a PvP match under way.</summary>
+    public bool inPvpJoining;
 }

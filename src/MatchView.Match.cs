@@ -1,10 +1,14 @@
 /*
- * The pieces of the match views that the match area's files call, so that they build and run
- * before the views are brought in: the match view with its main role, controller, scene view and
- * player views, and each mode's view (GameMatchFactoryEx creates one per match type). MatchView.cs,
- * SceneView.cs, PlayerView.cs and the MatchView_* files hold the full classes; once they build,
- * this piece goes (its members stand there under the same names).
+ * The pieces of the match views that the match area's files and the loading and watch screens call,
+ * so that they build and run before the views are brought in: the match view with its main role
+ * (the watched player's when watching), controller, scene view and player views, its loading (the
+ * loading screen, and the watch screen after it when watching) and pooled objects, and each mode's
+ * view (GameMatchFactoryEx creates one per match type); the match sounds' loading. Their objects
+ * are kept across the scene loads of the loading screen. MatchView.cs,
+ * SceneView.cs, PlayerView.cs, MatchSoundPlayer.cs and the MatchView_* files hold the full
+ * classes; once they build, this piece goes (its members stand there under the same names).
  */
+using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -15,6 +19,9 @@ public partial class MatchView
     private readonly Dictionary<uint, PlayerView> _playerViews = new Dictionary<uint, PlayerView>();
     public UIMatch m_uiMatch;
     public UController m_uiController;
+    private UIWatch m_uiWatch;
+    private int watchingIndex;
+    public string watchingAccountID;
 
     public MatchView(GameMatch match)
     {
@@ -22,6 +29,7 @@ public partial class MatchView
         _sceneView = new SceneView(match.mCurScene, this);
         foreach (Player player in match.playerMgr) _playerViews[player.index] = new PlayerView(player);
         m_uiController = UController.Create(this);
+        Object.DontDestroyOnLoad(m_uiController.gameObject);
     }
 
     public GameMatch match
@@ -37,7 +45,65 @@ public partial class MatchView
     /// <summary>The player the user controls (or watches).</summary>
     public Player mainRole
     {
-        get { return match.GetMainRole(Singleton<MainPlayer>.Instance.AccountID); }
+        get
+        {
+            Player t = match.GetMainRole(mainAccID);
+            if (t == null)
+            {
+                foreach (var t2 in match.playerMgr)
+                    if (t2.accountInfo.acc_id == mainAccID) return t2;
+            }
+            return t;
+        }
+    }
+
+    public string mainAccID
+    {
+        get
+        {
+            if (match.isWatching) return watchingAccountID ?? Singleton<WatchManager>.Instance.WatchAccId;
+            return Singleton<MainPlayer>.Instance.AccountID;
+        }
+    }
+
+    /// <summary>Watches the next player.</summary>
+    public void ChangeWatchRole()
+    {
+        if (++watchingIndex >= match.playerMgr.GetPlayerCount())
+            watchingIndex = 0;
+        watchingAccountID = match.playerMgr.GetPlayerByIndex(watchingIndex).accountInfo.acc_id;
+    }
+
+    /// <summary>Opens the match's loading screen (the plain one for a PvP match).</summary>
+    public void StartLoading()
+    {
+        GameSystem.Instance.mClient.curClientState = Client.State.gameLoading;
+        GameObject matchLoading = UIManager.Instance.CreateUI("UIChallengeLoading_1", null);
+        matchLoading.GetComponent<UIMatchLoading>().Refresh(match.m_config.isPVP);
+    }
+
+    /// <summary>The pieces load nothing before the match.</summary>
+    public IEnumerator Preload()
+    {
+        yield break;
+    }
+
+    /// <summary>The loading screen is over: a watched match gets the watch screen.</summary>
+    public void OnLoadingComplete()
+    {
+        if (!match.isWatching || m_uiWatch != null) return;
+        m_uiWatch = UIManager.Instance.CreateUI("WatchUI").GetComponent<UIWatch>();
+        m_uiWatch.Init(match, this);
+    }
+
+    public GameObject TryGetObject(string path)
+    {
+        return ObjectPoolManager.Instance.TryGetObject(path, ObjectPoolManager.PoolLifeTime.GameTime);
+    }
+
+    public void ReleaseObject(GameObject go, string path)
+    {
+        ObjectPoolManager.Instance.Release(go, path, ObjectPoolManager.PoolLifeTime.GameTime);
     }
 
     public PlayerView GetPlayerView(uint index)
@@ -59,6 +125,11 @@ public partial class MatchView
         foreach (PlayerView view in _playerViews.Values) Object.Destroy(view.gameObject);
         if (m_uiController != null) Object.Destroy(m_uiController.gameObject);
         if (m_uiMatch != null) Object.Destroy(m_uiMatch.gameObject);
+        if (m_uiWatch != null)
+        {
+            m_uiWatch.Destory();
+            Object.Destroy(m_uiWatch.gameObject);
+        }
         m_uiController = null;
         m_uiMatch = null;
     }
@@ -84,6 +155,7 @@ public partial class PlayerView
     public PlayerView(Player player)
     {
         gameObject = new GameObject("Player_" + player.index);
+        Object.DontDestroyOnLoad(gameObject);
     }
 
     public void Show()
@@ -97,6 +169,15 @@ public partial class PlayerView
     }
 }
 
+/// <summary>The match sounds (MatchSoundPlayer.cs loads them; the piece has none to load).</summary>
+public class MatchSoundPlayer : Singleton<MatchSoundPlayer>
+{
+    public IEnumerator LoadSound()
+    {
+        yield break;
+    }
+}
+
 /// <summary>The court's scene with its audience and the audience's shadows (blank placeholders here).</summary>
 public partial class SceneView
 {
@@ -107,6 +188,7 @@ public partial class SceneView
     public SceneView(GameScene scene, MatchView matchView)
     {
         root = new GameObject("Scene");
+        Object.DontDestroyOnLoad(root);
         GameObject audience = new GameObject("Audiences");
         audience.transform.SetParent(root.transform);
         _audiences.Add(audience);

@@ -25,6 +25,8 @@ public class MatchView_Practise : MatchView
         };
         tipArrow = new GameObject("TipArrow");
         tipArrow.SetActive(false);
+        Object.DontDestroyOnLoad(guideTip);
+        Object.DontDestroyOnLoad(tipArrow);
         GameMatch_Practise practise = match as GameMatch_Practise;
         if (practise == null) return;
         practise.practise_behaviour.SetMatch(practise, this);

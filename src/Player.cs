@@ -169,6 +169,19 @@ public class Player
     {
         return string.Format("{0}({1})", m_name, index);
     }
+
+    /// <summary>The player's place on the court, fighting capacity and VIP level.</summary>
+    public PositionType m_position;
+    public Number m_fightingCapacity;
+    public uint m_vip;
+    /// <summary>What the player did in this match.</summary>
+    public PlayerStatistics mStatistics = new PlayerStatistics();
+
+    /// <summary>The other team.</summary>
+    public Team rivalTeam
+    {
+        get { return m_team == m_match.m_homeTeam ? m_match.m_awayTeam : m_match.m_homeTeam; }
+    }
 }
 
 /// <summary>How a player moves: its speed follows the move type.</summary>

@@ -427,7 +427,11 @@ public class PlayerState_Steal : PlayerState_Action
         Player target = m_player.m_defenseTarget;
         if (target == null || !target.m_bWithBall || m_player.GetDistToOther(target) > new Number(1, 500)) return;
         Number rate = m_match.AdjustStealRate(m_player, target, BASE_RATE);
-        if (m_match.m_random.value < rate) m_player.GrabBall(target.m_ball, true);
+        if (m_match.m_random.value < rate)
+        {
+            m_player.GrabBall(target.m_ball, true);
+            m_player.mStatistics.data.success_steal_times++;
+        }
     }
 }
 

@@ -7,7 +7,6 @@
  * their place in the queue matters. Skip stops the sequence and jumps both panels and the opening
  * animation to their final state.
  */
-using Pb_Fogs_Proto.message;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
@@ -221,8 +220,8 @@ public class QualifyingResultManager : MonoBehaviour
         if (newScore <= oldScore)
         {
             QualifyingNewerConfig config = ConfigManager.Instance.GetConfig<QualifyingNewerConfig>();
-            QualifyingNewerConfig configOld = config.GetGrade(oldScore);
-            QualifyingNewerConfig configNew = config.GetGrade(newScore);
+            telnorix.proto.config.QualifyingNewerConfig configOld = config.GetGrade(oldScore);
+            telnorix.proto.config.QualifyingNewerConfig configNew = config.GetGrade(newScore);
             bool isDowngrade = configNew.sub_section < configOld.sub_section;
             bool isAddStar = newScoreAfterScream > newScore;
 

@@ -43,4 +43,10 @@ public class ResourceLoadManager : Singleton<ResourceLoadManager>
         prefabs.Remove(tag);
         if (unloadUnused) Singleton<CLoaderHelper>.Instance.ReleaseUnusedAssets(true);
     }
+
+    public void UnLoadResource(List<ResourceTag> tags, bool unloadUnused)
+    {
+        foreach (ResourceTag tag in tags) prefabs.Remove(tag);
+        if (unloadUnused) Singleton<CLoaderHelper>.Instance.ReleaseUnusedAssets(true);
+    }
 }

@@ -6,7 +6,8 @@
 /// protocol data, character data and UI screens, through pool lifetimes (one match, one scene, long
 /// cache), to not-yet-assigned atlases, prefabs and others, and markers for never-release, the
 /// default packaged type and never-save; the groups the pools, match and UI sounds, the login and
-/// the loading screens, the start scene and shared atlas textures load under follow from 51.
+/// the loading screens, the start scene and shared atlas textures load under follow from 51, and from 60
+/// the groups of the match loading and result screens.
 /// </summary>
 public enum ResourceTag:short
 {
@@ -76,4 +77,18 @@ public enum ResourceTag:short
     LOADING_USE=57,               //loading screen resources
     Startup=58,                   //start scene resources (server list)
     ATLAS_TEXTURE=59,             //atlas textures copied for sharing
+    GENERIC_UI=60,                //UI sounds of every screen
+    Battle=61,                    //result screen star sounds
+    UI_SINGLE=62,                 //sounds of one UI screen
+    UI_EFFECT=63,                 //UI effects
+    RESOURCES=64,                 //plain resources
+    COMMON=65,                    //shared resources
+    CHARACTER=66,                 //players' models
+    ANIMATION_OTHER=67,           //other animations
+    EFFECT_COMMON=68,             //shared effects
+    SOUND_COMMON=69,              //shared sounds
+    SCENE_PUBLIC=70,              //shared scene pieces
+    SCENE_PRIVATE=71,             //one scene's pieces
+    SPECIAL_SOUND=72,             //special sounds
+    MATCH_COMMON=73,              //shared match resources
 }

@@ -1,5 +1,5 @@
 /*
- * Holds one scene's id, name and icon as plain fields.
+ * Holds one scene's id, name, icon and resource (the scene loaded for a match there) as plain fields.
  */
 using UnityEngine;
 
@@ -8,4 +8,5 @@ public class SceneData
     public uint id;   
     public string name;
     public string icon;
+    public string resourceId;
 }

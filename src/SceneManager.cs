@@ -1,6 +1,7 @@
 /*
  * The game's scene manager. ChangeSceneSimple loads a scene by name (the engine loads it over the
  * next frame) and raises OnSceneLoad once it is in, so that caches of the last scene are dropped;
+ * LoadSceneAsync does the same for the match loading screen, which follows its progress;
  * CurrentSceneState tells the loaders, the audio manager and the object pool whether a scene is
  * loading. PlayerSceneMusic starts the scene's background music, the track named after the scene
  * under UIBgm. The manager is kept across scene loads.
@@ -20,14 +21,18 @@ public class SceneManager : MonoSingleton<SceneManager>
         DontDestroyOnLoad(gameObject);
     }
 
-    /// <summary>The name of the scene that is in.</summary>
+    private string nowSceneName;
+
+    /// <summary>The name of the scene that is in, unless the game names it otherwise until the next load.</summary>
     public string _NowSceneName
     {
-        get { return UnityEngine.SceneManagement.SceneManager.GetActiveScene().name; }
+        get { return nowSceneName ?? UnityEngine.SceneManagement.SceneManager.GetActiveScene().name; }
+        set { nowSceneName = value; }
     }
 
     public AsyncOperation ChangeSceneSimple(string sceneName)
     {
+        nowSceneName = null;
         AsyncOperation op = UnityEngine.SceneManagement.SceneManager.LoadSceneAsync(sceneName);
         StartCoroutine(RaiseWhenLoaded(op));
         return op;
@@ -45,5 +50,36 @@ public class SceneManager : MonoSingleton<SceneManager>
         audio.m_bgmPlayer = new BGMPlayer(BGMPlayer.PlaySequence.eNormal);
         audio.m_bgmPlayer.m_tracks.Add(new BGMPlayer.Track { name = "UIBgm/" + sceneName });
         audio.m_bgmPlayer.Play(BGMPlayer.PlaySequence.eNormal);
+    }
+
+    /// <summary>A scene load under way.</summary>
+    public class AsyncOp
+    {
+        internal AsyncOperation operation;
+
+        public bool isDone
+        {
+            get { return operation.isDone; }
+        }
+
+        public float progress
+        {
+            get { return operation.progress; }
+        }
+    }
+
+    /// <summary>Loads a scene as ChangeSceneSimple does; the state is Loading until it is in, then LoadingFinish.</summary>
+    public AsyncOp LoadSceneAsync(string sceneName)
+    {
+        CurrentSceneState = LoadSceneState.Loading;
+        AsyncOp op = new AsyncOp { operation = ChangeSceneSimple(sceneName) };
+        StartCoroutine(FinishWhenLoaded(op));
+        return op;
+    }
+
+    private IEnumerator FinishWhenLoaded(AsyncOp op)
+    {
+        yield return op.operation;
+        CurrentSceneState = LoadSceneState.LoadingFinish;
     }
 }

@@ -35,4 +35,10 @@ public class Team
     {
         return i >= 0 && i < members.Count ? members[i] : null;
     }
+
+    /// <summary>Whether a player of the account plays in the team.</summary>
+    public bool InTeam(string accID)
+    {
+        return members.Exists(p => p.m_roleInfo != null && p.m_roleInfo.acc_id == accID);
+    }
 }

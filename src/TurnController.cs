@@ -27,6 +27,14 @@ public class TurnController : Singleton<TurnController>
     /// <summary>When false the match follows the virtual server's time scale (slow motion in guides).</summary>
     public bool forceNormalSpeed = true;
 
+    /// <summary>Told after each executed frame: the match seconds played and those received.</summary>
+    public event System.Action<float, float> OnTurnPlayed;
+
+    internal void TurnPlayed(float played, float received)
+    {
+        if (OnTurnPlayed != null) OnTurnPlayed(played, received);
+    }
+
     public void Init(GameMatch match)
     {
         turnManager = new TurnManager(match);
@@ -118,5 +126,7 @@ public class TurnManager
         }
         m_match.GameUpdate(m_match.frameTime);
         curExecTurnID = frame.frame_num;
+        float frameSeconds = (float)m_match.frameTime;
+        TurnController.Instance.TurnPlayed(curExecTurnID * frameSeconds, curServerTurnID * frameSeconds);
     }
 }

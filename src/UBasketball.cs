@@ -55,6 +55,8 @@ public class UBasketball
     /// <summary>The last player to shoot or pass the ball.</summary>
     public Player m_actor;
     public Player m_passTarget;
+    /// <summary>Who passed the ball to its holder, if the holder caught a pass.</summary>
+    public Player m_assister;
     /// <summary>Who blocked the last shot, if anyone.</summary>
     public Player m_blocker;
     public Area m_shootArea;
@@ -114,6 +116,7 @@ public class UBasketball
     internal void OnGrabbed(Player player, bool notify)
     {
         m_owner = player;
+        m_assister = m_ballState == BallState.PassCatching ? m_actor : null;
         m_ballState = BallState.Hold;
         curVel = Vector3.zero;
         m_bounceCnt = 0;
@@ -136,6 +139,7 @@ public class UBasketball
     {
         m_owner = null;
         m_actor = shooter;
+        shooter.mStatistics.OnShoot(area);
         m_basket = basket;
         m_shootArea = area;
         m_shootSolution = solution;
@@ -163,6 +167,7 @@ public class UBasketball
     public void Blocked(Player blocker)
     {
         m_blocker = blocker;
+        blocker.mStatistics.data.success_block_times++;
         m_ballState = BallState.Rebound;
         Vector3 away = MatchUtils.HorizonalNormalized(m_flyTo, position);
         curVel = away * new Number(3) + new Vector3(0, 1, 0);

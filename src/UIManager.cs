@@ -127,4 +127,17 @@ public class UIManager : MonoSingleton<UIManager>
         fpsFrames = 0;
         fpsTime = 0f;
     }
+
+    private GameObject m_mask;
+
+    /// <summary>Shows or hides the mask over the whole UI that keeps touches off the screens below.</summary>
+    public void ShowMask(bool show)
+    {
+        if (m_mask == null && show)
+        {
+            m_mask = new GameObject("Mask", typeof(UIWidget));
+            m_mask.transform.SetParent(m_uiRoot.transform);
+        }
+        if (m_mask != null) m_mask.SetActive(show);
+    }
 }

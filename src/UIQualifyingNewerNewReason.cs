@@ -83,7 +83,7 @@ public class UIQualifyingNewerNewReason : MonoBehaviour
     }
 
     // 刷新联赛信息
-    private void RefreshLeagueInfo(QualifyingNewerConfig grade)
+    private void RefreshLeagueInfo(telnorix.proto.config.QualifyingNewerConfig grade)
     {
         if (curGrade == null)
         {
@@ -177,7 +177,7 @@ public class UIQualifyingNewerNewReason : MonoBehaviour
     }
 
     // 创建星
-    private void DisplayStar(QualifyingNewerConfig grade, bool allEmpty = false)
+    private void DisplayStar(telnorix.proto.config.QualifyingNewerConfig grade, bool allEmpty = false)
     {
         if (grade == null)
         {
@@ -247,8 +247,8 @@ public class UIQualifyingNewerNewReason : MonoBehaviour
     }
 
     // 生成动画队列
-    LinkedList<QualifyingNewerConfig> grades;
-    QualifyingNewerConfig curGrade;
+    LinkedList<telnorix.proto.config.QualifyingNewerConfig> grades;
+    telnorix.proto.config.QualifyingNewerConfig curGrade;
     private void BuildAnimationQueue()
     {
         // The grades come back in order between the two scores; the first becomes the starting
@@ -273,7 +273,7 @@ public class UIQualifyingNewerNewReason : MonoBehaviour
         {
             while (grades.Count > 0)
             {
-                QualifyingNewerConfig last = curGrade;
+                telnorix.proto.config.QualifyingNewerConfig last = curGrade;
                 curGrade = grades.First.Value;
                 grades.RemoveFirst();
                 Stage step;
@@ -391,7 +391,7 @@ public class UIQualifyingNewerNewReason : MonoBehaviour
         _starGroup.Clear();
         CommonFunction.ClearGridChild(_starGrid.transform);
 
-        QualifyingNewerConfig grade = curGrade;
+        telnorix.proto.config.QualifyingNewerConfig grade = curGrade;
         SetLeagueIcon(_duanwei1, grade.icon);
         SetLeagueIcon(_duanwei2, grade.icon);
 

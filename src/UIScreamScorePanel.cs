@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Text;
 using LuaInterface;
-using DG.Tweening;
 using telnorix.proto.msg;
 using telnorix.proto.config;
 

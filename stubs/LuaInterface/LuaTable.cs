@@ -28,6 +28,12 @@ namespace LuaInterface
         {
             lua.Unref(LuaRegistry.Index, reference);
         }
+
+        /// <summary>Releases the handle, as Dispose does.</summary>
+        public void Release()
+        {
+            Dispose();
+        }
     }
 
     public class LuaTable : LuaBase

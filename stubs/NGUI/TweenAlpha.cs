@@ -16,4 +16,22 @@ public class TweenAlpha : UITweener
         c.a = from + (to - from) * at;
         widget.color = c;
     }
+
+    /// <summary>The widget's alpha now.</summary>
+    public float value
+    {
+        get
+        {
+            UIWidget widget = GetComponent<UIWidget>();
+            return widget != null ? widget.color.a : 1f;
+        }
+        set
+        {
+            UIWidget widget = GetComponent<UIWidget>();
+            if (widget == null) return;
+            Color c = widget.color;
+            c.a = value;
+            widget.color = c;
+        }
+    }
 }

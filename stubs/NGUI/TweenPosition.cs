@@ -55,6 +55,29 @@ public abstract class UITweener : MonoBehaviour
     }
 
     public Style style = Style.Once;
+
+    public void SetOnFinished(EventDelegate del)
+    {
+        onFinished.Clear();
+        onFinished.Add(del);
+    }
+
+    public void RemoveOnFinished(EventDelegate del)
+    {
+        onFinished.Remove(del);
+    }
+
+    /// <summary>Gets (or adds) the tween of type T on the object and starts it anew over duration seconds.</summary>
+    public static T Begin<T>(GameObject go, float duration) where T : UITweener
+    {
+        T comp = go.GetComponent<T>() ?? go.AddComponent<T>();
+        comp.duration = duration;
+        comp.factor = 0f;
+        comp.waited = 0f;
+        comp.style = Style.Once;
+        comp.enabled = true;
+        return comp;
+    }
 }
 
 public class TweenPosition : UITweener
@@ -65,5 +88,13 @@ public class TweenPosition : UITweener
     protected override void Sample(float at)
     {
         transform.localPosition = from + (to - from) * at;
+    }
+
+    public static TweenPosition Begin(GameObject go, float duration, Vector3 pos)
+    {
+        TweenPosition comp = UITweener.Begin<TweenPosition>(go, duration);
+        comp.from = go.transform.localPosition;
+        comp.to = pos;
+        return comp;
     }
 }

@@ -41,6 +41,9 @@ public class UIButton : MonoBehaviour
     {
         EventDelegate.Execute(onClick);
     }
+
+    /// <summary>The sprite the button shows when it is neither hovered nor pressed.</summary>
+    public string normalSprite;
 }
 
 public class UIToggle : MonoBehaviour
@@ -57,6 +60,9 @@ public class UIProgressBar : MonoBehaviour
         get { return current; }
         set { current = Mathf.Clamp01(value); }
     }
+
+    /// <summary>The alpha of the bar's widgets.</summary>
+    public float alpha = 1f;
 }
 
 public class UIPopupList : MonoBehaviour

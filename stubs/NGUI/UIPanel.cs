@@ -37,6 +37,16 @@ public class UICamera : MonoBehaviour
             if (method != null) method.Invoke(b, obj == null ? null : new[] { obj });
         }
     }
+
+    /// <summary>The camera of the first UI camera in the scene.</summary>
+    public static Camera mainCamera
+    {
+        get
+        {
+            UnityEngine.Object[] cams = UnityEngine.Object.FindObjectsOfType(typeof(UICamera));
+            return cams.Length > 0 ? ((UICamera)cams[0]).GetComponent<Camera>() : null;
+        }
+    }
 }
 
 public static class NGUITools
@@ -82,5 +92,26 @@ public static class NGUITools
         string path = obj.name;
         for (Transform t = obj.transform.parent; t != null; t = t.parent) path = t.name + "/" + path;
         return path;
+    }
+
+    /// <summary>Raises the depth of the panels under the object by the adjustment, or else of its widgets (1 and 2 tell which).</summary>
+    public static int AdjustDepth(GameObject go, int adjustment)
+    {
+        UIPanel[] panels = go.GetComponentsInChildren<UIPanel>(true);
+        foreach (UIPanel panel in panels) panel.depth += adjustment;
+        if (panels.Length > 0) return 1;
+        foreach (UIWidget widget in go.GetComponentsInChildren<UIWidget>(true)) widget.depth += adjustment;
+        return 2;
+    }
+
+    public static void SetActiveChildren(GameObject go, bool state)
+    {
+        for (int i = 0; i < go.transform.childCount; i++) go.transform.GetChild(i).gameObject.SetActive(state);
+    }
+
+    public static T AddMissingComponent<T>(this GameObject go) where T : Component
+    {
+        T comp = go.GetComponent<T>();
+        return comp != null ? comp : go.AddComponent<T>();
     }
 }

@@ -21,6 +21,20 @@ public class UIWidget : MonoBehaviour
     public int width = 100;
     public int height = 100;
     public Color color = Color.white;
+
+    /// <summary>The nearest widget above this one in the hierarchy.</summary>
+    public UIWidget parent
+    {
+        get
+        {
+            for (Transform t = transform.parent; t != null; t = t.parent)
+            {
+                UIWidget w = t.GetComponent<UIWidget>();
+                if (w != null) return w;
+            }
+            return null;
+        }
+    }
 }
 
 public class UIBasicSprite : UIWidget
@@ -32,6 +46,15 @@ public class UIBasicSprite : UIWidget
         Radial90,
         Radial180,
         Radial360,
+    }
+
+    private float fill = 1f;
+
+    /// <summary>How much of the sprite is drawn, from 0 to 1.</summary>
+    public float fillAmount
+    {
+        get { return fill; }
+        set { fill = Mathf.Clamp01(value); }
     }
 }
 

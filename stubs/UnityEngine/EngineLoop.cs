@@ -1,8 +1,8 @@
 /*
  * The engine stand-in's own driver (no such class in the engine): it keeps the scene's root objects
  * and live behaviours and runs a frame the way the engine does - Start before a behaviour's first
- * Update, then Update, coroutines, LateUpdate, OnGUI, end-of-frame coroutines and pending destroys.
- * The host calls Run (or a test calls Frame) to tick it.
+ * Update, then FixedUpdate for each fixed time step passed, Update, coroutines, LateUpdate, OnGUI,
+ * end-of-frame coroutines and pending destroys. The host calls Run (or a test calls Frame) to tick it.
  */
 using System;
 using System.Collections;
@@ -61,6 +61,7 @@ namespace UnityEngine
                     if (result is IEnumerator routine) StartCoroutine(b, routine);
                 }
             }
+            FixedSteps();
             foreach (MonoBehaviour b in behaviours.ToArray())
                 if (started.Contains(b) && b && b.isActiveAndEnabled) Call(b, "Update");
             StepCoroutines(false);
@@ -286,6 +287,17 @@ namespace UnityEngine
         {
             foreach (Coroutine co in coroutines.ToArray())
                 if (ReferenceEquals(co.owner, owner) && co.methodName == methodName) StopCoroutine(co);
+        }
+
+        private static float fixedTime;
+
+        /// <summary>Runs FixedUpdate once for each fixed time step that game time has passed.</summary>
+        private static void FixedSteps()
+        {
+            if (Time.time < fixedTime) fixedTime = 0f;
+            for (; fixedTime + Time.fixedDeltaTime <= Time.time; fixedTime += Time.fixedDeltaTime)
+                foreach (MonoBehaviour b in behaviours.ToArray())
+                    if (started.Contains(b) && b && b.isActiveAndEnabled) Call(b, "FixedUpdate");
         }
     }
 }

@@ -61,5 +61,16 @@ namespace UnityEngine
     public struct Touch
     {
         public float pressure;
+        public TouchPhase phase;
+        public Vector2 position;
+    }
+
+    public enum TouchPhase
+    {
+        Began,
+        Moved,
+        Stationary,
+        Ended,
+        Canceled,
     }
 }

@@ -1,6 +1,6 @@
 /*
  * Stand-ins for UnityEngine's renderers and animator: a mesh renderer keeps its material and the
- * material its texture and colour; an animator plays nothing. Nothing is drawn.
+ * material its texture and colour; an animator keeps the state it plays. Nothing is drawn.
  */
 namespace UnityEngine
 {
@@ -31,5 +31,12 @@ namespace UnityEngine
 
     public class Animator : Behaviour
     {
+        /// <summary>The state that plays (set by Play).</summary>
+        public string playingState { get; private set; }
+
+        public void Play(string stateName)
+        {
+            playingState = stateName;
+        }
     }
 }

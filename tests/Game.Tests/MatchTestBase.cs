@@ -1,6 +1,6 @@
-// The match tests' start: the program booted with its config loaded, the signed-in player "me", a
-// persistent-data folder of its own, match data as the server sends it, and a connection that
-// keeps what the client sends.
+// The match tests' start: the program booted with its config loaded, the signed-in player "me" in
+// the hall (its music playing, as before any match), a persistent-data folder of its own, match
+// data as the server sends it, and a connection that keeps what the client sends.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -26,6 +26,7 @@ public abstract class MatchTest : EngineTest
         game = Boot();
         for (int i = 0; i < 100 && ConfigManager.Instance.pendingFileCount > 0; i++) Frames(1);
         MainPlayer.Instance.AccountID = ME;
+        SceneManager.Instance.PlayerSceneMusic("Hall");
     }
 
     public override void Dispose()

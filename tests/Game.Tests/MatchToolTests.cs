@@ -68,6 +68,8 @@ public class MatchToolTests : MatchTest
     public void TestSceneTogglesAudiencePlayersShadowsAndLightsFromItsEditorWindow()
     {
         game.mClient.CreateNewMatch(Data(MatchType.MT_NORMAL, 0, (2u, 1u, false)), null);
+        // The court's scene is in once the loading screen is over.
+        Assert.True(Until(() => game.mClient.curClientState == Client.State.gaming));
         Light sun = new GameObject("Sun").AddComponent<Light>();
         new GameObject("TestScene", typeof(TestScene));
         Application.isEditor = true;

@@ -54,6 +54,8 @@ namespace telnorix.proto.msg.core
         MT_TRIAL_PRACTISE = 18,
         MT_POSE_PRACTISE = 19,
         MT_JOSTLE_VENUES = 20,
+        PRACTICE = MT_PRACTISE,
+        ONE2ONE = MT_1V1PLUS,
     }
 
     public enum LeagueType
@@ -77,6 +79,14 @@ namespace telnorix.proto.msg.core
         LeagueArena = 16,
         LeagueTower = 17,
         LT_YZWWZ = 18,
+        // The client's names for the wire types, and its league types beyond the wire's.
+        PRACTICE = LT_PRACTISE,
+        REGULAR = LT_REGULAR,
+        CHALLENGE = LT_CHALLENGE,
+        CHAMPIONSHIP = LT_CHAMPIONSHIP,
+        FRIENDSHIP = LT_ROOM,
+        BILATERALMATCH = 19,
+        WORLDMULTIMATCH = 20,
     }
 
     public enum ExitMatchType
