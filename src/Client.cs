@@ -1,9 +1,9 @@
 /*
  * The game client that GameSystem creates at start: the UI manager that the client's screens hang
  * under, and the match side - it creates the match (and its view) from the match data the server
- * sends, opens the view's loading screen (whose end begins the match), keeps the current one, and
- * each frame runs it (the user's input, the virtual server's frames when the match is offline, and
- * the turn controller that executes the frames) unless paused.
+ * sends (a watched one plays at the watch speed), opens the view's loading screen (whose end begins
+ * the match), keeps the current one, and each frame runs it (the user's input, the virtual server's
+ * frames when the match is offline, and the turn controller that executes the frames) unless paused.
  */
 using telnorix.proto.msg;
 using telnorix.proto.msg.core.conv;
@@ -41,6 +41,7 @@ public class Client
         GameMatch.Config config = new GameMatch.Config(data.ToCore());
         mCurMatch = GameMatchFactory.Instance.CreateGameMatch(config);
         TurnController.Instance.Init(mCurMatch);
+        if (mCurMatch.isWatching) TurnController.Instance.playMode = TurnController.PlayMode.Watch;
         if (config.matchData.isPvP == 0 && !mCurMatch.isWatching) new VirtualGameServer(mCurMatch);
         GameMatchFactoryEx factory = GameMatchFactoryEx.Instance;
         if (factory != null) mCurMatchView = factory.CreateMatchView(mCurMatch);

@@ -78,11 +78,12 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>Destroys every object and clears the loop, time and quit flag, so that a test
-        /// starts from an empty scene.</summary>
+        /// <summary>Destroys every object (also those made while others are destroyed) and clears the
+        /// loop, time and quit flag, so that a test starts from an empty scene.</summary>
         public static void Reset()
         {
-            foreach (GameObject go in roots.ToArray()) go.OnDestroyObject();
+            while (roots.Count > 0)
+                foreach (GameObject go in roots.ToArray()) go.OnDestroyObject();
             roots.Clear();
             behaviours.Clear();
             awoken.Clear();

@@ -1,31 +1,49 @@
 // The match loading screen (V5): the client opens it for each new match; it loads the court's scene,
 // builds the players and the match UI while each player's card counts up, and then begins the match
-// (or asks the game server to).
+// (or asks the game server to). Also the start that the views' tests share.
 using System.Collections.Generic;
+using System.Linq;
 using telnorix.proto.msg;
 using UnityEngine;
 using Xunit;
 using MatchType = telnorix.proto.msg.MatchType;
 
-public class ViewUiTests : MatchTest
+/// <summary>The views' tests' start: the match tests' one, with connections to the servers that keep what the client sends.</summary>
+public abstract class ViewUiTest : MatchTest
 {
-    private readonly SentConn gameConn = new SentConn();
-    private readonly SentConn platConn = new SentConn();
+    protected readonly SentConn gameConn = new SentConn();
+    protected readonly SentConn platConn = new SentConn();
 
-    public ViewUiTests()
+    protected ViewUiTest()
     {
         game.mNetworkManager.m_gameConn = gameConn;
         game.mNetworkManager.m_platConn = platConn;
     }
 
+    protected static T Find<T>(Component root, string path)
+    {
+        return root.transform.Find(path).GetComponent<T>();
+    }
+
+    protected static void Click(Component root, string path)
+    {
+        UICamera.Notify(root.transform.Find(path).gameObject, "OnClick", null);
+    }
+}
+
+public class ViewUiTests : ViewUiTest
+{
     private static UIMatchLoading Loading()
     {
         return UIManager.Instance.m_uiRootBasePanel.GetComponentInChildren<UIMatchLoading>();
     }
 
-    private static T Find<T>(Component root, string path)
+    /// <summary>The loading screen is over, and the game server's answer begins the match.</summary>
+    private void BeginAfterLoading()
     {
-        return root.transform.Find(path).GetComponent<T>();
+        Assert.True(Until(() => game.mClient.curClientState == Client.State.gaming));
+        game.mClient.mCurMatch.Begin(new telnorix.proto.msg.core.GameBeginResp());
+        Frames(1);
     }
 
     /// <summary>Match data on the court of scene 1.</summary>
@@ -64,5 +82,100 @@ public class ViewUiTests : MatchTest
         Frames(1);
         Assert.Null(Loading());
         Assert.Single(gameConn.Sent<GameBeginReq>(MsgID.GameBeginReqID));
+    }
+
+    [Fact]
+    public void ReplayedAndWatchedMatchesBeginThemselvesWhenTheirLoadingIsOver()
+    {
+        game.mClient.CreateNewMatch(Court(MatchType.MT_NORMAL, LeagueType.LT_PRACTISE, (2u, 1u, false)), null);
+        TurnController.Instance.playMode = TurnController.PlayMode.Replay;
+        GameMatch replay = game.mClient.mCurMatch;
+        Assert.True(Until(() => replay.running));
+        Assert.Empty(gameConn.Sent<GameBeginReq>(MsgID.GameBeginReqID));
+
+        MatchDetailData watched = Court(MatchType.MT_NORMAL, LeagueType.LT_PRACTISE, (2u, 1u, false));
+        watched.watch_id = "w1";
+        game.mClient.CreateNewMatch(watched, null);
+        GameMatch match = game.mClient.mCurMatch;
+        Assert.True(Until(() => match.running));
+        Assert.Empty(gameConn.Sent<GameBeginReq>(MsgID.GameBeginReqID));
+        Assert.Equal(0u, gameConn.Sent<GetWatchPlayFrameReq>(MsgID.GetWatchPlayFrameReqID)[0].frame_num);
+    }
+
+    [Fact]
+    public void PvPMatchLoadsOnThePlainScreenAndTellsThePlatformItsProgress()
+    {
+        MatchDetailData data = Court(MatchType.MT_NORMAL, LeagueType.LT_QUALIFYING, (2u, 1u, false));
+        data.isPvP = 1;
+        game.mClient.CreateNewMatch(data, null);
+        UIMatchLoading loading = Loading();
+        Assert.True(loading.transform.Find("Window/Bg_Simple").gameObject.activeSelf);
+        Assert.False(loading.transform.Find("Window/Middle").gameObject.activeSelf);
+        Assert.False(loading.transform.Find("TopLeft/WeName").gameObject.activeSelf);
+        Assert.True(Until(() => gameConn.Sent<GameBeginReq>(MsgID.GameBeginReqID).Count == 1));
+        Assert.Equal("100%", Find<UILabel>(loading, "Window/Bg_Simple/Bar/Num").text);
+        Assert.Equal(1f, Find<UIProgressBar>(loading, "Window/Bg_Simple/Bar").value);
+        List<uint> sent = platConn.Sent<PVPLoadProgress>(MsgID.PVPLoadProgressID).ConvertAll(p => p.progress);
+        Assert.Equal((5u, 100u), (sent[0], sent[sent.Count - 1]));
+        Assert.Equal(sent.OrderBy(p => p), sent);
+    }
+
+    [Fact]
+    public void ChallengeCardsShowTheDanOfTheTeamAndFakeTheComputerPlayersProgress()
+    {
+        MainPlayer.Instance.QualifyingNewerScore = 150;
+        MatchDetailData data = Court(MatchType.MT_NORMAL, LeagueType.LT_CHALLENGE, (2u, 1u, true), (2u, 2u, false));
+        game.mClient.CreateNewMatch(data, null);
+        UIMatchLoading loading = Loading();
+        ChallengeLoadingItem mine = Find<ChallengeLoadingItem>(loading, "TopLeft/Left/Grid/LeftItem1/ChallengeLeftItem");
+        ChallengeLoadingItem mate = Find<ChallengeLoadingItem>(loading, "TopLeft/Left/Grid/LeftItem2/ChallengeLeftItem");
+        ChallengeLoadingItem rival = Find<ChallengeLoadingItem>(loading, "BottomRight/Right/Grid/RightItem2/ChallengeRightItem");
+        Assert.Equal((false, true, true), (mine.fake, mate.fake, rival.fake));
+        Assert.Equal("match_qualifying_dun2", Find<UISprite>(mine, "Icon").spriteName);
+        Transform effect = mine.transform.Find("IconEffect").GetChild(0);
+        Assert.Equal("DanWord", effect.GetComponent<Animator>().playingState);
+        // The computer's team mate shows a dan near the player's own: its sub section lies within 4 of his.
+        Assert.Contains(Find<UISprite>(mate, "Icon").spriteName, new[] { "match_qualifying_dun1", "match_qualifying_dun2", "match_qualifying_dun3", "match_qualifying_dun4", "match_qualifying_dun5", "match_qualifying_dun6", "match_qualifying_dun7" });
+        Assert.False(rival.transform.Find("Icon").gameObject.activeSelf);
+        BeginAfterLoading();
+
+        // A star player shows the star dan where the config puts it; a rookie's team shows his dan.
+        data.role_players[0].is_star = 1;
+        game.mClient.CreateNewMatch(data, null);
+        mine = Find<ChallengeLoadingItem>(Loading(), "TopLeft/Left/Grid/LeftItem1/ChallengeLeftItem");
+        effect = mine.transform.Find("IconEffect").GetChild(0);
+        Assert.Equal(("match_qualifying_dun10", "DanWordStar"), (Find<UISprite>(mine, "Icon").spriteName, effect.GetComponent<Animator>().playingState));
+        Assert.Equal((new Vector3(0, 20, 0), new Vector3(1.5f, 1.5f, 1)), (effect.localPosition, effect.localScale));
+        BeginAfterLoading();
+        MainPlayer.Instance.QualifyingNewerScore = 20;
+        game.mClient.CreateNewMatch(data, null);
+        mate = Find<ChallengeLoadingItem>(Loading(), "TopLeft/Left/Grid/LeftItem2/ChallengeLeftItem");
+        Assert.Equal("match_qualifying_dun0", Find<UISprite>(mate, "Icon").spriteName);
+    }
+
+    [Fact]
+    public void CardsShowTheRolesPortraitPlaceOutfitAndVip()
+    {
+        MainPlayer.Instance.Name = "Me";
+        MatchDetailData data = Court(MatchType.MT_NORMAL, LeagueType.LT_PRACTISE, (2u, 1u, false));
+        telnorix.proto.msg.PlayerData me = data.role_players[0];
+        me.vip = 3;
+        me.roles[0].grade = 2;
+        me.roles[0].is_show_fashion = 1;
+        me.roles[0].fashion_slot_info.Add(new FashionSlotProto { goods_id = 1001 });
+        game.mClient.CreateNewMatch(data, null);
+        UIMatchLoading loading = Loading();
+        ChallengeLoadingItem mine = Find<ChallengeLoadingItem>(loading, "TopLeft/Left/Grid/LeftItem2/ChallengeLeftItem");
+        ChallengeLoadingItem rival = Find<ChallengeLoadingItem>(loading, "BottomRight/Right/Grid/RightItem2/ChallengeRightItem");
+        Assert.Equal("[FFDC38]Me[-]", Find<UILabel>(mine, "Name").text);
+        Assert.Equal(("z_l1_2", "Skilled_SF", -43f, "Skilled_3"), (Find<UISprite>(mine, "roleIcon").spriteName,
+            Find<UISprite>(mine, "Position").spriteName, mine.transform.Find("Position").localPosition.x, Find<UISprite>(mine, "Position/Bg").spriteName));
+        Assert.Equal(("store_purple", "Jersey", "Jack"), (Find<UISprite>(mine, "FashionLevel").spriteName, Find<UILabel>(mine, "FashionLevel/FashionName").text, Find<UILabel>(mine, "PosName").text));
+        Assert.NotNull(mine.transform.Find("FashionLevel/UI_purple(Clone)"));
+        Assert.Equal((true, "3"), (mine.transform.Find("Vip").gameObject.activeSelf, Find<UILabel>(mine, "Vip/Num").text));
+        // The computer's role takes its portrait from its shape and its place from the NPC table.
+        Assert.Equal(("z_l1", "Skilled_PG", 0f), (Find<UISprite>(rival, "roleIcon").spriteName, Find<UISprite>(rival, "Position").spriteName, rival.transform.Find("Position").localPosition.x));
+        Assert.False(rival.transform.Find("FashionLevel").gameObject.activeSelf);
+        Assert.False(rival.transform.Find("Vip").gameObject.activeSelf);
     }
 }
