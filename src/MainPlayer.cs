@@ -36,6 +36,20 @@ public class MainPlayer : Singleton<MainPlayer>
         return completedGuides.Contains(guideID);
     }
 
+    /// <summary>The player's roles by role id.</summary>
+    public Dictionary<uint, telnorix.proto.msg.RoleInfo> RoleInfos = new Dictionary<uint, telnorix.proto.msg.RoleInfo>();
+
+    /// <summary>The player's role, or null when the player has no such role.</summary>
+    public telnorix.proto.msg.RoleInfo GetRoleInfo(uint roleId)
+    {
+        telnorix.proto.msg.RoleInfo role;
+        RoleInfos.TryGetValue(roleId, out role);
+        return role;
+    }
+
+    /// <summary>The stats of the season just closed, until the new season's screen has shown them.</summary>
+    public telnorix.proto.msg.QualifyingStatsInfo NewSeasonStatsInfo;
+
     /// <summary>
     /// The newer qualifying: the score before and after the last match (without and with the
     /// scream score's stars), the scream score before and after it with its parts, the player's
@@ -48,7 +62,6 @@ public class MainPlayer : Singleton<MainPlayer>
     public uint QualifyingNewerPreScreamScore;
     public telnorix.proto.msg.ScreamScoreInfo QualifyingNewerScreamInfo;
     public telnorix.proto.msg.QualifyingNewerInfo QualifyingNewerInfo;
-    public telnorix.proto.msg.QualifyingNewerSeasonStatsInfo NewSeasonStatsInfo;
     public uint LegendCount;
     public uint isPreRMT;
     /// <summary>Set while the player joins a PvP match under way.</summary>

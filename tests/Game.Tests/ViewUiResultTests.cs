@@ -154,7 +154,7 @@ public class ViewUiResultTests : ViewUiTest
     public void NewReasonReplaysEveryGradeFromZeroToTheScore()
     {
         MainPlayer.Instance.QualifyingNewerScore = 50;
-        MainPlayer.Instance.NewSeasonStatsInfo = new QualifyingNewerSeasonStatsInfo();
+        MainPlayer.Instance.NewSeasonStatsInfo = new QualifyingStatsInfo();
         GameObject screen = UIManager.Instance.CreateUI("UIQualifyingNewerNewReason");
         UIQualifyingNewerNewReason reason = screen.GetComponent<UIQualifyingNewerNewReason>();
         bool closed = false;
