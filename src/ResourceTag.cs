@@ -91,4 +91,12 @@ public enum ResourceTag:short
     SCENE_PRIVATE=71,             //one scene's pieces
     SPECIAL_SOUND=72,             //special sounds
     MATCH_COMMON=73,              //shared match resources
+    // The match views' names.
+    Match=etGameMatch,
+    MATCH_RES=etGameMatch,
+    MATCH_RESOURCE=etGameMatch,
+    GAME_MATCH_RESOURCE=etGameMatch,
+    SceneTag=MatchResources,
+    AUDIO=etSoundEffect,
+    LOBBY_UI=etUIPrefab,
 }

@@ -1,7 +1,7 @@
 /*
  * Stand-ins for NGUI's tweens: a tweener runs from its start to its end value over duration seconds
- * of unscaled time while enabled, then disables itself and runs its onFinished delegates; a
- * position tween moves its object's local position.
+ * of unscaled time while enabled, then disables itself and runs its onFinished delegates; Begin
+ * starts an object's tween anew; a position tween moves its object's local position.
  */
 using System.Collections.Generic;
 using UnityEngine;
@@ -77,6 +77,29 @@ public abstract class UITweener : MonoBehaviour
         comp.style = Style.Once;
         comp.enabled = true;
         return comp;
+    }
+
+    /// <summary>How the tween eases from its start to its end.</summary>
+    public enum Method
+    {
+        Linear,
+        EaseIn,
+        EaseOut,
+        EaseInOut,
+    }
+
+    public Method method = Method.Linear;
+
+    /// <summary>The tween's factor eased by its method.</summary>
+    protected float Eased(float at)
+    {
+        switch (method)
+        {
+            case Method.EaseIn: return at * at;
+            case Method.EaseOut: return 1f - (1f - at) * (1f - at);
+            case Method.EaseInOut: return at < 0.5f ? 2f * at * at : 1f - 2f * (1f - at) * (1f - at);
+            default: return at;
+        }
     }
 }
 

@@ -1,6 +1,6 @@
 /*
- * Stand-ins for NGUI's scale and colour tweens: one scales its object from one local scale to
- * another, the other tints the widget on its object from one colour to another.
+ * Stand-ins for NGUI's scale tween (its object's local scale, eased by the tween's method), colour
+ * tween (the tint of the widget on its object) and anchor (which keeps a widget at a side of the screen; placing is not done here).
  */
 using UnityEngine;
 
@@ -11,15 +11,19 @@ public class TweenScale : UITweener
 
     protected override void Sample(float at)
     {
-        transform.localScale = from + (to - from) * at;
+        transform.localScale = from + (to - from) * Eased(at);
     }
 
+    /// <summary>Tweens the object's scale from where it is to the scale over the duration.</summary>
     public static TweenScale Begin(GameObject go, float duration, Vector3 scale)
     {
-        TweenScale comp = Begin<TweenScale>(go, duration);
-        comp.from = go.transform.localScale;
-        comp.to = scale;
-        return comp;
+        TweenScale tween = NGUITools.AddMissingComponent<TweenScale>(go);
+        tween.from = go.transform.localScale;
+        tween.to = scale;
+        tween.duration = duration;
+        tween.ResetToBeginning();
+        tween.enabled = true;
+        return tween;
     }
 }
 
@@ -44,4 +48,8 @@ public class TweenColor : UITweener
         comp.to = color;
         return comp;
     }
+}
+
+public class UIAnchor : MonoBehaviour
+{
 }

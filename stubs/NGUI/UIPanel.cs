@@ -86,6 +86,38 @@ public static class NGUITools
         UnityEngine.Object.Destroy(obj);
     }
 
+    /// <summary>Raises the depths of the object's widgets (and panels) by the adjustment; returns it.</summary>
+    public static int AdjustDepth(GameObject go, int adjustment)
+    {
+        if (go == null) return 0;
+        foreach (UIPanel panel in go.GetComponentsInChildren<UIPanel>(true)) panel.depth += adjustment;
+        foreach (UIWidget widget in go.GetComponentsInChildren<UIWidget>(true)) widget.depth += adjustment;
+        return adjustment;
+    }
+
+    /// <summary>The component of the type on the transform or the nearest of its parents, or null.</summary>
+    public static T FindInParents<T>(Transform trans) where T : Component
+    {
+        for (Transform t = trans; t != null; t = t.parent)
+        {
+            T found = t.GetComponent<T>();
+            if (found != null) return found;
+        }
+        return null;
+    }
+
+    public static T FindInParents<T>(GameObject go) where T : Component
+    {
+        return go == null ? null : FindInParents<T>(go.transform);
+    }
+
+    /// <summary>The object's component of the type, added when it has none.</summary>
+    public static T AddMissingComponent<T>(this GameObject go) where T : Component
+    {
+        T comp = go.GetComponent<T>();
+        return comp != null ? comp : go.AddComponent<T>();
+    }
+
     /// <summary>The object's path from its root, names joined by '/'.</summary>
     public static string GetHierarchy(GameObject obj)
     {
@@ -94,24 +126,8 @@ public static class NGUITools
         return path;
     }
 
-    /// <summary>Raises the depth of the panels under the object by the adjustment, or else of its widgets (1 and 2 tell which).</summary>
-    public static int AdjustDepth(GameObject go, int adjustment)
-    {
-        UIPanel[] panels = go.GetComponentsInChildren<UIPanel>(true);
-        foreach (UIPanel panel in panels) panel.depth += adjustment;
-        if (panels.Length > 0) return 1;
-        foreach (UIWidget widget in go.GetComponentsInChildren<UIWidget>(true)) widget.depth += adjustment;
-        return 2;
-    }
-
     public static void SetActiveChildren(GameObject go, bool state)
     {
         for (int i = 0; i < go.transform.childCount; i++) go.transform.GetChild(i).gameObject.SetActive(state);
-    }
-
-    public static T AddMissingComponent<T>(this GameObject go) where T : Component
-    {
-        T comp = go.GetComponent<T>();
-        return comp != null ? comp : go.AddComponent<T>();
     }
 }

@@ -35,6 +35,19 @@ public class UIWidget : MonoBehaviour
             return null;
         }
     }
+
+    public void SetDimensions(int w, int h)
+    {
+        width = w;
+        height = h;
+    }
+
+    /// <summary>The widget's alpha (its colour's).</summary>
+    public float alpha
+    {
+        get { return color.a; }
+        set { color.a = value; }
+    }
 }
 
 public class UIBasicSprite : UIWidget

@@ -10,6 +10,7 @@ namespace telnorix.proto.msg.core
         eSpecial = 4,
         /// <summary>Beyond the three-point arc.</summary>
         OUTSIDE = eFar,
+        THREEPOINT = eFar,
     }
 
     public enum PositionType
@@ -21,6 +22,11 @@ namespace telnorix.proto.msg.core
         PT_PG = 4,
         PT_SG = 5,
         PT_TOTAL = 6,
+        // The views' names.
+        None = PT_NONE,
+        PowerForward = PT_PF,
+        SmallForward = PT_SF,
+        Center = PT_C,
     }
 
     public enum MatchType
@@ -56,6 +62,17 @@ namespace telnorix.proto.msg.core
         MT_JOSTLE_VENUES = 20,
         PRACTICE = MT_PRACTISE,
         ONE2ONE = MT_1V1PLUS,
+        // The views' names, and the types of leagues that no match of this client plays.
+        kMatchPractise = MT_PRACTISE,
+        Practice = MT_PRACTISE,
+        MT_NIUDAN_SHOOT = 21,
+        kMatchPVP,
+        kMatchDenseMatrix,
+        kMatchFriendly,
+        kMatchChanllengePVP,
+        kMatchPlot,
+        kMatchWorldTour,
+        kMatchLadder,
     }
 
     public enum LeagueType
@@ -79,14 +96,35 @@ namespace telnorix.proto.msg.core
         LeagueArena = 16,
         LeagueTower = 17,
         LT_YZWWZ = 18,
-        // The client's names for the wire types, and its league types beyond the wire's.
+        // The client's names for the wire types, and leagues that no match of this client plays.
         PRACTICE = LT_PRACTISE,
         REGULAR = LT_REGULAR,
         CHALLENGE = LT_CHALLENGE,
         CHAMPIONSHIP = LT_CHAMPIONSHIP,
         FRIENDSHIP = LT_ROOM,
-        BILATERALMATCH = 19,
-        WORLDMULTIMATCH = 20,
+        PRACTISE = LT_PRACTISE,
+        kMatchPractise = LT_PRACTISE,
+        QUALIFYING = LT_QUALIFYING,
+        kCHALLENGE = LT_CHALLENGE,
+        Champion = LT_CHAMPIONSHIP,
+        kFRIENDLY = LT_ROOM,
+        NAMED = 19,
+        FRESHMAN,
+        INCENTIVE,
+        Worldwide,
+        ProQualifying,
+        WorldwideQualifying,
+        Axf,
+        SkillSpecializedMatch,
+        Arcade,
+        kDEMO,
+        kEQUAL_CHALLENGE,
+        kPVP,
+        kServerPVP,
+        kTerraceServerPVP,
+        LEAGUE_TYPE_BATTLE,
+        BILATERALMATCH,
+        WORLDMULTIMATCH,
     }
 
     public enum ExitMatchType
@@ -109,6 +147,7 @@ namespace telnorix.proto.msg.core
 
     public enum AnimType
     {
+        kAnimTypeNone = 0,
         B_TYPE_1 = 1,
         B_TYPE_2 = 2,
         B_TYPE_3 = 3,
