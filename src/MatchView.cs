@@ -116,7 +116,7 @@ public class MatchView : ViewBase, MatchStateMachine.IListener, UBasket.IListene
     {
         get
         {
-            if (match.isWatching) return watchingAccountID;
+            if (match.isWatching) return watchingAccountID ?? Singleton<WatchManager>.Instance.WatchAccId;
 
             return Singleton<MainPlayer>.Instance.AccountID;
         }
@@ -683,6 +683,13 @@ public class MatchView : ViewBase, MatchStateMachine.IListener, UBasket.IListene
             m_goExchangeBall = null;
         }, m_goExchangeBall);
 
+        if (match.isWatching)
+        {
+            m_uiWatch = TryGetObject(@"Prefab/GUI/WatchUI").GetComponent<UIWatch>();
+            ObjectPoolManager.ResetParent(m_uiWatch.transform, UIManager.Instance.m_uiRootBasePanel.transform, Vector3.zero, Vector3.one);
+            m_uiWatch.Init(match, this);
+        }
+
         initializedOnLoadingComplete = true;
     }
 
@@ -742,6 +749,11 @@ public class MatchView : ViewBase, MatchStateMachine.IListener, UBasket.IListene
         if (m_uiController != null)
         {
             ReleaseObject(m_uiController.gameObject, @"Prefab/GUI/UIController");
+        }
+        if (m_uiWatch != null)
+        {
+            m_uiWatch.Destory();
+            ReleaseObject(m_uiWatch.gameObject, @"Prefab/GUI/WatchUI");
         }
 		if(m_goExchangeBall != null)
 		{
@@ -872,6 +884,7 @@ public class MatchView : ViewBase, MatchStateMachine.IListener, UBasket.IListene
 
     private int watchingIndex = 0;
     public string watchingAccountID;
+    private UIWatch m_uiWatch;
 
     public void ChangeWatchRole()
     {

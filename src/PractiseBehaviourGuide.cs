@@ -89,9 +89,13 @@ public class PractiseBehaviourGuide : PractiseBehaviour
         matchView.tip = curStep.tip;
         matchView.ShowGuideTip();
         matchView.ShowTipArrow();
-        Pause(true);
         m_tipClicked = false;
-        while (!m_tipClicked) yield return null;
+        // The match stands until the click, also when the loading screen, going, lets the client go on.
+        while (!m_tipClicked)
+        {
+            Pause(true);
+            yield return null;
+        }
         matchView.HideGuideTip();
         matchView.HideTipArrow();
         Pause(false);

@@ -286,7 +286,7 @@ public class MatchDrillTests : MatchTest, PlayerActionEventHandler.IListener
         guide.onOver += () => over = true;
         Assert.False(((UIMatch)View.m_uiMatch).enableBack);
         Assert.Equal(120u, match.m_config.MatchTime);
-        Frames(1);
+        Frames(2); // the loading screen goes at the end of the first, letting the client go on
         Assert.Equal(1u, guide.curStep.id);
         Assert.Equal("STR_RULE_SCORE", View.tip);
         Assert.True(game.mClient.pause);

@@ -29,12 +29,9 @@ public class MatchReplayTests : MatchTest
     public void ReplayerRecordsSavesLoadsAndReplaysAMatchToTheSameEnd()
     {
         Menu("1");
-        game.mClient.CreateNewMatch(Data(MatchType.MT_NORMAL, 0, (2u, 1u, false)), null);
-        GameMatch match = game.mClient.mCurMatch;
-        Frames(1);
+        GameMatch match = Start(Data(MatchType.MT_NORMAL, 0, (2u, 1u, false)));
         Assert.Same(match.m_config.matchData.role_players[0].acc_id, MatchReplayer.Instance.startData.role_players[0].acc_id);
         Assert.Equal(ME, MatchReplayer.Instance.replayData.match_info.main_acc_id);
-        match.Begin(new telnorix.proto.msg.core.GameBeginResp());
         Seconds(5);
         VirtualGameServer.Instance.ForceExecCmd(Command.Shoot);
         Seconds(5);
@@ -62,7 +59,7 @@ public class MatchReplayTests : MatchTest
         Assert.Equal(TurnController.PlayMode.Replay, TurnController.Instance.playMode);
         Assert.Null(VirtualGameServer.Instance);
         Assert.Equal(last, TurnController.Instance.turnManager.curServerTurnID);
-        replayed.Begin(new telnorix.proto.msg.core.GameBeginResp());
+        // Its loading screen begins it.
         Assert.True(Until(() => TurnController.Instance.turnManager.curExecTurnID == last, 15));
         Assert.Equal(end, Snapshot(replayed));
         Assert.Empty(MatchReplayer.Instance.turns);

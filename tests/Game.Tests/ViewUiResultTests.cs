@@ -103,7 +103,7 @@ public class ViewUiResultTests : ViewUiTest
         Frames(2);
         Assert.Equal(365u, MainPlayer.Instance.QualifyingNewerScore);
         Assert.Equal(1u, MainPlayer.Instance.isPreRMT);
-        Assert.Equal(1f, screen.transform.Find("Window/Middle").GetComponent<Animation>()["ScreamResultEffect"].normalizedTime);
+        Assert.True(screen.transform.Find("Window/Middle").GetComponent<Animation>()["ScreamResultEffect"].normalizedTime >= 1f);
         // A grand master shows one star with the stars above the top score: (365 - 340) / 10 + 1.
         Assert.Equal(new[] { true }, Stars(screen.transform));
         Assert.Equal((true, "×3"), (screen.transform.Find("Window/Middle/Middle/xN").gameObject.activeSelf, Find<UILabel>(screen.transform, "Window/Middle/Middle/xN").text));

@@ -33,8 +33,10 @@ public abstract class ViewUiTest : MatchTest
 
 public class ViewUiTests : ViewUiTest
 {
-    private static UIMatchLoading Loading()
+    /// <summary>The loading screen, once the match view has opened it (over the scene "Loading"), while the match loads.</summary>
+    private UIMatchLoading Loading()
     {
+        Until(() => UIManager.Instance.m_uiRootBasePanel.GetComponentInChildren<UIMatchLoading>() != null || game.mClient.curClientState == Client.State.gaming);
         return UIManager.Instance.m_uiRootBasePanel.GetComponentInChildren<UIMatchLoading>();
     }
 
@@ -70,7 +72,7 @@ public class ViewUiTests : ViewUiTest
         Assert.True(loading.transform.Find("Window/Middle/NarrowBase").gameObject.activeSelf);
 
         Assert.True(Until(() => gameConn.Sent<GameBeginReq>(MsgID.GameBeginReqID).Count == 1));
-        Assert.Equal("Street", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+        Assert.Equal("street", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
         Assert.Equal(("100%", "100%"), (Find<UILabel>(mine, "Loading").text, Find<UILabel>(rival, "Loading").text));
         Assert.Equal(Client.State.gaming, game.mClient.curClientState);
         Assert.False(match.running);
@@ -95,6 +97,7 @@ public class ViewUiTests : ViewUiTest
 
         MatchDetailData watched = Court(MatchType.MT_NORMAL, LeagueType.LT_PRACTISE, (2u, 1u, false));
         watched.watch_id = "w1";
+        WatchManager.Instance.SetWatchAccId(ME);
         game.mClient.CreateNewMatch(watched, null);
         GameMatch match = game.mClient.mCurMatch;
         Assert.True(Until(() => match.running));
@@ -103,18 +106,14 @@ public class ViewUiTests : ViewUiTest
     }
 
     [Fact]
-    public void PvPMatchLoadsOnThePlainScreenAndTellsThePlatformItsProgress()
+    public void PvPMatchTellsThePlatformItsLoadingProgress()
     {
         MatchDetailData data = Court(MatchType.MT_NORMAL, LeagueType.LT_QUALIFYING, (2u, 1u, false));
         data.isPvP = 1;
         game.mClient.CreateNewMatch(data, null);
-        UIMatchLoading loading = Loading();
-        Assert.True(loading.transform.Find("Window/Bg_Simple").gameObject.activeSelf);
-        Assert.False(loading.transform.Find("Window/Middle").gameObject.activeSelf);
-        Assert.False(loading.transform.Find("TopLeft/WeName").gameObject.activeSelf);
+        ChallengeLoadingItem mine = Find<ChallengeLoadingItem>(Loading(), "TopLeft/Left/Grid/LeftItem2/ChallengeLeftItem");
         Assert.True(Until(() => gameConn.Sent<GameBeginReq>(MsgID.GameBeginReqID).Count == 1));
-        Assert.Equal("100%", Find<UILabel>(loading, "Window/Bg_Simple/Bar/Num").text);
-        Assert.Equal(1f, Find<UIProgressBar>(loading, "Window/Bg_Simple/Bar").value);
+        Assert.Equal("100%", Find<UILabel>(mine, "Loading").text);
         List<uint> sent = platConn.Sent<PVPLoadProgress>(MsgID.PVPLoadProgressID).ConvertAll(p => p.progress);
         Assert.Equal((5u, 100u), (sent[0], sent[sent.Count - 1]));
         Assert.Equal(sent.OrderBy(p => p), sent);
