@@ -56,6 +56,7 @@ public class Client
         GameMatch.Config config = new GameMatch.Config(data.ToCore());
         mCurMatch = GameMatchFactory.Instance.CreateGameMatch(config);
         TurnController.Instance.Init(mCurMatch);
+        if (mCurMatch.isWatching) TurnController.Instance.playMode = TurnController.PlayMode.Watch;
         if (config.matchData.isPvP == 0 && !mCurMatch.isWatching) new VirtualGameServer(mCurMatch);
         GameMatchFactoryEx factory = GameMatchFactoryEx.Instance;
         if (factory != null) mCurMatchView = factory.CreateMatchView(mCurMatch);

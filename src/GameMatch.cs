@@ -181,6 +181,7 @@ public class GameMatch
                 Player player = new Player(this, team, role.id, (int)role.index, pd.name);
                 player.accountInfo = pd;
                 player.m_roleInfo = role;
+                player.m_vip = pd.vip;
                 RoleBaseData roleBase = GameSystem.Instance.RoleBaseConfigData2.GetConfigData(role.id);
                 if (roleBase != null) player.SetShape((uint)roleBase.shape, (PositionType)roleBase.position);
                 foreach (GoalShowSlotProto slot in role.goal_show_slot_info)

@@ -241,6 +241,7 @@ public class UBasketball
         Player prevOwner = m_owner;
         m_owner = null;
         m_actor = shooter;
+        shooter.mStatistics.OnShoot(area);
         m_basket = basket;
         m_shootArea = area;
         m_shootType = type;

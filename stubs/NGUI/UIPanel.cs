@@ -37,6 +37,16 @@ public class UICamera : MonoBehaviour
             if (method != null) method.Invoke(b, obj == null ? null : new[] { obj });
         }
     }
+
+    /// <summary>The camera of the first UI camera in the scene.</summary>
+    public static Camera mainCamera
+    {
+        get
+        {
+            UnityEngine.Object[] cams = UnityEngine.Object.FindObjectsOfType(typeof(UICamera));
+            return cams.Length > 0 ? ((UICamera)cams[0]).GetComponent<Camera>() : null;
+        }
+    }
 }
 
 public static class NGUITools
@@ -102,7 +112,7 @@ public static class NGUITools
     }
 
     /// <summary>The object's component of the type, added when it has none.</summary>
-    public static T AddMissingComponent<T>(GameObject go) where T : Component
+    public static T AddMissingComponent<T>(this GameObject go) where T : Component
     {
         T comp = go.GetComponent<T>();
         return comp != null ? comp : go.AddComponent<T>();
@@ -114,5 +124,10 @@ public static class NGUITools
         string path = obj.name;
         for (Transform t = obj.transform.parent; t != null; t = t.parent) path = t.name + "/" + path;
         return path;
+    }
+
+    public static void SetActiveChildren(GameObject go, bool state)
+    {
+        for (int i = 0; i < go.transform.childCount; i++) go.transform.GetChild(i).gameObject.SetActive(state);
     }
 }
