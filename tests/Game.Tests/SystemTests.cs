@@ -281,7 +281,7 @@ public class SystemTests : EngineTest
     }
 
     [Fact]
-    public void SmallComponentsActivateRegisterAndRotateAsTheirHeadersSay()
+    public void SmallComponentsDoWhatTheirHeadersSay()
     {
         BootLoaded();
         GameObject target = new GameObject("Target");
@@ -313,6 +313,14 @@ public class SystemTests : EngineTest
         Assert.False(delayed.transform.GetChild(0).gameObject.activeSelf);
         Frames(16);
         Assert.True(delayed.transform.GetChild(0).gameObject.activeSelf);
+
+        new GameObject("Temporary").AddComponent<AutoDel>().m_fDelDelay = 0.5f;
+        GameObject scrolling = new GameObject("Scrolling", typeof(basketballLabel_subItem));
+        Frames(10);
+        Assert.Equal(-10f, scrolling.transform.localPosition.x);
+        Assert.NotNull(GameObject.Find("Temporary"));
+        Frames(6);
+        Assert.Null(GameObject.Find("Temporary"));
     }
 
     [Fact]
