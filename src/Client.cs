@@ -37,7 +37,29 @@ public class Client
     public MatchView mCurMatchView;
     public UIManager mUIManager;
     public InputManager mInputManager = new InputManager();
-    public bool pause;
+    private bool m_pause;
+    /// <summary>The user's pauses of the current match: how many, when each began and how long it lasted (ms), for the match's security log.</summary>
+    public int mPauseTimes;
+    public System.Collections.Generic.List<long> mPauseTimestampList = new System.Collections.Generic.List<long>();
+    public System.Collections.Generic.List<long> mPauseTimeIntervalList = new System.Collections.Generic.List<long>();
+
+    public bool pause
+    {
+        get { return m_pause; }
+        set
+        {
+            if (value && !m_pause)
+            {
+                mPauseTimes++;
+                mPauseTimestampList.Add(Utils.TickSinceStartup64());
+            }
+            else if (!value && m_pause)
+            {
+                mPauseTimeIntervalList.Add(Utils.TickSinceStartup64() - mPauseTimestampList[mPauseTimestampList.Count - 1]);
+            }
+            m_pause = value;
+        }
+    }
 
     public Client()
     {
@@ -55,6 +77,7 @@ public class Client
         Reset();
         GameMatch.Config config = new GameMatch.Config(data.ToCore());
         mCurMatch = GameMatchFactory.Instance.CreateGameMatch(config);
+        MatchMsgCenter.match = mCurMatch;
         TurnController.Instance.Init(mCurMatch);
         if (mCurMatch.isWatching) TurnController.Instance.playMode = TurnController.PlayMode.Watch;
         if (config.matchData.isPvP == 0 && !mCurMatch.isWatching) new VirtualGameServer(mCurMatch);
@@ -93,6 +116,9 @@ public class Client
         mCurMatch = null;
         mCurMatchView = null;
         pause = false;
+        mPauseTimes = 0;
+        mPauseTimestampList.Clear();
+        mPauseTimeIntervalList.Clear();
         curClientState = State.none;
     }
 }

@@ -62,6 +62,11 @@ public class CommonFunction
         tip.GetComponent<TextPopTips>().SetText(message);
     }
 
+    public static void PopTextTips(string message)
+    {
+        ShowTip(message);
+    }
+
     /// <summary>Shows a message box, a "PopupMessage" object whose Window/Message label holds the
     /// text, under the UI's base panel (or the scene root while there is no UI yet).</summary>
     public static LuaComponent ShowPopupMsg(string msg)

@@ -10,6 +10,9 @@ public class EngineFramework : MonoSingleton<EngineFramework>
     /// <summary>Set when the game goes back to its start as a restart would; the version check then skips the splash.</summary>
     public static bool IsApplicationRestart;
 
+    /// <summary>The client's build version, which a PvP match's game server checks.</summary>
+    public static string svnVersion { get { return GlobalConst.AppVersion; } }
+
     public override void Init()
     {
         DontDestroyOnLoad(gameObject);

@@ -125,9 +125,12 @@ public class GameMatch
         }
     }
 
+    public MatchTracer tracer { get; private set; }
+
     public GameMatch(Config config)
     {
         m_config = config;
+        tracer = new MatchTracer(this);
         m_random = new IM.Random(config.matchData.random_seed);
         uint interval = config.matchData.update_interval;
         frameTime = interval > 0 ? new Number((int)interval / 1000, (int)interval % 1000) : DEFAULT_FRAME_TIME;

@@ -41,4 +41,37 @@ public static class GameMsgSender
         if (conn == null) return;
         conn.SendPack(0, new PVPLoadProgress { progress = progress }, MsgID.PVPLoadProgressID);
     }
+
+    /// <summary>Enters the game server with the match's session; the server answers EnterGameSrvResp.</summary>
+    public static void SendEnterGameSrv(string sessionId)
+    {
+        NetworkConn conn = GameSystem.Instance.mNetworkManager.m_gameConn;
+        if (conn == null) return;
+        conn.SendPack(0, new EnterGameSrv { session_id = sessionId ?? string.Empty }, MsgID.EnterGameSrvID, true);
+    }
+
+    /// <summary>Asks the game server for the frames from frameID on (NextPlayFrameResp brings them).</summary>
+    public static void SendFrameReq(int frameID)
+    {
+        NetworkConn conn = GameSystem.Instance.mNetworkManager.m_gameConn;
+        if (conn == null) return;
+        conn.SendPack(0, new NextPlayFrame { next_frame_num = (uint)frameID }, MsgID.NextPlayFrameID, true);
+    }
+
+    /// <summary>
+    /// Sends the user's input to the game server with a new ping ID, whose send time the network
+    /// profiler keeps until the frame echoes the ID; a released button sends no command.
+    /// </summary>
+    public static void SendInput(InputDirection dir, Command cmd)
+    {
+        NetworkConn conn = GameSystem.Instance.mNetworkManager.m_gameConn;
+        MatchView matchView = GameSystem.Instance.mClient.mCurMatchView;
+        if (conn == null || matchView == null || matchView.mainRole == null) return;
+        NetworkProfiler profiler = Singleton<NetworkProfiler>.Instance;
+        uint pingID = profiler.GeneratePingID;
+        profiler.CachedID(pingID, Utils.TickSinceStartup64());
+        Player mainRole = matchView.mainRole;
+        Command command = dir == InputDirection.INPUT_DOWN ? cmd : Command.None;
+        conn.SendPack(0, new ClientInput { input = TurnManager.EncodeInput(mainRole.index, command, mainRole.m_dir, pingID) }, MsgID.ClientInputID);
+    }
 }

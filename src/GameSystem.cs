@@ -21,6 +21,9 @@ public class GameSystem : MonoBehaviour
 
     /// <summary>Server time in seconds, as the last heartbeat told it.</summary>
     public static double mTime;
+    /// <summary>The app is in the background, since the server time AppPauseTime.</summary>
+    public bool appPaused;
+    public static double AppPauseTime;
 
     public CommonConfig CommonConfig { get { return mConfigManager.GetConfig<CommonConfig>(); } }
     public ConstStringConfig ConstStringConfigData { get { return mConfigManager.GetConfig<ConstStringConfig>(); } }
@@ -97,8 +100,16 @@ public class GameSystem : MonoBehaviour
         mClient.LateUpdate(Time.deltaTime);
     }
 
+    void OnApplicationPause(bool pause)
+    {
+        appPaused = pause;
+        if (pause) AppPauseTime = mTime;
+        Singleton<NetworkProfiler>.Instance.OnApplicationPause(pause);
+    }
+
     void OnApplicationQuit()
     {
+        Singleton<NetworkProfiler>.Instance.Destroy();
         Singleton<LimitLogin>.Instance.OnApplicationQuit();
     }
 }

@@ -43,8 +43,8 @@ public class InputReader : Singleton<InputReader>
             ClientInput input = new ClientInput { input = TurnManager.EncodeInput(mainRole.index, cmd, mainRole.m_dir) };
             if (VirtualGameServer.Instance != null)
                 VirtualGameServer.Instance.AddInput(input);
-            else if (GameSystem.Instance.mNetworkManager.m_gameConn != null)
-                GameSystem.Instance.mNetworkManager.m_gameConn.SendPack(0, input, MsgID.ClientInputID);
+            else
+                GameMsgSender.SendInput(InputDirection.INPUT_DOWN, cmd);
         }
     }
 }

@@ -73,4 +73,51 @@ public class MainPlayer : Singleton<MainPlayer>
     public telnorix.proto.msg.QualifyingNewerInfo QualifyingNewerInfo;
     public uint LegendCount;
     public uint isPreRMT;
+    /// <summary>
+    /// What a match's result updates: the career's chapters, the regular ladder's score and record,
+    /// the challenge's standing, the qualifying's season award mark and stats, the week, month and
+    /// temporary matches, the grade cup, and the roles preselected for the next match.
+    /// </summary>
+    public List<telnorix.proto.msg.ChapterProto> chapters = new List<telnorix.proto.msg.ChapterProto>();
+    public uint pvpLadderScore;
+    public telnorix.proto.msg.PvpLadderInfo pvpLadderInfo;
+    public telnorix.proto.msg.QualifyingNewInfo qualifying_new;
+    public uint seaon_awards_flag;
+    public telnorix.proto.msg.QualifyingStatsInfo qualifyingStatsInfo;
+    public telnorix.proto.msg.WeekMatchInfo weekMatchInfo;
+    public telnorix.proto.msg.WeekMatchInfo monthMatchInfo;
+    public telnorix.proto.msg.WeekMatchInfo tempMatchInfo;
+    public telnorix.proto.msg.GradeCupInfo cupInfo;
+    public List<uint> setPreRolePostion = new List<uint>();
+
+    public void ChangeChaptersData(List<telnorix.proto.msg.ChapterProto> changed)
+    {
+        chapters = new List<telnorix.proto.msg.ChapterProto>(changed);
+    }
+
+    public void SetCupInfo(telnorix.proto.msg.GradeCupInfo info)
+    {
+        cupInfo = info;
+    }
+
+    /// <summary>The activity drills: whether each is completed now, whether it ever was, and the seconds until the next may start.</summary>
+    private readonly Dictionary<uint, bool> practiseCompleted = new Dictionary<uint, bool>();
+    private readonly Dictionary<uint, bool> firstPractiseCompleted = new Dictionary<uint, bool>();
+    public uint practice_cd;
+
+    public void SetPractiseCompleted(uint id, bool completed)
+    {
+        practiseCompleted[id] = completed;
+    }
+
+    public bool IsFirstPractiseCompleted(uint id)
+    {
+        bool completed;
+        return firstPractiseCompleted.TryGetValue(id, out completed) && completed;
+    }
+
+    public void SetFirstPractiseCompleted(uint id, bool completed)
+    {
+        firstPractiseCompleted[id] = completed;
+    }
 }

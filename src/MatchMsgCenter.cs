@@ -9,6 +9,7 @@ using IM;
 using LuaInterface;
 using UnityEngine;
 using UnityEngine.SceneManagement;
+using MatchType = telnorix.proto.msg.MatchType;
 
 public static class MatchMsgCenter
 {
@@ -450,11 +451,11 @@ public static class MatchMsgCenter
                 if(match.isWatching)
                 {
                     Debug.LogFormat("观战GameServer重连上来了！请求一次帧数据");
-                    WatchManager.Instance.RequestWatchPlayFrame(TurnController.Instance.turnManager.curServerTurnID + 1);
+                    WatchManager.Instance.RequestWatchPlayFrame((int)TurnController.Instance.turnManager.curServerTurnID + 1);
                 }
                 else
                 {
-                    GameMsgSender.SendFrameReq(TurnController.Instance.turnManager.curServerTurnID + 1);
+                    GameMsgSender.SendFrameReq((int)TurnController.Instance.turnManager.curServerTurnID + 1);
                 }
             }
             else
@@ -585,14 +586,14 @@ public static class MatchMsgCenter
         else if (err == ErrorID.MATCH_CLIENT_VERSION_INVALID)
         {
             CommonFunction.ShowPopupMsg(
-                "客户端版本不一致，不能进行联机比赛。当前版本号：" + IM.EngineFramework.svnVersion
+                "客户端版本不一致，不能进行联机比赛。当前版本号：" + EngineFramework.svnVersion
                 , null
                 , null
                 , null
                 , null
                 , null
                 );
-            Debug.LogErrorFormat("Client version mismatched. Version:{0}", IM.EngineFramework.svnVersion);
+            Debug.LogErrorFormat("Client version mismatched. Version:{0}", EngineFramework.svnVersion);
         }
     }
     #endregion

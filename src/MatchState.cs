@@ -47,6 +47,7 @@ public class MatchState
         kFoul = ShotClockExpire,
         GameEnd,
         OVER = GameEnd,
+        Over = GameEnd,
         kGameOver = GameEnd,
         eOver = GameEnd,
         MATCHOVER = GameEnd,
@@ -68,6 +69,9 @@ public class MatchState
         OVERTIME = OverTime,
         // Phases of rules the match does not play (fouls, free throws, replays...).
         kCheckBall,
+        DramaticEnterMatch,
+        UseMagic,
+        ServerCalculate,
         kPause,
         kReplay,
         kFreeThrowA,

@@ -6,6 +6,15 @@ using IM;
 
 public static class MatchUtils
 {
+    /// <summary>The parts of one frame input (TurnManager.EncodeInput's layout).</summary>
+    public static TurnInput ConvertInput(uint input)
+    {
+        TurnInput turnInput = new TurnInput();
+        TurnManager.DecodeInput(input, out turnInput.index, out turnInput.command, out turnInput.dir);
+        turnInput.pingID = (input >> 17) & 0xFF;
+        return turnInput;
+    }
+
     public static Number HorizonalDistance(Vector3 a, Vector3 b)
     {
         Vector3 d = a - b;
@@ -73,4 +82,12 @@ public static partial class GameUtils
             if (m_onTimer != null) m_onTimer();
         }
     }
+}
+
+public class TurnInput
+{
+    public uint index;
+    public Command command;
+    public int dir;
+    public uint pingID;
 }

@@ -22,7 +22,7 @@ public class NetworkManager
 
     public LoginMsgHandler m_loginMsgHandler = new LoginMsgHandler();
     public PlatMsgHandler m_platMsgHandler = new PlatMsgHandler();
-    public MsgHandler m_gameMsgHandler = new MsgHandler();
+    public MsgHandler m_gameMsgHandler = new GameMsgHandler();
 
     public uint m_platConnType;
     public uint m_gameConnType;
@@ -41,6 +41,12 @@ public class NetworkManager
     public bool connGS
     {
         get { return m_gameConn != null && m_gameConn.CanSend(); }
+    }
+
+    /// <summary>Whether a lost connection is worth reconnecting: the client has entered the game.</summary>
+    public bool CanReconn()
+    {
+        return CurrentGameState == GameState.InGame;
     }
 
     public void SetSecretKey(uint key)
@@ -77,6 +83,7 @@ public class NetworkManager
     public void ConnectToVGS(string ip, int port)
     {
         CloseGameServerConn();
+        if (VirtualGameServer.Instance == null) new VirtualGameServer(null);
         m_gameConn = Open(new VirtualNetworkConnSimple(m_gameMsgHandler));
         m_gameConn.Connect(ip, port, 0);
     }
@@ -131,6 +138,9 @@ public class NetworkManager
     {
         if (m_loginConn != null) m_loginConn.Update(deltaTime);
         if (m_platConn != null) m_platConn.Update(deltaTime);
+        VirtualNetworkConnSimple virtualConn = m_gameConn as VirtualNetworkConnSimple;
+        if (virtualConn != null) virtualConn.ServerUpdate();
         if (m_gameConn != null) m_gameConn.Update(deltaTime);
+        Singleton<NetworkProfiler>.Instance.Update();
     }
 }

@@ -62,6 +62,8 @@ public class Player
     public GameMatch m_match { get; private set; }
     public Team m_team { get; private set; }
     public uint m_id;
+    /// <summary>The role's attributes after every bonus, by attribute ID, which a PvP match's server checks.</summary>
+    public Dictionary<uint, uint> m_finalAttrs = new Dictionary<uint, uint>();
     public int index;
     public string m_name;
     public bool isNPC;

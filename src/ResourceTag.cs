@@ -94,6 +94,7 @@ public enum ResourceTag:short
     // The match views' names.
     Match=etGameMatch,
     MATCH_RES=etGameMatch,
+    MATCH_STATE=etGameMatch,
     MATCH_RESOURCE=etGameMatch,
     GAME_MATCH_RESOURCE=etGameMatch,
     SceneTag=MatchResources,

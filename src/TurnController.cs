@@ -35,9 +35,31 @@ public class TurnController : Singleton<TurnController>
         if (OnTurnPlayed != null) OnTurnPlayed(played, received);
     }
 
+    /// <summary>The match the frames run, and every frame received for it, which an offline match's end sends.</summary>
+    public GameMatch match { get; private set; }
+    public List<telnorix.proto.msg.FrameInfo> turns = new List<telnorix.proto.msg.FrameInfo>();
+
     public void Init(GameMatch match)
     {
+        this.match = match;
+        turns.Clear();
         turnManager = new TurnManager(match);
+    }
+
+    /// <summary>The game server tells which frame it has reached: frames this client lacks are asked for.</summary>
+    public void HandleFrameSync(telnorix.proto.msg.BroadcastFrameSync sync)
+    {
+        if (turnManager != null && sync.frame_no > turnManager.curServerTurnID)
+            GameMsgSender.SendFrameReq((int)turnManager.curServerTurnID + 1);
+    }
+
+    /// <summary>Writes the match's trace under the persistent data path.</summary>
+    public void SaveTraceData()
+    {
+        if (match == null) return;
+        string path = System.IO.Path.Combine(UnityEngine.Application.persistentDataPath, string.Format("MatchTrace_{0:yyyyMMdd_HHmmss}.trace", System.DateTime.Now));
+        using (System.IO.FileStream file = System.IO.File.Create(path))
+            ProtoBuf.Serializer.Serialize(file, telnorix.proto.msg.core.conv.Converter.ToOrigin(match.tracer.data));
     }
 
     public void Update(float deltaTime)
@@ -50,6 +72,7 @@ public class TurnController : Singleton<TurnController>
 
     public void Reset()
     {
+        match = null;
         turnManager = null;
         playMode = PlayMode.Normal;
         watchSpeed = 1;
@@ -75,16 +98,19 @@ public class TurnManager
         m_match = match;
     }
 
-    /// <summary>One input: the player's index, the joystick direction (-1 none) and the command.</summary>
-    public static uint EncodeInput(int index, Command command, int dir)
+    /// <summary>
+    /// One input: the player's index (bits 25-31), the ping ID that the game server echoes back in
+    /// the frame (bits 17-24, 0 for none), the joystick direction (bits 8-16, -1 none) and the command.
+    /// </summary>
+    public static uint EncodeInput(int index, Command command, int dir, uint pingID = 0)
     {
-        return ((uint)index << 24) | ((uint)(dir + 1) << 8) | (uint)command;
+        return ((uint)index << 25) | (pingID << 17) | ((uint)(dir + 1) << 8) | (uint)command;
     }
 
     public static void DecodeInput(uint input, out uint index, out Command command, out int dir)
     {
-        index = input >> 24;
-        dir = (int)((input >> 8) & 0xFFFF) - 1;
+        index = input >> 25;
+        dir = (int)((input >> 8) & 0x1FF) - 1;
         command = (Command)(input & 0xFF);
     }
 
@@ -96,6 +122,7 @@ public class TurnManager
             if (frame.frame_num <= curServerTurnID) continue;
             curServerTurnID = frame.frame_num;
             m_pending.Enqueue(frame);
+            TurnController.Instance.turns.Add(telnorix.proto.msg.core.conv.Converter.ToOrigin(frame));
             if (onNewFrame != null) onNewFrame(frame);
         }
     }

@@ -88,6 +88,12 @@ public class UIMatch : MonoBehaviour, IMatchUI
         timerBoard.gameObject.SetActive(b);
     }
 
+    /// <summary>A famous player watches the match: a short notice with how many watch it.</summary>
+    public void ShowWatchNotify(string name, uint count)
+    {
+        CommonFunction.ShowTip(string.Format(CommonFunction.GetConstString("STR_FSERGOD_WATCH"), name, count));
+    }
+
     public void ShowMvpAnimate(PlayerView playerView)
     {
         m_mvp.text = playerView.player.m_name;

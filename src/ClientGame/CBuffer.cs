@@ -46,6 +46,14 @@ namespace ClientGame
             return Fill(other.Bytes, 0, other.Length);
         }
 
+        /// <summary>The filled bytes, as a Lua string takes them.</summary>
+        public byte[] GetLuaBuffer()
+        {
+            byte[] bytes = new byte[Length];
+            Array.Copy(Bytes, bytes, Length);
+            return bytes;
+        }
+
         public void Clear()
         {
             Array.Clear(Bytes, 0, BufSize);

@@ -69,6 +69,11 @@ namespace LuaInterface
             this[key] = value;
         }
 
+        public void Set<T>(string key, T value)
+        {
+            this[key] = value;
+        }
+
         /// <summary>Walks the table's pairs in Lua's order.</summary>
         public System.Collections.IDictionaryEnumerator GetEnumerator()
         {

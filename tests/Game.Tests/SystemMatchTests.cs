@@ -13,6 +13,8 @@ public class SystemMatchTests : MatchTest
     public SystemMatchTests()
     {
         game.mNetworkManager.m_platConn = plat;
+        plat.SetEventState(NetworkConn.NetworkEvent.connected, "up");
+        plat.Update(0);
     }
 
     private GameMatch StartAgainst(MatchDetailData data)
@@ -65,6 +67,7 @@ public class SystemMatchTests : MatchTest
         data.league_type = LeagueType.LT_CAREER;
         data.match_time = 4;
         data.room_id = "room 7";
+        MatchMsgCenter.notifyGameStart = new NotifyGameStart { session_id = "s7", match_data = data };
         GameMatch match = StartAgainst(data);
         MatchTests.Shot(match.playerMgr.GetPlayerByIndex(0), new Vector3(0, 0, 4), true);
         Assert.True(Until(() => plat.Sent<ExitGameReq>(MsgID.ExitGameReqID).Count > 0, 20));

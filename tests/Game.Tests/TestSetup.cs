@@ -17,6 +17,7 @@ public abstract class EngineTest : IDisposable
     protected static void ResetProgram()
     {
         EngineLoop.Reset();
+        NetworkProfilerReset.Drop();
         GameSystem.Instance = null;
         GameManager.Destroy();
         Singleton<AudioManager>.Instance.Destroy();
@@ -39,5 +40,16 @@ public abstract class EngineTest : IDisposable
     public virtual void Dispose()
     {
         EngineLoop.Reset();
+        NetworkProfilerReset.Drop();
+    }
+}
+
+/// <summary>Ends the network profiler's heartbeat threads (its Destroy, as the program's quit does) and drops it.</summary>
+class NetworkProfilerReset : Singleton<NetworkProfiler>
+{
+    public static void Drop()
+    {
+        if (_instance != null) _instance.Destroy();
+        _instance = null;
     }
 }

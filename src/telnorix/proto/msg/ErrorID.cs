@@ -773,7 +773,12 @@ namespace telnorix.proto.msg
             [global::ProtoBuf.ProtoEnum(Name=@"NEED_TO_LOGOUT_IMMEDIATELY_INITACCOUNT", Value=11006)]
             NEED_TO_LOGOUT_IMMEDIATELY_INITACCOUNT = 11006,
             [global::ProtoBuf.ProtoEnum(Name=@"UNKNOW_ERROR", Value=99999)]
-            UNKNOW_ERROR = 99999
+            UNKNOW_ERROR = 99999,
+            [global::ProtoBuf.ProtoEnum(Name=@"MATCH_SAVE_STATUS_FAIL", Value=10013)]
+            MATCH_SAVE_STATUS_FAIL = 10013,
+            // The names the match's message center reads them by.
+            Succeed = SUCCESS,
+            PRESELECTROLEFAIL = SET_PRE_SELECT_ROLE,
     }
 
 }

@@ -1708,6 +1708,12 @@ namespace telnorix.proto.msg
         [global::ProtoBuf.ProtoEnum(Name="VerifyOppoUserInfoReqID", Value=61529)]
         VerifyOppoUserInfoReqID = 61529,
         [global::ProtoBuf.ProtoEnum(Name="VerifyOppoUserInfoRespID", Value=61530)]
-        VerifyOppoUserInfoRespID = 61530
+        VerifyOppoUserInfoRespID = 61530,
+        // The names the match's message center reads them by.
+        MatchInfoNotifyID = NotifyMatchInfoID,
+        SelectFightRoleNotifyID = NotifySelectFightRoleID,
+        NotifyEntryPrepareRespID = NotifyEntryPrePareID,
+        NotifyRoomDestroyID = DestroyRoomID,
+        MatchOverNotifyID = MatchOverID,
     }
 }
