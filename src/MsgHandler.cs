@@ -58,6 +58,7 @@ public class MsgHandler : MsgHandler<Pack>
 }
 
 /// <summary>Handlers of the platform server's messages; features register theirs at run time.
+/// The match's notices (its start, its end, a watched match's end...) go to MatchMsgCenter.
 /// Appointment notices and answers go to AppointMsgHandle: invitations queue for the lobby's
 /// appointment box, the other player's answer and the end of appointments become popups.</summary>
 public class PlatMsgHandler : MsgHandler
@@ -67,6 +68,13 @@ public class PlatMsgHandler : MsgHandler
         m_strId = "ps";
         RegisterHandler(MsgID.AppointmentOperationRespID, HandleAppointmentOperation);
         RegisterHandler(MsgID.NotifyAppointmentOverID, HandleAppointmentOver);
+        // The match's notices wait in MatchMsgCenter's queue until the client is in the game and no match is loading.
+        foreach (MsgID id in new[] { MsgID.NotifyGameStartID, MsgID.MatchInfoNotifyID, MsgID.SelectFightRoleNotifyID, MsgID.NotifyEntryPrepareRespID,
+            MsgID.NotifyRoomDestroyID, MsgID.MatchOverNotifyID, MsgID.ExitGameRespID })
+            RegisterHandler(id, MatchMsgCenter.AddProcessPack);
+        RegisterHandler(MsgID.ExitWatchGameRespID, MatchMsgCenter.ExitWatchGameRespHanlder);
+        RegisterHandler(MsgID.NotifyFserGodID, MatchMsgCenter.NotifyFserGodHanlder);
+        RegisterHandler(MsgID.SetPreSelectRoleRespID, MatchMsgCenter.HandleSetPreSelectRoleRespID);
     }
 
     private void HandleAppointmentOperation(Pack pack)

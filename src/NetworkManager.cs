@@ -97,6 +97,8 @@ public class NetworkManager
     private void OnNetworkEvent(NetworkConn conn, NetworkConn.NetworkEvent evt)
     {
         if (evt == NetworkConn.NetworkEvent.connected && onServerConnected != null) onServerConnected(conn.m_type);
+        // A game server connected for the match a game start named: enter it.
+        if (evt == NetworkConn.NetworkEvent.connected && MatchMsgCenter.notifyGameStart != null) MatchMsgCenter.OnGameServerConn(conn.m_type);
     }
 
     public void CloseLoginConn()

@@ -10,8 +10,11 @@
  * the bound ID (the server keeps the binding), an appointment operation with its outcome, a
  * store receipt check (ValidatePurchase) with flag 0 (no store stands behind this server to confirm
  * a payment, so none is confirmed), a match input (ClientInput) with the next frame holding that input, a request for the login
- * pop-ups with the server's list of them (pushPops). Packs with a wrong CRC are dropped, as the
- * client does.
+ * pop-ups with the server's list of them (pushPops). As a match's game server it lets a client with
+ * a session enter (LOGIN_GAME_OVER without one), begins the match when the client asks and from
+ * then on sends a frame every FrameMs, sends again the frames from a number on (NextPlayFrame) or
+ * the missed ones asked for, and broadcasts a player's instruction back. Packs with a wrong CRC are
+ * dropped, as the client does.
  */
 using System;
 using System.Collections.Generic;
@@ -56,13 +59,61 @@ namespace GameServer
         public void Stop()
         {
             m_stopped = true;
+            lock (games) games.ForEach(game => game.Dispose());
             m_tcp.Stop();
             m_kcp.Detach(m_udp);
             m_udp.Close();
         }
 
+        private readonly List<GameSession> games = new List<GameSession>();
+
+        /// <summary>Milliseconds between the frames of a begun match.</summary>
+        public const int FrameMs = 50;
+
+        /// <summary>One connection's match: the frames made so far, and the clock that makes one each FrameMs once it began.</summary>
+        private class GameSession : IDisposable
+        {
+            private uint frameNum;
+            private readonly List<FrameInfo> frames = new List<FrameInfo>();
+            private System.Threading.Timer ticker;
+            public Action<MsgID, object> send;
+
+            public FrameInfo NextFrame(params uint[] inputs)
+            {
+                lock (frames)
+                {
+                    FrameInfo frame = new FrameInfo { frame_num = ++frameNum };
+                    frame.inputs.AddRange(inputs);
+                    frames.Add(frame);
+                    return frame;
+                }
+            }
+
+            public PlayFrame Frames(Predicate<FrameInfo> which)
+            {
+                PlayFrame play = new PlayFrame();
+                lock (frames) play.frames.AddRange(frames.FindAll(which));
+                return play;
+            }
+
+            public void Begin()
+            {
+                if (ticker != null) return;
+                ticker = new System.Threading.Timer(_ =>
+                {
+                    FrameInfo frame = NextFrame();
+                    send(MsgID.PlayFrameID, Frames(f => f == frame));
+                }, null, FrameMs, FrameMs);
+            }
+
+            public void Dispose()
+            {
+                if (ticker != null) ticker.Dispose();
+            }
+        }
+
         /// <summary>The answer to one request, or null when the server has none.</summary>
-        private object Answer(MsgID msgId, MemoryStream body, ref uint frameNum, out MsgID replyId)
+        private object Answer(MsgID msgId, MemoryStream body, GameSession session, out MsgID replyId)
         {
             replyId = msgId;
             switch (msgId)
@@ -114,11 +165,29 @@ namespace GameServer
                 case MsgID.ClientInputID:
                     ClientInput input = ProtoBuf.Serializer.Deserialize<ClientInput>(body);
                     replyId = MsgID.PlayFrameID;
-                    FrameInfo frame = new FrameInfo { frame_num = ++frameNum };
-                    frame.inputs.Add(input.input);
-                    PlayFrame play = new PlayFrame();
-                    play.frames.Add(frame);
-                    return play;
+                    FrameInfo frame = session.NextFrame(input.input);
+                    return session.Frames(f => f == frame);
+                case MsgID.EnterGameSrvID:
+                    EnterGameSrv enter = ProtoBuf.Serializer.Deserialize<EnterGameSrv>(body);
+                    replyId = MsgID.EnterGameSrvRespID;
+                    return new EnterGameSrvResp { result = (uint)(string.IsNullOrEmpty(enter.session_id) ? ErrorID.LOGIN_GAME_OVER : ErrorID.SUCCESS) };
+                case MsgID.GameBeginReqID:
+                    ProtoBuf.Serializer.Deserialize<GameBeginReq>(body);
+                    replyId = MsgID.GameBeginRespID;
+                    session.Begin();
+                    return new GameBeginResp { result = (uint)ErrorID.SUCCESS };
+                case MsgID.NextPlayFrameID:
+                    NextPlayFrame next = ProtoBuf.Serializer.Deserialize<NextPlayFrame>(body);
+                    replyId = MsgID.NextPlayFrameRespID;
+                    return new NextPlayFrameResp { result = (uint)ErrorID.SUCCESS, frames = session.Frames(f => f.frame_num >= next.next_frame_num) };
+                case MsgID.MissFrameReqID:
+                    MissFrameReq missed = ProtoBuf.Serializer.Deserialize<MissFrameReq>(body);
+                    replyId = MsgID.PlayFrameID;
+                    return session.Frames(f => missed.frame_num.Contains(f.frame_num));
+                case MsgID.InstructionReqID:
+                    InstructionReq instruction = ProtoBuf.Serializer.Deserialize<InstructionReq>(body);
+                    replyId = MsgID.InstructionBroadcastID;
+                    return new InstructionBroadcast { id = instruction.id, char_id = instruction.char_id };
                 case MsgID.LoginPushPopConfigReqID:
                     replyId = MsgID.LoginPushPopConfigRespID;
                     LoginPushPopConfigResp pops = new LoginPushPopConfigResp();
@@ -171,11 +240,29 @@ namespace GameServer
 
         private async Task Serve(TcpClient client)
         {
-            uint frameNum = 0;
             using (client)
+            using (GameSession session = new GameSession())
             {
+                lock (games) games.Add(session);
                 NetworkStream stream = client.GetStream();
                 byte[] header = new byte[24];
+                session.send = (replyId, reply) =>
+                {
+                    byte[] body = Serialize(reply);
+                    byte[] replyHeader = new byte[24];
+                    BitConverter.GetBytes((uint)replyId).CopyTo(replyHeader, 8);
+                    BitConverter.GetBytes((uint)body.Length).CopyTo(replyHeader, 12);
+                    lock (header) Array.Copy(header, 16, replyHeader, 16, 8);
+                    byte[] bytes = WithCrc(replyHeader, body);
+                    try
+                    {
+                        lock (stream) stream.Write(bytes, 0, bytes.Length);
+                    }
+                    catch (Exception)
+                    {
+                        // the client went away
+                    }
+                };
                 while (!m_stopped && await ReadFully(stream, header, header.Length))
                 {
                     int length = (int)BitConverter.ToUInt32(header, 12);
@@ -186,15 +273,8 @@ namespace GameServer
                     rest.CopyTo(pack, 24);
                     if (!CrcMatches(pack, pack.Length)) continue;
                     MsgID replyId;
-                    object reply = Answer((MsgID)BitConverter.ToUInt32(header, 8), new MemoryStream(pack, 24, length), ref frameNum, out replyId);
-                    if (reply == null) continue;
-                    byte[] body = Serialize(reply);
-                    byte[] replyHeader = new byte[24];
-                    BitConverter.GetBytes((uint)replyId).CopyTo(replyHeader, 8);
-                    BitConverter.GetBytes((uint)body.Length).CopyTo(replyHeader, 12);
-                    Array.Copy(header, 16, replyHeader, 16, 8);
-                    byte[] bytes = WithCrc(replyHeader, body);
-                    await stream.WriteAsync(bytes, 0, bytes.Length);
+                    object reply = Answer((MsgID)BitConverter.ToUInt32(header, 8), new MemoryStream(pack, 24, length), session, out replyId);
+                    if (reply != null) session.send(replyId, reply);
                 }
             }
         }
@@ -223,8 +303,26 @@ namespace GameServer
         // packs in each reliable message.
         private void OnSessionAccepted(Session session)
         {
-            uint frameNum = 0;
             uint sn = 0;
+            GameSession game = new GameSession();
+            game.send = (replyId, reply) =>
+            {
+                byte[] body = Serialize(reply);
+                lock (game)
+                {
+                    ulong replyHeader = ((ulong)body.Length << 1) | ((ulong)(++sn) << 24) | ((ulong)replyId << 48);
+                    try
+                    {
+                        session.Send(new ArraySegment<byte>(WithCrc(BitConverter.GetBytes(replyHeader), body)), true);
+                    }
+                    catch (Exception)
+                    {
+                        // the session is over
+                    }
+                }
+            };
+            lock (games) games.Add(game);
+            session.EventDisconnected += s => game.Dispose();
             session.EventPacketReceivedRcp += sender =>
             {
                 ArraySegment<byte> message = sender.Receive(true);
@@ -239,12 +337,8 @@ namespace GameServer
                     offset += pack.Length;
                     if (!CrcMatches(pack, pack.Length)) continue;
                     MsgID replyId;
-                    object reply = Answer((MsgID)(header >> 48), new MemoryStream(pack, 8, length), ref frameNum, out replyId);
-                    if (reply == null) continue;
-                    byte[] body = Serialize(reply);
-                    ulong replyHeader = ((ulong)body.Length << 1) | ((ulong)(++sn) << 24) | ((ulong)replyId << 48);
-                    byte[] bytes = WithCrc(BitConverter.GetBytes(replyHeader), body);
-                    sender.Send(new ArraySegment<byte>(bytes), true);
+                    object reply = Answer((MsgID)(header >> 48), new MemoryStream(pack, 8, length), game, out replyId);
+                    if (reply != null) game.send(replyId, reply);
                 }
             };
         }

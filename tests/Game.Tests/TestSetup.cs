@@ -18,6 +18,7 @@ public abstract class EngineTest : IDisposable
     {
         EngineLoop.Reset();
         NetworkProfilerReset.Drop();
+        MatchMsgCenter.match = null;
         GameSystem.Instance = null;
         GameManager.Destroy();
         Singleton<AudioManager>.Instance.Destroy();
