@@ -12,7 +12,8 @@
  * a payment, so none is confirmed), a match input (ClientInput) with the next frame holding that input, a request for the login
  * pop-ups with the server's list of them (pushPops). As a match's game server it lets a client with
  * a session enter (LOGIN_GAME_OVER without one), begins the match when the client asks and from
- * then on sends a frame every FrameMs, sends again the frames from a number on (NextPlayFrame) or
+ * then on sends a frame every FrameMs holding the client's last input since the frame before (0
+ * for none; before the match begins an input gets a frame of its own), sends again the frames from a number on (NextPlayFrame) or
  * the missed ones asked for, and broadcasts a player's instruction back. Packs with a wrong CRC are
  * dropped, as the client does.
  */
@@ -76,7 +77,19 @@ namespace GameServer
             private uint frameNum;
             private readonly List<FrameInfo> frames = new List<FrameInfo>();
             private System.Threading.Timer ticker;
+            private uint pending;
             public Action<MsgID, object> send;
+
+            /// <summary>Keeps the input for the next frame once the match began (true), else does nothing (false).</summary>
+            public bool Hold(uint input)
+            {
+                lock (frames)
+                {
+                    if (ticker == null) return false;
+                    pending = input;
+                    return true;
+                }
+            }
 
             public FrameInfo NextFrame(params uint[] inputs)
             {
@@ -98,12 +111,23 @@ namespace GameServer
 
             public void Begin()
             {
-                if (ticker != null) return;
-                ticker = new System.Threading.Timer(_ =>
+                lock (frames)
                 {
-                    FrameInfo frame = NextFrame();
-                    send(MsgID.PlayFrameID, Frames(f => f == frame));
-                }, null, FrameMs, FrameMs);
+                    if (ticker != null) return;
+                    ticker = new System.Threading.Timer(_ => Tick(), null, FrameMs, FrameMs);
+                }
+            }
+
+            private void Tick()
+            {
+                uint input;
+                lock (frames)
+                {
+                    input = pending;
+                    pending = 0;
+                }
+                FrameInfo frame = NextFrame(input);
+                send(MsgID.PlayFrameID, Frames(f => f == frame));
             }
 
             public void Dispose()
@@ -165,6 +189,7 @@ namespace GameServer
                 case MsgID.ClientInputID:
                     ClientInput input = ProtoBuf.Serializer.Deserialize<ClientInput>(body);
                     replyId = MsgID.PlayFrameID;
+                    if (session.Hold(input.input)) return null;
                     FrameInfo frame = session.NextFrame(input.input);
                     return session.Frames(f => f == frame);
                 case MsgID.EnterGameSrvID:

@@ -188,4 +188,48 @@ public class NetworkTests : EngineTest
         Frames(1);
         Assert.Equal(new[] { "server got 3", "client got 9" }, seen);
     }
+
+    [Fact]
+    public void HeartbeatsWhileThePlatformIsConnectedGiveItsLatencyAndTheServerTime()
+    {
+        NetworkManager net = Boot().mNetworkManager;
+        NetworkProfiler profiler = Singleton<NetworkProfiler>.Instance;
+        profiler.m_heartInterval = 1;
+        net.ConnectToPS("127.0.0.1", server.EndPoint.Port);
+        Assert.True(FramesUntil(() => net.connPlat));
+        Assert.Equal(0, profiler.m_platAvgLatency);
+
+        Assert.True(FramesUntil(() => profiler.m_platAvgLatency > 0));
+        Assert.True(GameSystem.mTime > 1.6e9);
+        Assert.Equal(0, profiler.m_gameAvgLatency);
+    }
+
+    [Fact]
+    public void AServerThatStopsAnsweringHeartbeatsIsDisconnectedOnceTheClientIsInTheGame()
+    {
+        System.Net.Sockets.TcpListener silent = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+        silent.Start();
+        float timeout = NetworkProfiler.m_platTimeout;
+        try
+        {
+            NetworkManager net = Boot().mNetworkManager;
+            Singleton<NetworkProfiler>.Instance.m_heartInterval = 1;
+            NetworkProfiler.m_platTimeout = 0.3f;
+            List<NetworkConn.NetworkEvent> events = new List<NetworkConn.NetworkEvent>();
+            net.ConnectToPS("127.0.0.1", ((IPEndPoint)silent.LocalEndpoint).Port);
+            net.m_platConn.onNetworkEvent += (conn, evt) => events.Add(evt);
+            Assert.True(FramesUntil(() => net.connPlat));
+            Thread.Sleep(2600);
+            Frames(1);
+            Assert.DoesNotContain(NetworkConn.NetworkEvent.disconnected, events);
+
+            net.CurrentGameState = GameState.InGame;
+            Assert.True(FramesUntil(() => events.Contains(NetworkConn.NetworkEvent.disconnected)));
+        }
+        finally
+        {
+            NetworkProfiler.m_platTimeout = timeout;
+            silent.Stop();
+        }
+    }
 }

@@ -1,0 +1,105 @@
+// Network jobs N3 and N8 in a match: the platform's game start through MatchMsgCenter and
+// GameMsgHandler to a match the stand-in game server runs, a refused session, and the replay of
+// missed frames after a reconnect.
+using System.Net;
+using GameServer;
+using telnorix.proto.msg;
+using UnityEngine;
+using Xunit;
+using MatchType = telnorix.proto.msg.MatchType;
+
+public class NetworkMatchTests : MatchTest
+{
+    private readonly StandInServer server = new StandInServer(new IPEndPoint(IPAddress.Loopback, 0));
+    private readonly NetworkConn wire = new NetworkConn(new MsgHandler(), "wire", NetworkConnType.ePlatformServer, false);
+
+    public override void Dispose()
+    {
+        game.mNetworkManager.ReturnToLogin();
+        server.Stop();
+        base.Dispose();
+    }
+
+    /// <summary>The platform's notice that a PvP match starts on the stand-in game server, handed to the platform handler.</summary>
+    private MatchDetailData GameStart(string session)
+    {
+        UnityEngine.SceneManagement.SceneManager.LoadScene("Hall");
+        game.mNetworkManager.CurrentGameState = GameState.InGame;
+        MatchDetailData data = Data(MatchType.MT_NORMAL, 0, (2u, 1u, false));
+        data.isPvP = 1;
+        NotifyGameStart start = new NotifyGameStart { session_id = session, relay_id = 3, match_data = data };
+        start.end_point_list.Add(new GatewayEndpoint { ip = "127.0.0.1", port = (uint)server.EndPoint.Port });
+        game.mNetworkManager.m_platMsgHandler.HandleMsg(wire.SerializeToPack(0, start, MsgID.NotifyGameStartID));
+        return data;
+    }
+
+    private void Game<T>(T msg, MsgID id) where T : ProtoBuf.IExtensible
+    {
+        game.mNetworkManager.m_gameMsgHandler.HandleMsg(wire.SerializeToPack(0, msg, id));
+    }
+
+    [Fact]
+    public void AGameStartEntersTheGameServerLoadsTheMatchAndItsFramesRunIt()
+    {
+        GameStart("s1");
+        Assert.True(NetworkTests.FramesUntil(() => game.mClient.mCurMatch != null && game.mClient.mCurMatch.running));
+        Assert.Same(game.mClient.mCurMatch, MatchMsgCenter.match);
+        Assert.Equal(NetworkConnType.eGameServer, game.mNetworkManager.m_gameConn.m_type);
+
+        TurnManager turns = TurnController.Instance.turnManager;
+        uint played = turns.curExecTurnID;
+        Assert.True(NetworkTests.FramesUntil(() => turns.curExecTurnID > played + 10));
+        Assert.True(turns.curServerTurnID >= turns.curExecTurnID);
+    }
+
+    [Fact]
+    public void AGameServerThatRefusesTheSessionClosesTheConnectionAndSaysSo()
+    {
+        GameStart(string.Empty);
+        Assert.True(NetworkTests.FramesUntil(() => GameObject.Find("PopupMessage") != null));
+        Assert.Null(game.mNetworkManager.m_gameConn);
+        Assert.Null(game.mClient.mCurMatch);
+        Assert.Equal("The connection to the match was lost", GameObject.Find("PopupMessage").transform.FindChild("Window/Message").GetComponent<UILabel>().text);
+    }
+
+    [Fact]
+    public void MissedFramesReplayFastUntilTheServerHasSentThemAll()
+    {
+        GameMatch match = Start(Data(MatchType.MT_NORMAL, 0, (2u, 1u, false)));
+        VirtualGameServer.paused = true;
+        uint next = TurnController.Instance.turnManager.curServerTurnID + 1;
+        PlayFrame chunk = new PlayFrame();
+        for (uint i = next; i < next + 40; i++) chunk.frames.Add(new FrameInfo { frame_num = i });
+
+        Game(new NextPlayFrameResp { result = (uint)ErrorID.GAME_NEXT_CONTINUE, frames = chunk }, MsgID.NextPlayFrameRespID);
+        Assert.True(ReconnectHelper.Instance.Replaying);
+        Assert.Equal(TurnController.PlayMode.FastReplay, TurnController.Instance.playMode);
+        Frames(1);
+        Assert.Equal(next + 39, TurnController.Instance.turnManager.curExecTurnID);
+
+        MainPlayer.Instance.inPvpJoining = true;
+        PlayFrame last = new PlayFrame();
+        last.frames.Add(new FrameInfo { frame_num = next + 40 });
+        Game(new NextPlayFrameResp { result = (uint)ErrorID.SUCCESS, frames = last }, MsgID.NextPlayFrameRespID);
+        Assert.Equal(next + 40, TurnController.Instance.turnManager.curServerTurnID);
+        Assert.False(ReconnectHelper.Instance.Replaying);
+        Assert.False(MainPlayer.Instance.inPvpJoining);
+        Frames(1);
+        Assert.Equal(TurnController.PlayMode.Normal, TurnController.Instance.playMode);
+        Assert.True(game.mClient.mCurMatchView.enabled);
+    }
+
+    [Fact]
+    public void TheMatchsEndDuringAReplayEndsTheReplayButLeavesItsModeAndClosesTheGameConnection()
+    {
+        Start(Data(MatchType.MT_NORMAL, 0, (2u, 1u, false)));
+        game.mNetworkManager.ConnectToVGS(string.Empty, 1);
+        Game(new NextPlayFrameResp { result = (uint)ErrorID.GAME_NEXT_CONTINUE, frames = new PlayFrame() }, MsgID.NextPlayFrameRespID);
+        Assert.True(ReconnectHelper.Instance.Replaying);
+
+        Game(new LogoutResp { type = (uint)LogoutType.LOGOUT_GAME_OVER }, MsgID.LogoutRespID);
+        Assert.False(ReconnectHelper.Instance.Replaying);
+        Assert.Equal(TurnController.PlayMode.FastReplay, TurnController.Instance.playMode);
+        Assert.Null(game.mNetworkManager.m_gameConn);
+    }
+}
