@@ -411,11 +411,10 @@ public class LuaHelper
     /// <summary>Sets the OK callback (ClickOkCallBack) of the panel on the object.</summary>
     public static void SetClickOKCallback(GameObject go, Action onOK)
     {
-        foreach (Component panel in go.GetComponents<Component>())
-        {
-            FieldInfo field = panel.GetType().GetField("ClickOkCallBack");
-            if (field != null && field.FieldType == typeof(Action)) field.SetValue(panel, onOK);
-        }
+        UIQualifyingResultPanel result = go.GetComponent<UIQualifyingResultPanel>();
+        if (result != null) result.ClickOkCallBack = onOK;
+        UIQualifyingNewerNewReason reason = go.GetComponent<UIQualifyingNewerNewReason>();
+        if (reason != null) reason.ClickOkCallBack = onOK;
     }
 
     private static bool firstPurchaser;
@@ -1021,12 +1020,10 @@ public class LuaHelper
     #endregion
 
     #region watching, activities, cups and drills
-    /// <summary>Leaves the match being watched: the watch stops and the client goes back to the hall.</summary>
+    /// <summary>Leaves the match being watched: the platform is told (MatchMsgCenter).</summary>
     public static void SendWatchGameExit()
     {
-        GameMatch match = GameSystem.Instance.mClient.mCurMatch;
-        Singleton<WatchManager>.Instance.Reset();
-        MatchMsgCenter.BackToHallByMatch(match);
+        MatchMsgCenter.SendWatchGameExit();
     }
 
     public static uint CheckSpecialActivityData()

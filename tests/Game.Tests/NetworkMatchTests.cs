@@ -21,12 +21,12 @@ public class NetworkMatchTests : MatchTest
     }
 
     /// <summary>The platform's notice that a PvP match starts on the stand-in game server, handed to the platform handler.</summary>
-    private MatchDetailData GameStart(string session)
+    private MatchDetailData GameStart(string session, uint pvp = 1)
     {
         UnityEngine.SceneManagement.SceneManager.LoadScene("Hall");
         game.mNetworkManager.CurrentGameState = GameState.InGame;
         MatchDetailData data = Data(MatchType.MT_NORMAL, 0, (2u, 1u, false));
-        data.isPvP = 1;
+        data.isPvP = pvp;
         NotifyGameStart start = new NotifyGameStart { session_id = session, relay_id = 3, match_data = data };
         start.end_point_list.Add(new GatewayEndpoint { ip = "127.0.0.1", port = (uint)server.EndPoint.Port });
         game.mNetworkManager.m_platMsgHandler.HandleMsg(wire.SerializeToPack(0, start, MsgID.NotifyGameStartID));
@@ -50,6 +50,18 @@ public class NetworkMatchTests : MatchTest
         uint played = turns.curExecTurnID;
         Assert.True(NetworkTests.FramesUntil(() => turns.curExecTurnID > played + 10));
         Assert.True(turns.curServerTurnID >= turns.curExecTurnID);
+    }
+
+    [Fact]
+    public void AnOfflineGameStartRunsOnTheVirtualServersAnswersAndFrames()
+    {
+        GameStart("s2", 0);
+        Assert.True(NetworkTests.FramesUntil(() => game.mClient.mCurMatch != null && game.mClient.mCurMatch.running));
+        Assert.Equal(NetworkConnType.eVirtualServer, game.mNetworkManager.m_gameConn.m_type);
+        TurnManager turns = TurnController.Instance.turnManager;
+        uint played = turns.curExecTurnID;
+        Frames(10);
+        Assert.True(turns.curExecTurnID > played);
     }
 
     [Fact]
