@@ -19,7 +19,7 @@ public class MatchTests : MatchTest, MatchStateMachine.IListener
     private static Player P(GameMatch match, int i) { return match.playerMgr.GetPlayerByIndex(i); }
 
     /// <summary>The player shoots from pos a shot that goes in or misses.</summary>
-    private static void Shot(Player player, Vector3 pos, bool made)
+    internal static void Shot(Player player, Vector3 pos, bool made)
     {
         player.position = pos;
         UBasketball ball = player.m_ball;

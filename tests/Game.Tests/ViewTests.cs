@@ -1,0 +1,131 @@
+// The match views (V1-V4) as the client shows a running match: the match screen and its mode
+// views, the state views, the views of the ball, the players and the clock, and the match sounds.
+using System.Linq;
+using telnorix.proto.msg;
+using UnityEngine;
+using Xunit;
+using Vec = IM.Vector3;
+
+public class ViewTests : MatchTest
+{
+    /// <summary>The active object of the name in the scene, or null.</summary>
+    private static GameObject Find(string name)
+    {
+        return Object.FindObjectsOfType<GameObject>().FirstOrDefault(g => g.name == name);
+    }
+
+    private static Transform Screen(string path)
+    {
+        return Find("UIMatch(Clone)").transform.FindChild(path);
+    }
+
+    /// <summary>The digits a score board of the match screen shows.</summary>
+    private static string Digits(string board)
+    {
+        Transform t = Screen("Top/" + board);
+        return string.Concat(Enumerable.Range(0, t.childCount).Select(i => t.GetChild(i).GetComponent<UISprite>().spriteName.Last()));
+    }
+
+    private static string Playing(AudioChannel channel)
+    {
+        return string.Join(",", channel.sources.Where(s => s.isPlaying).Select(s => s.clip.name));
+    }
+
+    private GameMatch StartNormal(uint matchTime)
+    {
+        MatchDetailData data = Data(MatchType.MT_NORMAL, 0, (2u, 1u, false));
+        data.match_time = matchTime;
+        GameMatch match = Start(data);
+        Assert.True(Until(() => match.isBallLive));
+        match.playerMgr.GetPlayerByIndex(1).m_aiMgr.m_enable = false;
+        return match;
+    }
+
+    [Fact]
+    public void MatchScreenShowsEachSidesScoreAndThePointsOfAGoal()
+    {
+        GameMatch match = StartNormal(60);
+        Assert.Equal("00", Digits("LeftScore"));
+        MatchTests.Shot(match.playerMgr.GetPlayerByIndex(0), new Vec(0, 0, 4), true);
+        Assert.True(Until(() => Digits("LeftScore") == "03", 5));
+        Assert.Equal("00", Digits("RightScore"));
+        Assert.True(Screen("ScoreGoal").gameObject.activeSelf);
+        Assert.Equal("+3", Screen("ScoreGoal").GetComponent<UILabel>().text);
+    }
+
+    [Fact]
+    public void GrabPointSignalsThePointsTakenUntilAGoalSpendsThem()
+    {
+        GameMatch_GrabPoint match = (GameMatch_GrabPoint)Start(Data(MatchType.MT_GRABPOINT, 0, (2u, 1u, false)));
+        Assert.True(Until(() => Find("UIMatchRule(Clone)") != null, 3));
+        SystemTests.Click(Find("UIMatchRule(Clone)").transform.FindChild("OK").gameObject);
+        Assert.True(Until(() => match.isBallLive));
+        match.playerMgr.GetPlayerByIndex(1).m_aiMgr.m_enable = false;
+        Player me = match.playerMgr.GetPlayerByIndex(0);
+        Assert.Equal(IM.Utils.Convert(match.point.Value), Find("Point").transform.position);
+        Transform balls = Screen("Top/LeftSpeed").GetChild(0).GetChild(0);
+        System.Func<string> signal = () => string.Join(",", Enumerable.Range(0, 3).Select(i => balls.GetChild(i).GetComponent<UISprite>().spriteName.Split('-').Last()));
+
+        me.position = match.point.Value;
+        Frames(2);
+        Assert.Null(Find("Point"));
+        Assert.Equal("g,gray,gray", signal());
+        MatchTests.Shot(me, new Vec(0, 0, 8), true);
+        Assert.True(Until(() => Digits("LeftScore") == "03", 5));
+        Assert.Equal("gray,gray,gray", signal());
+    }
+
+    [Fact]
+    public void StateViewsShowTheOpeningTheCountAndTheGameOver()
+    {
+        MatchDetailData data = Data(MatchType.MT_NORMAL, 0, (2u, 1u, false));
+        data.match_time = 1;
+        GameMatch match = Start(data);
+        Frames(1);
+        Assert.Equal(MatchState.State.Opening, match.m_stateMachine.m_curState.m_eState);
+        Assert.NotNull(Find("Opening_street(Clone)"));
+        Assert.True(Until(() => match.m_stateMachine.m_curState.m_eState == MatchState.State.TipOff));
+        Assert.Null(Find("Opening_street(Clone)"));
+        GameObject counter = Find("UIBeginCounter(Clone)");
+        Assert.Equal("BasePanel", counter.transform.parent.name);
+        Assert.True(counter.GetComponent<Animation>().IsPlaying("counter"));
+
+        Assert.True(Until(() => match.isBallLive));
+        MatchTests.Shot(match.playerMgr.GetPlayerByIndex(0), new Vec(0, 0, 7), true);
+        Assert.True(Until(() => match.over, 5));
+        Assert.Null(Find("UIGameOver(Clone)"));
+        Assert.True(Until(() => Find("UIGameOver(Clone)") != null, 2));
+        Assert.True(Find("UIGameOver(Clone)").GetComponent<Animation>().IsPlaying("UIGameOver"));
+    }
+
+    [Fact]
+    public void BallPlayerAndClockViewsFollowTheMatch()
+    {
+        GameMatch match = StartNormal(60);
+        Player me = match.playerMgr.GetPlayerByIndex(0);
+        GameObject ball = Find("basketBall(Clone)"), body = Find("Player_0");
+        Assert.Same(body.transform.FindChild("root/ball"), ball.transform.parent);
+        Assert.True(body.GetComponent<Animation>()[me.m_StateMachine.m_curState.curAction].enabled);
+        Assert.Equal("01:00", Screen("Top/TimerBoard/Time").GetComponent<UILabel>().text);
+        Seconds(1.5f);
+        Assert.Equal("00:59", Screen("Top/TimerBoard/Time").GetComponent<UILabel>().text);
+
+        // The ball in flight: the view draws the shot's arc from the hand, so it moves as the ball does.
+        MatchTests.Shot(me, me.position, false);
+        Frames(1);
+        Vector3 from = IM.Utils.Convert(match.mCurScene.mBall.position), viewFrom = ball.transform.position;
+        Frames(10);
+        Vector3 moved = IM.Utils.Convert(match.mCurScene.mBall.position) - from, viewMoved = ball.transform.position - viewFrom;
+        Assert.True(moved.magnitude > 1f);
+        Assert.InRange(Vector3.Distance(moved, viewMoved), 0f, 0.4f);
+    }
+
+    [Fact]
+    public void AGoalPlaysTheNetsSoundOnTheMatchEffectChannel()
+    {
+        GameMatch match = StartNormal(60);
+        AudioChannel effects = Singleton<AudioManager>.Instance.m_matchEffectChannel;
+        MatchTests.Shot(match.playerMgr.GetPlayerByIndex(0), new Vec(0, 0, 4), true);
+        Assert.True(Until(() => Playing(effects) == "net_01", 5));
+    }
+}
