@@ -7,7 +7,7 @@ using IM;
 
 namespace Double
 {
-    /// <summary>The order listeners hear in: the higher first.</summary>
+    /// <summary>The order listeners hear in: the lower first.</summary>
     public enum EventPriority
     {
         PRIORITY_LOW = -1,

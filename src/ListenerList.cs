@@ -1,5 +1,5 @@
 /*
- * The listeners of a match object in the order they hear it: higher priority first, and among
+ * The listeners of a match object in the order they hear it: lower priority first, and among
  * equal priorities the earlier added first. A listener is in the list once.
  */
 using System.Collections.Generic;
@@ -12,7 +12,7 @@ public class ListenerList<T> where T : class
     {
         Remove(listener);
         int i = 0;
-        while (i < m_listeners.Count && m_listeners[i].Value >= priority) i++;
+        while (i < m_listeners.Count && m_listeners[i].Value <= priority) i++;
         m_listeners.Insert(i, new KeyValuePair<T, int>(listener, priority));
     }
 

@@ -32,6 +32,7 @@ class MatchStateViewGoal : MatchView.IMatchStateView {
 	void MatchView.IMatchStateView.Exit() {
 		_matchView.m_cam.m_Zoom.ReleaseZoom();
 		isPlaying = false;
+		isPlaying2 = false;
 
         if (m_goalOwnerViewer != null)
         {

@@ -120,12 +120,98 @@ public class ViewTests : MatchTest
         Assert.InRange(Vector3.Distance(moved, viewMoved), 0f, 0.4f);
     }
 
+    private static string Tip(string key)
+    {
+        GameObject tip = Find("Tip_" + key);
+        return tip != null ? tip.GetComponent<UILabel>().text : null;
+    }
+
+    /// <summary>Starts a mode that shows its rules first, confirming them as the user does.</summary>
+    private GameMatch StartMode(MatchType type)
+    {
+        GameMatch match = Start(Data(type, 0, (2u, 1u, false)));
+        Assert.True(Until(() => Find("UIMatchRule(Clone)") != null, 3));
+        SystemTests.Click(Find("UIMatchRule(Clone)").transform.FindChild("OK").gameObject);
+        Assert.True(Until(() => match.isBallLive));
+        return match;
+    }
+
     [Fact]
-    public void AGoalPlaysTheNetsSoundOnTheMatchEffectChannel()
+    public void ADecisiveGoalGetsTheFinalTipAndItsCommentaryAfterTheNet()
+    {
+        GameMatch match = StartNormal(1);
+        AudioChannel effects = Singleton<AudioManager>.Instance.m_matchEffectChannel;
+        MatchTests.Shot(match.playerMgr.GetPlayerByIndex(0), new Vec(0, 0, 7), true);
+        Assert.True(Until(() => match.m_homeScore == 2, 5));
+        Assert.Equal("gameInterface_tip_final", Tip("center"));
+        Assert.True(Until(() => Playing(effects) == "net_01,net_01", 1));
+        Assert.True(Until(() => Playing(effects) == "net_01,net_01,3point_01", 1));
+    }
+
+    [Fact]
+    public void BlockStormShowsEachBallOnceTheShooterHoldsItAndCountsBlocksAndCombos()
+    {
+        GameMatch_BlockStorm match = (GameMatch_BlockStorm)StartMode(MatchType.MT_BLOCK_STORM);
+        Player me = match.playerMgr.GetPlayerByIndex(0), npc = match.npc;
+        npc.m_aiMgr.m_enable = false;
+        UILabel bubble = Find("UIMatchBlockStorm(Clone)").transform.FindChild("Bubble").GetComponent<UILabel>();
+        for (int blocks = 1; blocks <= 2; blocks++)
+        {
+            Assert.True(Until(() => match.isBallLive && npc.m_ball != null, 5));
+            Assert.NotNull(Find("basketBall(Clone)"));
+            UBasketball ball = npc.m_ball;
+            MatchTests.Shot(npc, new Vec(0, 0, 7), true);
+            Frames(3);
+            ball.Blocked(me);
+            Frames(1);
+            Assert.Equal(blocks + "/5 ", bubble.text);
+        }
+        Assert.Equal("x2", Tip("combo"));
+        Assert.True(Until(() => match.isBallLive && npc.m_ball != null, 5));
+        MatchTests.Shot(npc, new Vec(0, 0, 7), true);
+        Assert.True(Until(() => Tip("combo") == null, 3));
+    }
+
+    [Fact]
+    public void GoalViewPlaysTheScorersTwoCelebrationsAtEveryGoal()
     {
         GameMatch match = StartNormal(60);
-        AudioChannel effects = Singleton<AudioManager>.Instance.m_matchEffectChannel;
-        MatchTests.Shot(match.playerMgr.GetPlayerByIndex(0), new Vec(0, 0, 4), true);
-        Assert.True(Until(() => Playing(effects) == "net_01", 5));
+        Player me = match.playerMgr.GetPlayerByIndex(0);
+        Animation body = Find("Player_0").GetComponent<Animation>();
+        for (int goal = 1; goal <= 2; goal++)
+        {
+            if (me.m_ball == null) me.GrabBall(match.mCurScene.mBall, true);
+            MatchTests.Shot(me, me.position, true);
+            Assert.True(Until(() => body["Goalpos1"].enabled, 3));
+            Assert.True(Until(() => body["Goalpos2"].enabled, 3));
+            Assert.True(Until(() => match.isBallLive));
+        }
+    }
+
+    [Fact]
+    public void OvertimeViewShowsTheDrawAndThenTheOvertimePanel()
+    {
+        GameMatch match = StartNormal(1);
+        Assert.True(Until(() => match.m_stateMachine.m_curState.m_eState == MatchState.State.OverTime, 3));
+        Assert.NotNull(Find("Msg_DrawGame(Clone)"));
+        Assert.True(Until(() => Find("UIOvertime(Clone)") != null, 3));
+        Assert.Null(Find("Msg_DrawGame(Clone)"));
+        Assert.True(Until(() => match.isBallLive));
+        Assert.Null(Find("UIOvertime(Clone)"));
+    }
+
+    [Fact]
+    public void AchievementTipShowsEachLevelOfTheTableOnceTheCountReachesIt()
+    {
+        GameMatch match = Start(Drill(4, (2u, 1u, false)));
+        Player me = match.playerMgr.GetPlayerByIndex(0);
+        string[] tips = new string[4];
+        for (int goal = 0; goal < 4; goal++)
+        {
+            me.mStatistics.AddGoal(telnorix.proto.msg.core.Area.OUTSIDE, 3);
+            tips[goal] = Tip("achievement");
+            Seconds(MatchTipView.TIP_TIME + 0.5f);
+        }
+        Assert.Equal(new[] { null, "Scorer", null, "Sharpshooter" }, tips);
     }
 }
