@@ -214,4 +214,58 @@ public class ViewTests : MatchTest
         }
         Assert.Equal(new[] { null, "Scorer", null, "Sharpshooter" }, tips);
     }
+
+    [Fact]
+    public void GoalShowPlaysTheScorersPoseAloneThenBringsEveryoneBack()
+    {
+        MatchDetailData data = Data(MatchType.MT_NORMAL, 0, (2u, 1u, false));
+        data.match_time = 1;
+        data.role_players[0].roles[0].goal_show_slot_info.Add(new GoalShowSlotProto { goal_show_id = 1 });
+        GameMatch match = Start(data);
+        Assert.True(Until(() => match.isBallLive));
+        MatchTests.Shot(match.playerMgr.GetPlayerByIndex(0), new Vec(0, 0, 7), true);
+        Assert.True(Until(() => Find("Slam(Clone)") != null, 3));
+        Assert.Equal(MatchState.State.GoalSpecial, match.m_stateMachine.m_curState.m_eState);
+        Assert.True(Find("Player_0").GetComponent<Animation>()["posTeam1"].enabled);
+        Assert.Null(Find("Player_1"));
+        Assert.Null(Find("basketBall(Clone)"));
+        Assert.True(Until(() => match.m_stateMachine.m_curState.m_eState != MatchState.State.GoalSpecial, 5));
+        Assert.Null(Find("Slam(Clone)"));
+        Assert.NotNull(Find("Player_1"));
+        Assert.NotNull(Find("basketBall(Clone)"));
+    }
+
+    [Fact]
+    public void GrabZoneLightsTheZoneOfEachGoalInTheColourOfItsOwner()
+    {
+        GameMatch_GrabZone match = (GameMatch_GrabZone)StartMode(MatchType.MT_GRABZONE);
+        Player me = match.playerMgr.GetPlayerByIndex(0), npc = match.playerMgr.GetPlayerByIndex(1);
+        npc.m_aiMgr.m_enable = false;
+        Transform zones = Find("Zone(Clone)").transform;
+        System.Func<string> lit = () => string.Join(",", Enumerable.Range(1, GameMatch_GrabZone.ZONE_COUNT).Select(z => zones.FindChild(z.ToString()))
+            .Select(z => z.gameObject.activeSelf ? z.GetComponent<MeshRenderer>().material.name.Split('_').Last() : "-"));
+        Assert.Equal("-,-,-,-,-", lit());
+        MatchTests.Shot(me, new Vec(0, 0, 4), true);
+        Assert.True(Until(() => lit() == "-,-,Self,-,-", 3));
+        Assert.True(Until(() => match.isBallLive && npc.m_ball != null));
+        MatchTests.Shot(npc, new Vec(0, 0, 4), true);
+        Assert.True(Until(() => lit() == "-,-,Rival,-,-", 3));
+    }
+
+    [Fact]
+    public void BullFightShowsItsRulesAndScoreToWinAndHidesTheShotClockFromAGoalToThePositioning()
+    {
+        GameMatch match = StartMode((MatchType)telnorix.proto.msg.core.MatchType.MT_CROSSBULL_VENUES);
+        Assert.Equal("11", Screen("Top/WinScore").GetComponent<UILabel>().text);
+        GameObject shotClock = Screen("Top/Counter24").gameObject;
+        Assert.True(shotClock.activeSelf);
+        match.playerMgr.GetPlayerByIndex(1).m_aiMgr.m_enable = false;
+        MatchTests.Shot(match.playerMgr.GetPlayerByIndex(0), new Vec(0, 0, 8), true);
+        Assert.True(Until(() => match.m_stateMachine.m_curState.m_eState == MatchState.State.PointEnd, 3));
+        Assert.False(shotClock.activeSelf);
+        Assert.True(Until(() => Tip("anim_gameInterface_text_ChangeBall") != null, 3));
+        Assert.True(Until(() => match.isBallLive, 3));
+        Assert.Null(Tip("anim_gameInterface_text_ChangeBall"));
+        Assert.True(shotClock.activeSelf);
+    }
 }
