@@ -40,6 +40,8 @@ public class GameMatch
         public uint MatchTime;
         public uint count24Time;
         public bool isPVP;
+        public string room_id;
+        public string watchID;
 
         public Config(MatchDetailData data)
         {
@@ -49,6 +51,8 @@ public class GameMatch
             leagueType = data.league_type;
             MatchTime = data.match_time;
             count24Time = data.count24_time;
+            room_id = data.room_id;
+            watchID = data.watch_id;
         }
     }
 
@@ -177,6 +181,7 @@ public class GameMatch
                 Player player = new Player(this, team, role.id, (int)role.index, pd.name);
                 player.accountInfo = pd;
                 player.m_roleInfo = role;
+                player.m_vip = pd.vip;
                 RoleBaseData roleBase = GameSystem.Instance.RoleBaseConfigData2.GetConfigData(role.id);
                 if (roleBase != null) player.SetShape((uint)roleBase.shape, (PositionType)roleBase.position);
                 foreach (GoalShowSlotProto slot in role.goal_show_slot_info)

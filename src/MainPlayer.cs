@@ -58,4 +58,19 @@ public class MainPlayer : Singleton<MainPlayer>
 
     /// <summary>The stats of the season just closed, until the new season's screen has shown them.</summary>
     public telnorix.proto.msg.QualifyingStatsInfo NewSeasonStatsInfo;
+
+    /// <summary>
+    /// The newer qualifying: the score before and after the last match (without and with the
+    /// scream score's stars), the scream score before and after it with its parts, the player's
+    /// standing, the legend marks and whether the last result screen showed the star grade.
+    /// </summary>
+    public uint QualifyingNewerScore;
+    public uint QualifyingNewerPreScore;
+    public uint QualifyingNewerScoreAfterScream;
+    public uint QualifyingNewerScreamScore;
+    public uint QualifyingNewerPreScreamScore;
+    public telnorix.proto.msg.ScreamScoreInfo QualifyingNewerScreamInfo;
+    public telnorix.proto.msg.QualifyingNewerInfo QualifyingNewerInfo;
+    public uint LegendCount;
+    public uint isPreRMT;
 }

@@ -1,7 +1,7 @@
 /*
  * The piece of MatchMsgCenter (the in-match message handling of the network area) that the match
- * and view areas' files call: going back to the hall, sending the match's end and showing its
- * result. MatchMsgCenter.cs holds the full class - the server's answers set serverResponsed and
+ * and view areas' files and the watch screen call: going back to the hall, sending the match's end
+ * and showing its result, leaving a watched match. MatchMsgCenter.cs holds the full class - the server's answers set serverResponsed and
  * exitGameResp there - ; once it builds, this piece goes.
  */
 using System;
@@ -27,19 +27,24 @@ public static partial class MatchMsgCenter
         }
     }
 
+    /// <summary>The spectator leaves the watched match.</summary>
+    public static void SendWatchGameExit()
+    {
+        ExitWatchReq req = new ExitWatchReq();
+        req.watch_id = GameSystem.Instance.mClient.mCurMatch.m_config.matchData.watch_id;
+        GameSystem.Instance.mNetworkManager.m_platConn.SendPack(0, req, MsgID.ExitWatchReqID, true);
+    }
+
     /// <summary>Tells the platform server that the user's match is over.</summary>
     public static void SendMatchResult()
     {
         GameMatch match = GameSystem.Instance.mClient.mCurMatch;
         NetworkConn conn = GameSystem.Instance.mNetworkManager.m_platConn;
         if (match == null || conn == null) return;
-        ExitGameReq req = new ExitGameReq
-        {
-            acc_id = MainPlayer.Instance.AccountID,
-            match_type = match.m_config.matchType.ToOrigin(),
-            league_type = match.m_config.leagueType.ToOrigin(),
-        };
-        conn.SendPack(0, req, MsgID.ExitGameReqID, true);
+        if (match.isWatching)
+            conn.SendPack(0, ResultHelperEx.AssembleExitWatchGameReq(GameSystem.Instance.mClient.mCurMatchView.mainAccID, match), MsgID.ExitWatchGameReqID, true);
+        else
+            conn.SendPack(0, ResultHelperEx.AssembleExitGameReq(MainPlayer.Instance.AccountID, null, match), MsgID.ExitGameReqID, true);
     }
 
     /// <summary>The result screen of the match.</summary>

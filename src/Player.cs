@@ -316,6 +316,10 @@ public class Player
     {
         return string.Format("{0}({1})", m_name, index);
     }
+
+    /// <summary>The player's fighting capacity and VIP level.</summary>
+    public Number m_fightingCapacity;
+    public uint m_vip;
 }
 
 /// <summary>How a player moves: its speed follows the move type.</summary>

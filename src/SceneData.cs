@@ -1,5 +1,5 @@
 /*
- * Holds one scene's id, name and icon as plain fields.
+ * Holds one scene's id, name, icon and resource (the scene loaded for a match there) as plain fields.
  */
 using UnityEngine;
 

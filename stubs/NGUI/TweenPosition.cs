@@ -1,7 +1,7 @@
 /*
  * Stand-ins for NGUI's tweens: a tweener runs from its start to its end value over duration seconds
- * of unscaled time while enabled, then disables itself and runs its onFinished delegates; a
- * position tween moves its object's local position.
+ * of unscaled time while enabled, then disables itself and runs its onFinished delegates; Begin
+ * starts an object's tween anew; a position tween moves its object's local position.
  */
 using System.Collections.Generic;
 using UnityEngine;
@@ -56,6 +56,29 @@ public abstract class UITweener : MonoBehaviour
 
     public Style style = Style.Once;
 
+    public void SetOnFinished(EventDelegate del)
+    {
+        onFinished.Clear();
+        onFinished.Add(del);
+    }
+
+    public void RemoveOnFinished(EventDelegate del)
+    {
+        onFinished.Remove(del);
+    }
+
+    /// <summary>Gets (or adds) the tween of type T on the object and starts it anew over duration seconds.</summary>
+    public static T Begin<T>(GameObject go, float duration) where T : UITweener
+    {
+        T comp = go.GetComponent<T>() ?? go.AddComponent<T>();
+        comp.duration = duration;
+        comp.factor = 0f;
+        comp.waited = 0f;
+        comp.style = Style.Once;
+        comp.enabled = true;
+        return comp;
+    }
+
     /// <summary>How the tween eases from its start to its end.</summary>
     public enum Method
     {
@@ -88,5 +111,13 @@ public class TweenPosition : UITweener
     protected override void Sample(float at)
     {
         transform.localPosition = from + (to - from) * at;
+    }
+
+    public static TweenPosition Begin(GameObject go, float duration, Vector3 pos)
+    {
+        TweenPosition comp = UITweener.Begin<TweenPosition>(go, duration);
+        comp.from = go.transform.localPosition;
+        comp.to = pos;
+        return comp;
     }
 }

@@ -43,6 +43,13 @@ namespace UnityEngine
             get { return clip.length; }
         }
 
+        /// <summary>How far into the clip, as a fraction of its length.</summary>
+        public float normalizedTime
+        {
+            get { return time / length; }
+            set { time = value * length; }
+        }
+
         /// <summary>Seconds into the clip (at its speed since it was started or set).</summary>
         public float time
         {

@@ -56,10 +56,13 @@ namespace telnorix.proto.msg.core
         MT_GRABPOINT_VENUES = MT_GRABPOINT,
         MT_CROSSBULL_VENUES = MT_BULLFIGHT,
         MT_TRAINING = MT_SPECALTRIN,
+        Special_Train = MT_SPECALTRIN,
         MT_PRACTISE = 17,
         MT_TRIAL_PRACTISE = 18,
         MT_POSE_PRACTISE = 19,
         MT_JOSTLE_VENUES = 20,
+        PRACTICE = MT_PRACTISE,
+        ONE2ONE = MT_1V1PLUS,
         // The views' names, and the types of leagues that no match of this client plays.
         kMatchPractise = MT_PRACTISE,
         Practice = MT_PRACTISE,
@@ -94,9 +97,16 @@ namespace telnorix.proto.msg.core
         LeagueArena = 16,
         LeagueTower = 17,
         LT_YZWWZ = 18,
-        // The views' names, and leagues that no match of this client plays.
+        // The client's names for the wire types, and leagues that no match of this client plays.
+        PRACTICE = LT_PRACTISE,
+        REGULAR = LT_REGULAR,
+        CHALLENGE = LT_CHALLENGE,
+        CHAMPIONSHIP = LT_CHAMPIONSHIP,
+        FRIENDSHIP = LT_ROOM,
         PRACTISE = LT_PRACTISE,
         kMatchPractise = LT_PRACTISE,
+        // The career's matches, which end with the career's result.
+        Match_Practice = LT_CAREER,
         QUALIFYING = LT_QUALIFYING,
         kCHALLENGE = LT_CHALLENGE,
         Champion = LT_CHAMPIONSHIP,
@@ -116,6 +126,8 @@ namespace telnorix.proto.msg.core
         kServerPVP,
         kTerraceServerPVP,
         LEAGUE_TYPE_BATTLE,
+        BILATERALMATCH,
+        WORLDMULTIMATCH,
     }
 
     public enum ExitMatchType
