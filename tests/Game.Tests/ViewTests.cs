@@ -268,4 +268,43 @@ public class ViewTests : MatchTest
         Assert.Null(Tip("anim_gameInterface_text_ChangeBall"));
         Assert.True(shotClock.activeSelf);
     }
+
+    [Fact]
+    public void AodArrowShowsOverTheAttackerTheUserGuardsColouredByHowCloseHeIs()
+    {
+        GameMatch match = StartNormal(60);
+        Player me = match.playerMgr.GetPlayerByIndex(0), npc = match.playerMgr.GetPlayerByIndex(1);
+        Transform arrow = Find("Player_1").GetComponentsInChildren<Transform>(true).First(t => t.name.StartsWith("aod"));
+        Assert.False(arrow.gameObject.activeSelf);
+        MatchTests.Shot(me, new Vec(0, 0, 4), true);
+        Assert.True(Until(() => match.isBallLive && npc.m_ball != null));
+        me.position = npc.position + new Vec(0, 0, 1);
+        Frames(2);
+        Assert.True(arrow.gameObject.activeSelf);
+        Assert.Equal(new Color(GameUtils.red.r, GameUtils.red.g, GameUtils.red.b, 0.5f), arrow.FindChild("Arrow").GetComponent<Renderer>().sharedMaterial.color);
+        me.position = npc.position + new Vec(0, 0, 3);
+        Frames(2);
+        Assert.Equal(new Color(GameUtils.green.r, GameUtils.green.g, GameUtils.green.b, 0.5f), arrow.FindChild("Arrow").GetComponent<Renderer>().sharedMaterial.color);
+    }
+
+    [Fact]
+    public void SkillEffectShowsAtTheDunkersHeadWhileTheDunkLasts()
+    {
+        LuaScriptMgr.Instance.DoString("LuaHelper.MatchPlayerEffectEnable = true");
+        try
+        {
+            GameMatch match = Start(Drill(6, (2u, 1u, false)));
+            Player attacker = match.playerMgr.GetPlayerByIndex(1);
+            match.playerMgr.GetPlayerByIndex(0).position = new Vec(5, 0, 6);
+            Assert.True(Until(() => Find("prefab/effect/fx_dunk") != null, 5));
+            Assert.Equal(PlayerState.State.Dunk, attacker.m_StateMachine.m_curState.m_eState);
+            Frames(5);
+            Assert.InRange(Vector3.Distance(Find("Player_1").transform.FindChildRecursive("Head").position, Find("prefab/effect/fx_dunk").transform.position), 0f, 0.3f);
+            Assert.True(Until(() => Find("prefab/effect/fx_dunk") == null, 2));
+        }
+        finally
+        {
+            LuaScriptMgr.Instance.DoString("LuaHelper.MatchPlayerEffectEnable = false");
+        }
+    }
 }
