@@ -96,6 +96,9 @@ public class ViewTests : MatchTest
         Assert.Null(Find("UIGameOver(Clone)"));
         Assert.True(Until(() => Find("UIGameOver(Clone)") != null, 2));
         Assert.True(Find("UIGameOver(Clone)").GetComponent<Animation>().IsPlaying("UIGameOver"));
+        Assert.True(Find("Player_0").GetComponent<Animation>()["Winpos1"].enabled);
+        Assert.True(Find("Player_1").GetComponent<Animation>()["Losepos1"].enabled);
+        Assert.True(Until(() => Playing(Singleton<AudioManager>.Instance.m_matchEffectChannel) == "3point_01,3point_01", 3));
     }
 
     [Fact]
@@ -305,6 +308,26 @@ public class ViewTests : MatchTest
         finally
         {
             LuaScriptMgr.Instance.DoString("LuaHelper.MatchPlayerEffectEnable = false");
+        }
+    }
+
+    [Fact]
+    public void CentreTipsTellTheUsersSideOfTheLeadTakenAndTheEqualiser()
+    {
+        GameMatch match = StartNormal(0);
+        Player me = match.playerMgr.GetPlayerByIndex(0), npc = match.playerMgr.GetPlayerByIndex(1);
+        var goals = new (Player by, int z, int home, int away, string tip)[]
+        {
+            (me, 8, 2, 0, null), (npc, 4, 2, 3, null), (me, 8, 4, 3, "gameInterface_tip_overtake"),
+            (npc, 4, 4, 6, null), (me, 8, 6, 6, "gameInterface_tip_equalizer"),
+        };
+        foreach (var goal in goals)
+        {
+            Assert.True(Until(() => match.isBallLive && goal.by.m_ball != null));
+            MatchTests.Shot(goal.by, new Vec(0, 0, goal.z), true);
+            Assert.True(Until(() => match.m_homeScore == goal.home && match.m_awayScore == goal.away, 3));
+            Assert.Equal(goal.tip, Tip("center"));
+            Seconds(MatchTipView.TIP_TIME);
         }
     }
 }
