@@ -413,8 +413,8 @@ public class GameMatch
 
     /// <summary>
     /// A ball scored in play: the shooter's team gets 2 or 3 points (and the passer an assist),
-    /// the listeners hear the new score - and of a shot that beat the match or shot clock - and
-    /// the point ends.
+    /// the listeners hear the new score - and of a shot that beat the match or shot clock, or
+    /// decided the overtime - and the point ends.
     /// </summary>
     public virtual void OnGoal(UBasket basket, UBasketball ball)
     {
@@ -430,7 +430,7 @@ public class GameMatch
         m_lastScorer = shooter;
         if (m_combo >= 2 && m_combo <= 4) shooter.NotifyEvent(Player.EventType.Combo2 + (m_combo - 2));
         Notify(l => l.OnScoreChanged(isHome, score));
-        bool decisive = m_config.MatchTime > 0 && m_gameTime.remainingTime == Number.zero;
+        bool decisive = m_config.MatchTime > 0 && (m_gameTime.remainingTime == Number.zero || m_gameTime.m_bOverTime);
         if (decisive) Notify(l => l.OnCriticalShoot(true));
         else if (m_gameTime.m_count24Time == Number.zero) Notify(l => l.OnCriticalShoot(false));
         GShowAnimData show = decisive ? GetGoalShow(shooter) : null;
@@ -511,10 +511,10 @@ public class GameMatch
         if (m_stateMachine.m_curState.m_eState == MatchState.State.ChaseBall) m_stateMachine.SetState(MatchState.State.COMBAT);
     }
 
-    /// <summary>The point after a goal or an expired shot clock is over: the other team attacks.</summary>
+    /// <summary>The point after a goal or an expired shot clock is over: the other team attacks, unless time is up or a goal decided the overtime.</summary>
     public virtual void OnPointOver()
     {
-        if (m_config.MatchTime > 0 && m_gameTime.remainingTime <= Number.zero)
+        if (m_config.MatchTime > 0 && (m_gameTime.remainingTime <= Number.zero || m_gameTime.m_bOverTime && m_homeScore != m_awayScore))
         {
             MatchTimeUp();
             return;
@@ -545,7 +545,7 @@ public class GameMatch
         return m_config.MatchTime > 0 && GameSystem.Instance.CommonConfig.GetUInt("gOverTime") > 0;
     }
 
-    /// <summary>The overtime's clock starts and the next possession is made ready.</summary>
+    /// <summary>The overtime's clock starts (its first goal decides the match) and the next possession is made ready.</summary>
     public void OnOverTimeBegin()
     {
         m_gameTime.m_bOverTime = true;

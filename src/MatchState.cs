@@ -63,7 +63,7 @@ public class MatchState
         GoalSpecial,
         GOAL_SPECIAL = GoalSpecial,
         GoalShow = GoalSpecial,
-        /// <summary>A tie when time is up: the match goes on.</summary>
+        /// <summary>A tie when time is up: the match goes on until a goal decides it.</summary>
         OverTime,
         OVERTIME = OverTime,
         // Phases of rules the match does not play (fouls, free throws, replays...).

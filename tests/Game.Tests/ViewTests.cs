@@ -192,7 +192,7 @@ public class ViewTests : MatchTest
     }
 
     [Fact]
-    public void OvertimeViewShowsTheDrawAndThenTheOvertimePanel()
+    public void OvertimeViewShowsTheDrawThenItsPanelAndTheOvertimesFirstGoalIsTheFinalOne()
     {
         GameMatch match = StartNormal(1);
         Assert.True(Until(() => match.m_stateMachine.m_curState.m_eState == MatchState.State.OverTime, 3));
@@ -201,6 +201,12 @@ public class ViewTests : MatchTest
         Assert.Null(Find("Msg_DrawGame(Clone)"));
         Assert.True(Until(() => match.isBallLive));
         Assert.Null(Find("UIOvertime(Clone)"));
+        Assert.Equal("00:00", Screen("Top/TimerBoard/Time").GetComponent<UILabel>().text);
+
+        Player attacker = match.m_offenseTeam.GetMember(0);
+        MatchTests.Shot(attacker, attacker.position, true);
+        Assert.True(Until(() => Tip("center") == "gameInterface_tip_final", 3));
+        Assert.True(Until(() => match.over, 3));
     }
 
     [Fact]
