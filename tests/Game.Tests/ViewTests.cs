@@ -14,6 +14,7 @@ public class ViewTests : MatchTest
         return Object.FindObjectsOfType<GameObject>().FirstOrDefault(g => g.name == name);
     }
 
+    /// <summary>A node of the match screen.</summary>
     private static Transform Screen(string path)
     {
         return Find("UIMatch(Clone)").transform.FindChild(path);
@@ -26,11 +27,30 @@ public class ViewTests : MatchTest
         return string.Concat(Enumerable.Range(0, t.childCount).Select(i => t.GetChild(i).GetComponent<UISprite>().spriteName.Last()));
     }
 
+    /// <summary>The text of the match's tip under the key while it shows, or null.</summary>
+    private static string Tip(string key)
+    {
+        GameObject tip = Find("Tip_" + key);
+        return tip != null ? tip.GetComponent<UILabel>().text : null;
+    }
+
+    /// <summary>Starts a mode that shows its rules first, confirming them as the user does.</summary>
+    private GameMatch StartMode(MatchType type)
+    {
+        GameMatch match = Start(Data(type, 0, (2u, 1u, false)));
+        Assert.True(Until(() => Find("UIMatchRule(Clone)") != null, 3));
+        SystemTests.Click(Find("UIMatchRule(Clone)").transform.FindChild("OK").gameObject);
+        Assert.True(Until(() => match.isBallLive));
+        return match;
+    }
+
+    /// <summary>The clips the channel plays now.</summary>
     private static string Playing(AudioChannel channel)
     {
         return string.Join(",", channel.sources.Where(s => s.isPlaying).Select(s => s.clip.name));
     }
 
+    /// <summary>A normal match against one NPC who stands still, started and in play.</summary>
     private GameMatch StartNormal(uint matchTime)
     {
         MatchDetailData data = Data(MatchType.MT_NORMAL, 0, (2u, 1u, false));
@@ -41,6 +61,7 @@ public class ViewTests : MatchTest
         return match;
     }
 
+    // V1: the match screen and a mode view.
     [Fact]
     public void MatchScreenShowsEachSidesScoreAndThePointsOfAGoal()
     {
@@ -56,10 +77,7 @@ public class ViewTests : MatchTest
     [Fact]
     public void GrabPointSignalsThePointsTakenUntilAGoalSpendsThem()
     {
-        GameMatch_GrabPoint match = (GameMatch_GrabPoint)Start(Data(MatchType.MT_GRABPOINT, 0, (2u, 1u, false)));
-        Assert.True(Until(() => Find("UIMatchRule(Clone)") != null, 3));
-        SystemTests.Click(Find("UIMatchRule(Clone)").transform.FindChild("OK").gameObject);
-        Assert.True(Until(() => match.isBallLive));
+        GameMatch_GrabPoint match = (GameMatch_GrabPoint)StartMode(MatchType.MT_GRABPOINT);
         match.playerMgr.GetPlayerByIndex(1).m_aiMgr.m_enable = false;
         Player me = match.playerMgr.GetPlayerByIndex(0);
         Assert.Equal(IM.Utils.Convert(match.point.Value), Find("Point").transform.position);
@@ -75,6 +93,7 @@ public class ViewTests : MatchTest
         Assert.Equal("gray,gray,gray", signal());
     }
 
+    // V2: the state views.
     [Fact]
     public void StateViewsShowTheOpeningTheCountAndTheGameOver()
     {
@@ -101,6 +120,7 @@ public class ViewTests : MatchTest
         Assert.True(Until(() => Playing(Singleton<AudioManager>.Instance.m_matchEffectChannel) == "3point_01,3point_01", 3));
     }
 
+    // V3: the views of the ball, the players and the clock.
     [Fact]
     public void BallPlayerAndClockViewsFollowTheMatch()
     {
@@ -123,22 +143,7 @@ public class ViewTests : MatchTest
         Assert.InRange(Vector3.Distance(moved, viewMoved), 0f, 0.4f);
     }
 
-    private static string Tip(string key)
-    {
-        GameObject tip = Find("Tip_" + key);
-        return tip != null ? tip.GetComponent<UILabel>().text : null;
-    }
-
-    /// <summary>Starts a mode that shows its rules first, confirming them as the user does.</summary>
-    private GameMatch StartMode(MatchType type)
-    {
-        GameMatch match = Start(Data(type, 0, (2u, 1u, false)));
-        Assert.True(Until(() => Find("UIMatchRule(Clone)") != null, 3));
-        SystemTests.Click(Find("UIMatchRule(Clone)").transform.FindChild("OK").gameObject);
-        Assert.True(Until(() => match.isBallLive));
-        return match;
-    }
-
+    // V4: the match sounds (and the tip of the same goal).
     [Fact]
     public void ADecisiveGoalGetsTheFinalTipAndItsCommentaryAfterTheNet()
     {
@@ -151,6 +156,7 @@ public class ViewTests : MatchTest
         Assert.True(Until(() => Playing(effects) == "net_01,net_01,3point_01", 1));
     }
 
+    // The rules and branches the views rest on.
     [Fact]
     public void BlockStormShowsEachBallOnceTheShooterHoldsItAndCountsBlocksAndCombos()
     {
