@@ -342,4 +342,20 @@ public class ViewTests : MatchTest
             Seconds(MatchTipView.TIP_TIME);
         }
     }
+
+    [Fact]
+    public void BasketPlaysTheRimsMissWithASparkAndItsGoal()
+    {
+        GameMatch match = StartNormal(60);
+        Player me = match.playerMgr.GetPlayerByIndex(0);
+        Animation basket = Find("BasketStand").GetComponent<Animation>();
+        MatchTests.Shot(me, me.position, false);
+        Assert.True(Until(() => basket["shootNoGoal"].enabled, 3));
+        GameObject spark = Find("Prefab/Effect/E_Spark1");
+        Assert.Same(basket.transform, spark.transform.parent);
+        Assert.True(spark.GetComponent<ParticleSystem>().isPlaying);
+        me.GrabBall(match.mCurScene.mBall, true);
+        MatchTests.Shot(me, me.position, true);
+        Assert.True(Until(() => basket["shootGoal"].enabled, 3));
+    }
 }
