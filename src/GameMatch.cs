@@ -495,20 +495,21 @@ public class GameMatch
     }
 
     /// <summary>
-    /// Someone caught the live ball: a defender who gets it wins the possession and must first
-    /// check it beyond the arc. Outside play (a dead ball after a goal) a grab changes nothing.
+    /// Someone caught the live ball: play goes on, and a defender who gets it wins the possession
+    /// (in play) and must first check it beyond the arc. Outside play (a dead ball after a goal)
+    /// a grab changes nothing.
     /// </summary>
     public virtual void OnGrab(UBasketball ball)
     {
         Player owner = ball.m_owner;
         if (owner == null || !isBallLive) return;
+        if (m_stateMachine.m_curState.m_eState == MatchState.State.ChaseBall) m_stateMachine.SetState(MatchState.State.COMBAT);
         if (owner.m_team != m_offenseTeam)
         {
             SwitchRoles();
             m_ruler.CheckBall(m_offenseTeam);
             m_gameTime.ResetCount24Time();
         }
-        if (m_stateMachine.m_curState.m_eState == MatchState.State.ChaseBall) m_stateMachine.SetState(MatchState.State.COMBAT);
     }
 
     /// <summary>The point after a goal or an expired shot clock is over: the other team attacks, unless time is up or a goal decided the overtime.</summary>

@@ -358,4 +358,26 @@ public class ViewTests : MatchTest
         MatchTests.Shot(me, me.position, true);
         Assert.True(Until(() => basket["shootGoal"].enabled, 3));
     }
+
+    [Fact]
+    public void ADefensiveReboundShowsTheBallChangingHandsAndInsideTheArcTheCheckBallMarksUntilItIsTakenOut()
+    {
+        GameMatch match = StartNormal(60);
+        Player me = match.playerMgr.GetPlayerByIndex(0), npc = match.playerMgr.GetPlayerByIndex(1);
+        MatchTests.Shot(me, new Vec(0, 0, 4), true);
+        Assert.True(Until(() => match.isBallLive && npc.m_ball != null));
+        UBasketball ball = npc.m_ball;
+        MatchTests.Shot(npc, new Vec(0, 0, 7), false);
+        Assert.True(Until(() => match.m_stateMachine.m_curState.m_eState == MatchState.State.ChaseBall, 3));
+        me.position = new Vec(0, 0, 9);
+        me.GrabBall(ball, true);
+        GameObject mark = Find("pre_3pt(Clone)"), message = Screen("Msg/eCheckBall").gameObject;
+        Assert.True(Find("Msg_ExchangeBall(Clone)").GetComponent<Animation>().IsPlaying("Msg_Exchangeball"));
+        Assert.NotNull(mark);
+        Assert.True(message.activeSelf);
+        me.position = new Vec(0, 0, 4);
+        Frames(3);
+        Assert.False(mark.activeSelf);
+        Assert.False(message.activeSelf);
+    }
 }
