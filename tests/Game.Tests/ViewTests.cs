@@ -380,4 +380,20 @@ public class ViewTests : MatchTest
         Assert.False(mark.activeSelf);
         Assert.False(message.activeSelf);
     }
+
+    [Fact]
+    public void AMissedShotMarksWhereItsReboundComesDownUntilTheBallIsTaken()
+    {
+        GameMatch match = StartNormal(60);
+        Player me = match.playerMgr.GetPlayerByIndex(0);
+        UBasketball ball = match.mCurScene.mBall;
+        MatchTests.Shot(me, me.position, false);
+        Assert.True(Until(() => match.m_stateMachine.m_curState.m_eState == MatchState.State.ChaseBall, 3));
+        Frames(1);
+        GameObject mark = Object.FindObjectsOfType<GameObject>().Single(g => g.name.StartsWith("RebPlacement") && g.transform.parent == null);
+        Assert.Equal(IM.Utils.Convert(ball.m_reboundPlacement) + Vector3.up * 0.04f, mark.transform.position);
+        me.GrabBall(ball, true);
+        Frames(1);
+        Assert.False(mark.activeSelf);
+    }
 }
