@@ -135,36 +135,36 @@ public class NetworkTests : EngineTest
         string assets = Path.Combine(Path.GetTempPath(), "net-assets-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(Path.Combine(assets, "StreamingAssets"));
         File.WriteAllText(Path.Combine(assets, "StreamingAssets", "LoginServer.txt"), "127.0.0.1:" + server.EndPoint.Port);
+        NetworkManager net = Boot().mNetworkManager;
+        List<NetworkConnType> connected = new List<NetworkConnType>();
+        net.onServerConnected += connected.Add;
+        VerifyCDKeyResp resp = null;
+        net.m_loginMsgHandler.RegisterHandler(MsgID.VerifyCDKeyRespID, pack => resp = pack.Deserialize<VerifyCDKeyResp>());
         string dataPath = Application.dataPath;
         Application.dataPath = assets;
         try
         {
-            NetworkManager net = Boot().mNetworkManager;
-            List<NetworkConnType> connected = new List<NetworkConnType>();
-            net.onServerConnected += connected.Add;
-            VerifyCDKeyResp resp = null;
-            net.m_loginMsgHandler.RegisterHandler(MsgID.VerifyCDKeyRespID, pack => resp = pack.Deserialize<VerifyCDKeyResp>());
             net.ConnectToLS();
-            Assert.True(FramesUntil(() => net.m_loginConn.CanSend()));
-            net.m_loginConn.SendPack(0, new VerifyCDKey { open_id = "player", access_token = "token" }, MsgID.VerifyCDKeyID);
-            Assert.True(FramesUntil(() => resp != null));
-            Assert.Equal((uint)ErrorID.SUCCESS, resp.result);
-
-            net.ConnectToPS(resp.plat_ip, (int)resp.plat_port);
-            Assert.True(FramesUntil(() => connected.Count == 2));
-            Assert.True(net.connPlat);
-            Assert.Equal(new[] { NetworkConnType.eLoginServer, NetworkConnType.ePlatformServer }, connected);
-
-            net.ReturnToLogin();
-            Assert.Null(net.m_loginConn);
-            Assert.False(net.connPlat);
-            Assert.Equal(GameSystemSateManager.GameSystemSate.GAME_STATE_LOGIN, GameSystemSateManager.GameState);
         }
         finally
         {
             Application.dataPath = dataPath;
             Directory.Delete(assets, true);
         }
+        Assert.True(FramesUntil(() => net.m_loginConn.CanSend()));
+        net.m_loginConn.SendPack(0, new VerifyCDKey { open_id = "player", access_token = "token" }, MsgID.VerifyCDKeyID);
+        Assert.True(FramesUntil(() => resp != null));
+        Assert.Equal((uint)ErrorID.SUCCESS, resp.result);
+
+        net.ConnectToPS(resp.plat_ip, (int)resp.plat_port);
+        Assert.True(FramesUntil(() => connected.Count == 2));
+        Assert.True(net.connPlat);
+        Assert.Equal(new[] { NetworkConnType.eLoginServer, NetworkConnType.ePlatformServer }, connected);
+
+        net.ReturnToLogin();
+        Assert.Null(net.m_loginConn);
+        Assert.False(net.connPlat);
+        Assert.Equal(GameSystemSateManager.GameSystemSate.GAME_STATE_LOGIN, GameSystemSateManager.GameState);
     }
 
     [Fact]
