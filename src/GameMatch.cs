@@ -416,8 +416,8 @@ public class GameMatch
 
     /// <summary>
     /// A ball scored in play: the shooter's team gets 2 or 3 points (and the passer an assist),
-    /// the listeners hear the new score - and of a shot that beat the match or shot clock - and
-    /// the point ends.
+    /// the listeners hear the new score - and of a shot that beat the match or shot clock, or
+    /// decided the overtime - and the point ends.
     /// </summary>
     public virtual void OnGoal(UBasket basket, UBasketball ball)
     {
@@ -433,7 +433,7 @@ public class GameMatch
         m_lastScorer = shooter;
         if (m_combo >= 2 && m_combo <= 4) shooter.NotifyEvent(Player.EventType.Combo2 + (m_combo - 2));
         Notify(l => l.OnScoreChanged(isHome, score));
-        bool decisive = m_config.MatchTime > 0 && m_gameTime.remainingTime == Number.zero;
+        bool decisive = m_config.MatchTime > 0 && (m_gameTime.remainingTime == Number.zero || m_gameTime.m_bOverTime);
         if (decisive) Notify(l => l.OnCriticalShoot(true));
         else if (m_gameTime.m_count24Time == Number.zero) Notify(l => l.OnCriticalShoot(false));
         GShowAnimData show = decisive ? GetGoalShow(shooter) : null;
@@ -498,26 +498,27 @@ public class GameMatch
     }
 
     /// <summary>
-    /// Someone caught the live ball: a defender who gets it wins the possession and must first
-    /// check it beyond the arc. Outside play (a dead ball after a goal) a grab changes nothing.
+    /// Someone caught the live ball: play goes on, and a defender who gets it wins the possession
+    /// (in play) and must first check it beyond the arc. Outside play (a dead ball after a goal)
+    /// a grab changes nothing.
     /// </summary>
     public virtual void OnGrab(UBasketball ball)
     {
         Player owner = ball.m_owner;
         if (owner == null || !isBallLive) return;
+        if (m_stateMachine.m_curState.m_eState == MatchState.State.ChaseBall) m_stateMachine.SetState(MatchState.State.COMBAT);
         if (owner.m_team != m_offenseTeam)
         {
             SwitchRoles();
             m_ruler.CheckBall(m_offenseTeam);
             m_gameTime.ResetCount24Time();
         }
-        if (m_stateMachine.m_curState.m_eState == MatchState.State.ChaseBall) m_stateMachine.SetState(MatchState.State.COMBAT);
     }
 
-    /// <summary>The point after a goal or an expired shot clock is over: the other team attacks.</summary>
+    /// <summary>The point after a goal or an expired shot clock is over: the other team attacks, unless time is up or a goal decided the overtime.</summary>
     public virtual void OnPointOver()
     {
-        if (m_config.MatchTime > 0 && m_gameTime.remainingTime <= Number.zero)
+        if (m_config.MatchTime > 0 && (m_gameTime.remainingTime <= Number.zero || m_gameTime.m_bOverTime && m_homeScore != m_awayScore))
         {
             MatchTimeUp();
             return;
@@ -548,7 +549,7 @@ public class GameMatch
         return m_config.MatchTime > 0 && GameSystem.Instance.CommonConfig.GetUInt("gOverTime") > 0;
     }
 
-    /// <summary>The overtime's clock starts and the next possession is made ready.</summary>
+    /// <summary>The overtime's clock starts (its first goal decides the match) and the next possession is made ready.</summary>
     public void OnOverTimeBegin()
     {
         m_gameTime.m_bOverTime = true;

@@ -1,5 +1,5 @@
 /*
- * The panel with the rules of a match mode (the ConstString MATCH_RULE_<match type>), shown before
+ * The panel with the rules of a match mode (the ConstString MATCH_RULE_<match type number>), shown before
  * the opening until the user taps OK.
  */
 using UnityEngine;
@@ -11,7 +11,7 @@ public class UIMatchRule : MonoBehaviour
     /// <summary>The rules panel of the match's mode, or null when the mode has no rules to show.</summary>
     public static UIMatchRule Create(GameMatch match)
     {
-        string key = "MATCH_RULE_" + match.matchType;
+        string key = "MATCH_RULE_" + (int)match.matchType;
         string rule = CommonFunction.GetConstString(key);
         if (rule == key) return null;
         GameObject go = UIManager.Instance.CreateUI("UIMatchRule");
