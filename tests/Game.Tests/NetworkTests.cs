@@ -232,4 +232,25 @@ public class NetworkTests : EngineTest
             silent.Stop();
         }
     }
+
+    [Fact]
+    public void TheWifiButtonShowsThePlatformsLatencyInTheColourOfItsBand()
+    {
+        GameSystem game = Boot();
+        for (int i = 0; i < 100 && game.mConfigManager.pendingFileCount > 0; i++) Frames(1);
+        NetworkProfiler profiler = Singleton<NetworkProfiler>.Instance;
+        profiler.m_heartInterval = 1;
+        game.mNetworkManager.ConnectToPS("127.0.0.1", server.EndPoint.Port);
+        Assert.True(FramesUntil(() => profiler.m_platAvgLatency > 0));
+
+        GameObject wifi = new GameObject("Wifi");
+        new GameObject("Icon", typeof(UISprite)).transform.SetParent(wifi.transform);
+        new GameObject("Num", typeof(UILabel)).transform.SetParent(wifi.transform);
+        wifi.AddComponent<ButtonWifi>();
+        Frames(1);
+        UILabel ms = wifi.transform.FindChild("Num").GetComponent<UILabel>();
+        Assert.Equal((profiler.m_platAvgLatency + "ms", "hall2_03", new Color(0, 1, 0, 1)),
+            (ms.text, wifi.transform.FindChild("Icon").GetComponent<UISprite>().spriteName, ms.color));
+        Assert.True(ms.gameObject.activeSelf);
+    }
 }
