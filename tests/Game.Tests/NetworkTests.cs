@@ -156,7 +156,7 @@ public class NetworkTests : EngineTest
         Assert.True(FramesUntil(() => resp != null));
         Assert.Equal((uint)ErrorID.SUCCESS, resp.result);
 
-        net.ConnectToPS(resp.plat_ip, (int)resp.plat_port);
+        // The client itself connects to the platform server that the reply names.
         Assert.True(FramesUntil(() => connected.Count == 2));
         Assert.True(net.connPlat);
         Assert.Equal(new[] { NetworkConnType.eLoginServer, NetworkConnType.ePlatformServer }, connected);
