@@ -451,11 +451,11 @@ public static class MatchMsgCenter
                 if(match.isWatching)
                 {
                     Debug.LogFormat("观战GameServer重连上来了！请求一次帧数据");
-                    WatchManager.Instance.RequestWatchPlayFrame((int)TurnController.Instance.turnManager.curServerTurnID + 1);
+                    WatchManager.Instance.RequestWatchPlayFrame(TurnController.Instance.turnManager.curServerTurnID + 1);
                 }
                 else
                 {
-                    GameMsgSender.SendFrameReq((int)TurnController.Instance.turnManager.curServerTurnID + 1);
+                    GameMsgSender.SendFrameReq(TurnController.Instance.turnManager.curServerTurnID + 1);
                 }
             }
             else

@@ -68,7 +68,7 @@ public class ReconnectHelper : Singleton<ReconnectHelper> {
     public void RequestFrameInfo() {
         // Asks for the turn after the last one the server confirmed; for example, curServerTurnID
         // 7 requests frame 8.
-        int curTurnID = (int)Singleton<TurnController>.Instance.turnManager.curServerTurnID;
+        int curTurnID = Singleton<TurnController>.Instance.turnManager.curServerTurnID;
         Debug.LogFormat("MatchReplayer.RequestFrameInfo, curTurnID:{0} request:{1}", curTurnID, curTurnID + 1);
         GameMsgSender.SendFrameReq(curTurnID + 1);
     }

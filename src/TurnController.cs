@@ -50,7 +50,7 @@ public class TurnController : Singleton<TurnController>
     public void HandleFrameSync(telnorix.proto.msg.BroadcastFrameSync sync)
     {
         if (turnManager != null && sync.frame_no > turnManager.curServerTurnID)
-            GameMsgSender.SendFrameReq((int)turnManager.curServerTurnID + 1);
+            GameMsgSender.SendFrameReq(turnManager.curServerTurnID + 1);
     }
 
     /// <summary>Writes the match's trace under the persistent data path.</summary>
@@ -91,7 +91,7 @@ public class TurnManager
     /// <summary>The number of the last frame executed.</summary>
     public uint curExecTurnID { get; private set; }
     /// <summary>The number of the last frame received.</summary>
-    public uint curServerTurnID { get; private set; }
+    public int curServerTurnID { get; private set; }
 
     public TurnManager(GameMatch match)
     {
@@ -120,7 +120,7 @@ public class TurnManager
         foreach (FrameInfo frame in frames)
         {
             if (frame.frame_num <= curServerTurnID) continue;
-            curServerTurnID = frame.frame_num;
+            curServerTurnID = (int)frame.frame_num;
             m_pending.Enqueue(frame);
             TurnController.Instance.turns.Add(telnorix.proto.msg.core.conv.Converter.ToOrigin(frame));
             if (onNewFrame != null) onNewFrame(frame);

@@ -36,7 +36,7 @@ public class MatchReplayTests : MatchTest
         VirtualGameServer.Instance.ForceExecCmd(Command.Shoot);
         Seconds(5);
         TurnManager turns = TurnController.Instance.turnManager;
-        uint last = turns.curServerTurnID;
+        int last = turns.curServerTurnID;
         Assert.True(Until(() => turns.curExecTurnID == last, 1));
         game.mClient.pause = true;
         string end = Snapshot(match);

@@ -157,7 +157,7 @@ public class MatchTests : MatchTest, MatchStateMachine.IListener
         TurnManager turns = TurnController.Instance.turnManager;
         List<uint> announced = new List<uint>();
         turns.onNewFrame += f => announced.Add(f.frame_num);
-        uint n = turns.curServerTurnID;
+        uint n = (uint)turns.curServerTurnID;
         var f1 = new telnorix.proto.msg.core.FrameInfo { frame_num = n + 1 };
         f1.inputs.Add(TurnManager.EncodeInput(0, Command.Shoot, 90));
         var f2 = new telnorix.proto.msg.core.FrameInfo { frame_num = n + 2 };

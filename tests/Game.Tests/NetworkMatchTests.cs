@@ -79,7 +79,7 @@ public class NetworkMatchTests : MatchTest
     {
         GameMatch match = Start(Data(MatchType.MT_NORMAL, 0, (2u, 1u, false)));
         VirtualGameServer.paused = true;
-        uint next = TurnController.Instance.turnManager.curServerTurnID + 1;
+        uint next = (uint)TurnController.Instance.turnManager.curServerTurnID + 1;
         PlayFrame chunk = new PlayFrame();
         for (uint i = next; i < next + 40; i++) chunk.frames.Add(new FrameInfo { frame_num = i });
 
@@ -93,7 +93,7 @@ public class NetworkMatchTests : MatchTest
         PlayFrame last = new PlayFrame();
         last.frames.Add(new FrameInfo { frame_num = next + 40 });
         Game(new NextPlayFrameResp { result = (uint)ErrorID.SUCCESS, frames = last }, MsgID.NextPlayFrameRespID);
-        Assert.Equal(next + 40, TurnController.Instance.turnManager.curServerTurnID);
+        Assert.Equal(next + 40, (uint)TurnController.Instance.turnManager.curServerTurnID);
         Assert.False(ReconnectHelper.Instance.Replaying);
         Assert.False(MainPlayer.Instance.inPvpJoining);
         Frames(1);

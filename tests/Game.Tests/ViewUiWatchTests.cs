@@ -27,7 +27,7 @@ public class ViewUiWatchTests : ViewUiTest
     private static void ServerFrames(uint last)
     {
         List<FrameInfo> frames = new List<FrameInfo>();
-        for (uint i = TurnController.Instance.turnManager.curServerTurnID + 1; i <= last; i++) frames.Add(new FrameInfo { frame_num = i });
+        for (uint i = (uint)TurnController.Instance.turnManager.curServerTurnID + 1; i <= last; i++) frames.Add(new FrameInfo { frame_num = i });
         TurnController.Instance.turnManager.NewTurn(frames);
     }
 
