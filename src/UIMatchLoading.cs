@@ -529,15 +529,15 @@ public class UIMatchLoading: MonoBehaviour
             //删掉第一个playerIndex不为0的player
             if (homePlayers.Count == 2)
             {
-                int index_h0 = (int)homePlayers[0].index;
-                int index_h1 = (int)homePlayers[1].index;
+                int index_h0 = homePlayers[0].index;
+                int index_h1 = homePlayers[1].index;
                 int loc = index_h0 > index_h1 ? 0 : 1;
                 homePlayers.RemoveAt(loc);
             }
             else
             {
-                int index_a0 = (int)awayPlayers[0].index;
-                int index_a1 = (int)awayPlayers[1].index;
+                int index_a0 = awayPlayers[0].index;
+                int index_a1 = awayPlayers[1].index;
                 int loc = index_a0 > index_a1 ? 0 : 1;
                 awayPlayers.RemoveAt(loc);
             }
