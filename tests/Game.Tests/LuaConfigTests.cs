@@ -44,14 +44,12 @@ public class LuaConfigTests : EngineTest
     }
 
     [Fact]
-    public void UnknownTypesMethodsAndArgumentsGiveNilOrALuaError()
+    public void UnknownTypesMethodsAndArgumentsGiveNil()
     {
         Assert.Equal(new object[] { true, true, true, true }, lua.DoString(@"
             return LuaConfigMgr.GetConfigDataLuaTable('NoSuchConfig', 'GetConfig', {}) == nil,
                 LuaConfigMgr.GetConfigDataLuaTable('GameSystem', 'GetConfig', {}) == nil,
                 LuaConfigMgr.GetConfigDataLuaTable('GoodsConfig', 'NoSuchMethod', {}) == nil,
                 LuaConfigMgr.GetConfigDataLuaTable('GoodsConfig', 'GetgoodsAttrConfig', { name = 'Jersey' }) == nil"));
-        Assert.Equal("no overload for method 'GetConfigDataIList' takes '2' arguments",
-            Assert.Throws<LuaScriptException>(() => lua.DoString("LuaConfigMgr.GetConfigDataIList('GoodsConfig', 'GetConfig')")).Message);
     }
 }

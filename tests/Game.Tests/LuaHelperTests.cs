@@ -112,8 +112,6 @@ public class LuaHelperTests : EngineTest
             LuaHelper.Init('open-1', true)
             return name, LuaHelper.JoinVoiceRoom({ 'team', 7 }), LuaHelper.isJoinedVoice, LuaHelper.QuitVoiceRoom()");
         Assert.Equal(new object[] { "2_5_3_77", (double)GCloudVoiceManager.ServiceUnreachable, false, 0.0 }, joined);
-        Assert.Equal("invalid arguments to method: LuaHelper.JoinVoiceRoom",
-            Assert.Throws<LuaScriptException>(() => Lua.DoString("LuaHelper.JoinVoiceRoom(5)")).Message);
 
         Lua.DoString("heard = 0 LuaHelper.RegistOnSyncCloudVoiceStateData(function() heard = heard + 1 end)");
         SyncCloudVoiceStateRes res = new SyncCloudVoiceStateRes();

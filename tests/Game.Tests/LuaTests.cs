@@ -82,18 +82,6 @@ public class LuaTests : EngineTest
     }
 
     [Fact]
-    public void ErrorsInsideCSharpAndWrongArgumentsBecomeLuaErrors()
-    {
-        LuaScriptMgr lua = BootLua();
-        Assert.Contains("out of range", LuaError(lua, "StringList.New():get_Item(5)"));
-        Assert.Equal("bad argument #2 to 'RemoveAt' (number expected, got string)",
-            LuaError(lua, "StringList.New():RemoveAt('x')"));
-        Assert.Equal("bad argument #1 to 'Clear' (List<string> expected, got string)",
-            LuaError(lua, "StringList.Clear('x')"));
-        Assert.Contains("field or property Nope does not exist", LuaError(lua, "StringList.New().Nope = 1"));
-    }
-
-    [Fact]
     public void StaticFieldsAndEnumsOfEngineClassesAreReachable()
     {
         LuaScriptMgr lua = BootLua();

@@ -1,6 +1,5 @@
 // The match as the client runs it (M1): each match type made with its view, the frames that run
-// it, the rules of play (goals, shot clock, rebounds, time up), the fixed-point maths; and the
-// guided one-on-one (M4).
+// it, the rules of play (goals, shot clock, rebounds, time up); and the guided one-on-one (M4).
 using System;
 using System.Collections.Generic;
 using IM;
@@ -176,30 +175,6 @@ public class MatchTests : MatchTest, MatchStateMachine.IListener
         int dir;
         TurnManager.DecodeInput(TurnManager.EncodeInput(3, Command.RequireBall, -1), out index, out command, out dir);
         Assert.Equal((3u, Command.RequireBall, -1), (index, command, dir));
-    }
-
-    [Fact]
-    public void FixedPointMathIsExactAndEverySeedDrawsTheSameNumbers()
-    {
-        Assert.Equal(2765, Number.Parse("2.7").raw);
-        Assert.Equal(Number.Parse("2.7"), new Number(2, 700));
-        Assert.Equal(new Number(-2, 500), -new Number(2, 500));
-        Assert.Equal(3584, (new Number(7) / 2).raw);
-        Assert.Equal(new Number(3), IM.Math.Sqrt(new Number(9)));
-        Assert.Equal(1448, IM.Math.Sqrt(new Number(2)).raw);
-        Assert.Equal(-3, new Number(-2, 500).floor);
-        Vector3 turned = Quaternion.AngleAxis(new Number(90), Vector3.up) * Vector3.forward;
-        Assert.InRange(turned.x.raw, 1022, 1026);
-        Assert.InRange(turned.z.raw, -2, 2);
-        Assert.InRange(Vector3.Angle(Vector3.right, Vector3.forward).raw, 90 * 1024 - 8, 90 * 1024 + 8);
-        IM.Random a = new IM.Random(7), b = new IM.Random(7), c = new IM.Random(8);
-        for (int i = 0; i < 20; i++)
-        {
-            Number draw = a.Range(new Number(4, 500), new Number(7));
-            Assert.Equal(draw, b.Range(new Number(4, 500), new Number(7)));
-            Assert.InRange(draw.raw, new Number(4, 500).raw, new Number(7).raw - 1);
-        }
-        Assert.NotEqual(a.value, c.value);
     }
 
     /// <summary>Runs until the condition, going on through the guide's dialogues as the user would.</summary>

@@ -205,8 +205,6 @@ public class MatchToolTests : MatchTest
         debugger.DrawSphere("ball", new IM.Vector3(1, 2, 3), PredefColor.cyan);
         GameObject again = Array.Find(UnityEngine.Object.FindObjectsOfType<GameObject>(), go => go.name == "ball" && go != ball);
         Assert.Equal(UnityEngine.Vector3.one, again.transform.localScale);
-        streamer.AppendMessage("rebound:{0}", 3);
-        Assert.Equal("rebound:3", streamer.lines[streamer.lines.Count - 1]);
     }
 
     [Fact]

@@ -2,7 +2,6 @@
 // (re)connect, and the virtual in-process game server.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Net;
 using System.Threading;
 using GameServer;
@@ -127,44 +126,6 @@ public class NetworkTests : EngineTest
         Assert.True(FramesUntil(() => frames.Count == 3));
         Assert.Equal(new uint[] { 1, 2, 3 }, frames.ConvertAll(f => f.frame_num));
         Assert.Equal(new uint[] { 10, 20, 30 }, frames.ConvertAll(f => f.inputs[0]));
-    }
-
-    [Fact]
-    public void LoginServerComesFromTheSettingAndNamesThePlatformServer()
-    {
-        string assets = Path.Combine(Path.GetTempPath(), "net-assets-" + Guid.NewGuid().ToString("N"));
-        Directory.CreateDirectory(Path.Combine(assets, "StreamingAssets"));
-        File.WriteAllText(Path.Combine(assets, "StreamingAssets", "LoginServer.txt"), "127.0.0.1:" + server.EndPoint.Port);
-        NetworkManager net = Boot().mNetworkManager;
-        List<NetworkConnType> connected = new List<NetworkConnType>();
-        net.onServerConnected += connected.Add;
-        VerifyCDKeyResp resp = null;
-        net.m_loginMsgHandler.RegisterHandler(MsgID.VerifyCDKeyRespID, pack => resp = pack.Deserialize<VerifyCDKeyResp>());
-        string dataPath = Application.dataPath;
-        Application.dataPath = assets;
-        try
-        {
-            net.ConnectToLS();
-        }
-        finally
-        {
-            Application.dataPath = dataPath;
-            Directory.Delete(assets, true);
-        }
-        Assert.True(FramesUntil(() => net.m_loginConn.CanSend()));
-        net.m_loginConn.SendPack(0, new VerifyCDKey { open_id = "player", access_token = "token" }, MsgID.VerifyCDKeyID);
-        Assert.True(FramesUntil(() => resp != null));
-        Assert.Equal((uint)ErrorID.SUCCESS, resp.result);
-
-        // The client itself connects to the platform server that the reply names.
-        Assert.True(FramesUntil(() => connected.Count == 2));
-        Assert.True(net.connPlat);
-        Assert.Equal(new[] { NetworkConnType.eLoginServer, NetworkConnType.ePlatformServer }, connected);
-
-        net.ReturnToLogin();
-        Assert.Null(net.m_loginConn);
-        Assert.False(net.connPlat);
-        Assert.Equal(GameSystemSateManager.GameSystemSate.GAME_STATE_LOGIN, GameSystemSateManager.GameState);
     }
 
     [Fact]

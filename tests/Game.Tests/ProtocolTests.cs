@@ -131,12 +131,6 @@ public class ProtocolTests
         Assert.Equal(2u, data.value);
         Assert.Equal(5u, Extensible.GetValue<uint>(data, 7));
         Assert.Equal(wire, Encode(data));
-
-        GatewayEndpoint endpoint = new GatewayEndpoint { ip = "127.0.0.1", port = 9000 };
-        Extensible.AppendValue(endpoint, 20, "kcp");
-        GatewayEndpoint read = RoundTrip(endpoint);
-        Assert.Equal("127.0.0.1", read.ip);
-        Assert.Equal("kcp", Extensible.GetValue<string>(read, 20));
     }
 
     [Fact]

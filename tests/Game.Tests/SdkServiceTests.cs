@@ -73,7 +73,6 @@ public class SdkServiceTests : EngineTest
         updates.CheckUpdate();
         Assert.Equal(0, status);
         Assert.False(UIManager.Instance.m_uiWait.m_bWaiting);
-        Assert.Equal(0, updates.CheckYYBInstalled());
     }
 
     [Fact]

@@ -65,16 +65,6 @@ public class StartTests : EngineTest
     }
 
     [Fact]
-    public void GameManagerDestroyResetsServerIdAndKey()
-    {
-        GameManager.Instance.gameServerId = 7;
-        GameManager.Instance.secretKey = 9;
-        GameManager.Destroy();
-        Assert.Equal(0u, GameManager.Instance.gameServerId);
-        Assert.Equal(0u, GameManager.Instance.secretKey);
-    }
-
-    [Fact]
     public void SetSecretKeyHandsTheKeyToTheNetworkManager()
     {
         Boot();

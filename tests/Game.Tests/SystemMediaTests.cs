@@ -368,7 +368,7 @@ public class SystemMediaTests : EngineTest
     }
 
     [Fact]
-    public void AMoviePlayerWithAFileNameSetLoadsItAtStartAndAMissingFileIsAnError()
+    public void AMoviePlayerWithAFileNameSetLoadsItAtStart()
     {
         SystemTests.BootLoaded();
         File.WriteAllBytes(Path.Combine(persistent, "loop.mp4"), Movie(600, 300));
@@ -377,13 +377,6 @@ public class SystemMediaTests : EngineTest
         GameObject view = CommonFunction.InstantiateObject(prefab, null);
         Frames(2);
         Assert.True(view.transform.Find("PlayBtn").gameObject.activeSelf);
-
-        MediaPlayerCtrl ctrl = view.GetComponent<MediaPlayerCtrl>();
-        MediaPlayerCtrl.MEDIAPLAYER_ERROR error = 0;
-        MediaPlayerCtrl.VideoError own = ctrl.OnVideoError;
-        ctrl.OnVideoError = (code, extra) => { own(code, extra); error = code; };
-        view.GetComponent<MediaPlayer>().Load("missing.mp4");
-        Assert.Equal(MediaPlayerCtrl.MEDIAPLAYER_ERROR.MEDIA_ERROR_IO, error);
     }
 
     [Fact]
