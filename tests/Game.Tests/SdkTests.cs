@@ -90,6 +90,29 @@ public class SdkTests : EngineTest
         Assert.Equal(new object[] { null }, lua.DoString("return calls[1]"));
     }
 
+    [Fact]
+    public void PlatformFriendsOfTheGameFillTheLuaFriendListAndAreSentToTheServer()
+    {
+        LuaScriptMgr lua = Boot().mLuaScriptMgr;
+        lua.DoString(@"
+            PlatGameFriendsData = {
+                friends = { 'stale' },
+                ClearFriends = function(self) self.friends = {} end,
+                NewPerson = function(self) local p = {} self.friends[#self.friends + 1] = p return p end,
+                NotifyPlatFriendsToServer = function(self) self.sent = #self.friends end,
+            }");
+        RelationRet ret = new RelationRet();
+        ret.persons.Add(new PersonInfo { openId = "f1", nickName = "Ann", isFriend = true });
+        ret.persons.Add(new PersonInfo { openId = Singleton<LoginManager>.Instance.GetOpenId(), nickName = "me" });
+        SDKFriendsManager friends = Singleton<SDKFriendsManager>.Instance;
+        Assert.False(friends.QueryMyGameFriends());
+        friends.UpdatePlatGameFriendsData(ret);
+
+        // The user's own entry is made but left blank.
+        Assert.Equal(new object[] { "Ann", true, null, 2.0 }, lua.DoString(
+            "local f = PlatGameFriendsData.friends return f[1].nickName, f[1].isFriend, f[2].nickName, PlatGameFriendsData.sent"));
+    }
+
     private static LimitLogin FreshLimitLogin()
     {
         LimitLogin limit = Singleton<LimitLogin>.Instance;
