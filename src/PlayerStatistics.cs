@@ -1,7 +1,7 @@
 /*
  * A player's match statistics: points scored, goals made from near, mid-range and beyond the arc, rebounds,
  * blocks, steals, assists and skills used. Each count that changes tells the player's listeners.
- * The wire's match role data keeps the shots and goals by distance that the watch screens show.
+ * The wire's match role data keeps the shots by distance that the watch screens show.
  * The first six kinds are the match's achievements; the later ones are personal.
  */
 using telnorix.proto.msg.core;
@@ -35,9 +35,9 @@ public class PlayerStatistics
     public uint skill;
     public MatchRoleData data = new MatchRoleData();
 
-    public uint near_goal { get { return data.near_score; } }
-    public uint mid_goal { get { return data.mid_score; } }
-    public uint far_goal { get { return data.far_score; } }
+    public uint near_goal { get { return near_score; } }
+    public uint mid_goal { get { return mid_score; } }
+    public uint far_goal { get { return far_score; } }
     /// <summary>Shots from inside the arc (near and middle).</summary>
     public uint infield_shoot { get { return data.near_shoot + data.mid_shoot; } }
     public uint outfield_shoot { get { return data.far_shoot; } }
@@ -91,9 +91,6 @@ public class PlayerStatistics
     /// <summary>A goal of the points from the area: the points to the total, the goal to the area's count.</summary>
     public void AddGoal(Area area, int points)
     {
-        if (area == Area.eFar) data.far_score++;
-        else if (area == Area.eNear) data.near_score++;
-        else data.mid_score++;
         Add(area == Area.OUTSIDE ? StatType.FarScore : area == Area.eNear ? StatType.NearScore : StatType.MidScore);
         Add(StatType.Score, (uint)points);
     }

@@ -70,7 +70,7 @@ public abstract class UITweener : MonoBehaviour
     /// <summary>Gets (or adds) the tween of type T on the object and starts it anew over duration seconds.</summary>
     public static T Begin<T>(GameObject go, float duration) where T : UITweener
     {
-        T comp = go.GetComponent<T>() ?? go.AddComponent<T>();
+        T comp = NGUITools.AddMissingComponent<T>(go);
         comp.duration = duration;
         comp.factor = 0f;
         comp.waited = 0f;

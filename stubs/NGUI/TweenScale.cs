@@ -17,12 +17,9 @@ public class TweenScale : UITweener
     /// <summary>Tweens the object's scale from where it is to the scale over the duration.</summary>
     public static TweenScale Begin(GameObject go, float duration, Vector3 scale)
     {
-        TweenScale tween = NGUITools.AddMissingComponent<TweenScale>(go);
+        TweenScale tween = Begin<TweenScale>(go, duration);
         tween.from = go.transform.localScale;
         tween.to = scale;
-        tween.duration = duration;
-        tween.ResetToBeginning();
-        tween.enabled = true;
         return tween;
     }
 }
