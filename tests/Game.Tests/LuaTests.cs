@@ -166,12 +166,15 @@ public class LuaTests : EngineTest
     public void LuaUIManagerForwardsToTheUIManager()
     {
         LuaScriptMgr lua = BootLua();
-        LuaUIManager.CreateUIRoot(false);
-        GameObject basePanel = LuaUIManager.RootBasePanel;
+        object[] root = lua.DoString(@"
+            LuaUIManager.CreateUIRoot(false)
+            local basePanel = LuaUIManager.RootBasePanel
+            LuaUIManager.CreateUIRoot(false)
+            return basePanel, LuaUIManager.Camera, LuaUIManager.RootBasePanel");
+        GameObject basePanel = (GameObject)root[0];
         Assert.Same(UIManager.Instance.m_uiRootBasePanel, basePanel);
-        Assert.Same(basePanel.transform.parent.gameObject, LuaUIManager.Camera.gameObject);
-        LuaUIManager.CreateUIRoot(false);
-        Assert.Same(basePanel, LuaUIManager.RootBasePanel);
+        Assert.Same(basePanel.transform.parent.gameObject, ((UICamera)root[1]).gameObject);
+        Assert.Same(basePanel, root[2]);
 
         GameObject popup = new GameObject("PopupMessage", typeof(UIPanel));
         popup.transform.SetParent(basePanel.transform);
@@ -179,22 +182,26 @@ public class LuaTests : EngineTest
         screen.transform.SetParent(basePanel.transform);
         screen.GetComponent<UIPanel>().depth = 5;
         popup.GetComponent<UIPanel>().depth = 9;
-        LuaUIManager.BringPanelForward(screen);
+        LuaFunction show = (LuaFunction)lua.DoString(@"
+            return function(screen)
+                function jumpToUI(name) jumped = name end
+                LuaUIManager.BringPanelForward(screen)
+                LuaUIManager.JumpToUI('UIHall')
+                LuaUIManager.ShowTeamUpgrade2 = true
+                LuaUIManager.ClearPopups()
+                return jumped, LuaUIManager.ShowTeamUpgrade2
+            end")[0];
+        Assert.Equal(new object[] { "UIHall", true }, show.Call(screen));
         Assert.Equal(new[] { 0, 1, 2 }, new[] { basePanel, popup, screen }.Select(go => go.GetComponent<UIPanel>().depth));
-
-        lua.DoString("function jumpToUI(name) jumped = name end");
-        LuaUIManager.JumpToUI("UIHall");
-        Assert.Equal("UIHall", lua.DoString("return jumped")[0]);
-
-        LuaUIManager.ShowTeamUpgrade2 = true;
         Assert.True(UIManager.Instance.showTeamUpgrade2);
-        LuaUIManager.ClearPopups();
         Frames(1);
         Assert.Equal(new[] { "UIHall" }, Children(basePanel));
-        LuaUIManager.DestroyBasePanelObjects();
+        Assert.Equal("bad argument #1 to 'BringPanelForward' (GameObject expected, got string)",
+            LuaError(lua, "LuaUIManager.BringPanelForward('UIHall')"));
+        lua.DoString("LuaUIManager.DestroyBasePanelObjects()");
         Frames(30);
         Assert.Empty(Children(basePanel));
-        Assert.InRange(LuaUIManager.AvgFPS, 29f, 31f);
+        Assert.InRange((double)lua.DoString("return LuaUIManager.AvgFPS")[0], 29, 31);
     }
 
     private static List<string> Children(GameObject go)
