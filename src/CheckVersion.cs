@@ -41,6 +41,7 @@ public class CheckVersion : MonoBehaviour
         GameSystemSateManager.OnGameSystemSateChange = null;
         GameSystemSateManager.GameState = GameSystemSateManager.GameSystemSate.GAME_STATE_CHECK;
         Locale.Instance.Init();
+        if (!Singleton<AudioManager>.Instance.m_bInited) Singleton<AudioManager>.Instance.Init();
         LoginManager loginManager = LoginManager.Instance;
 
         m_Trans = transform;

@@ -1,5 +1,6 @@
 /*
- * The program's root component. The host puts it on a GameObject; Awake creates the engine
+ * The program's root component. The version update of the start screen (VersionUpdate) puts it
+ * on a GameObject once the update is over; Awake creates the engine
  * framework that runs coroutines, the config manager (the Pre tables parsed at once, the other
  * groups queued to parse over the next frames), the quality level, the audio manager, the Lua state
  * with every wrapper bound, the network manager and the client (with the UI root), and Update ticks
@@ -72,8 +73,7 @@ public class GameSystem : MonoBehaviour
         mConfigManager.QueueParseGroupAsync(EnumConfigGroup.Action);
         QualityManager.FPS();
         Singleton<AudioManager>.Instance.Init();
-        mLuaScriptMgr = new LuaScriptMgr();
-        LuaBinder.Bind(mLuaScriptMgr.lua.L);
+        InitLua();
         mNetworkManager = new NetworkManager();
         Debugger.Instance = new DebuggerEx();
         mClient = new Client();
@@ -84,6 +84,13 @@ public class GameSystem : MonoBehaviour
         new GameObject("CrashReportManager", typeof(CrashReportManager));
         Singleton<LimitLogin>.Instance.Init();
         Debug.Log("GameSystem started");
+    }
+
+    /// <summary>Creates the Lua state and binds every wrapper to it.</summary>
+    public void InitLua()
+    {
+        mLuaScriptMgr = new LuaScriptMgr();
+        LuaBinder.Bind(mLuaScriptMgr.lua.L);
     }
 
     void Update()

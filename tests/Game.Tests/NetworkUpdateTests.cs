@@ -1,5 +1,6 @@
 // Network jobs N6 (CDN image downloads) and N7 (version update: version compare, update list,
-// bundle download with MD5 check, zip extraction) against a loopback HTTP server.
+// bundle download with MD5 check, zip extraction) against a loopback HTTP server; the start's
+// version update serves the stand-in update server's folder on it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -43,7 +44,7 @@ public class NetworkUpdateTests : EngineTest
         done();
     }
 
-    private static bool FramesUntil(Func<bool> done)
+    internal static bool FramesUntil(Func<bool> done)
     {
         for (int i = 0; i < 500 && !done(); i++)
         {
@@ -126,54 +127,78 @@ public class NetworkUpdateTests : EngineTest
     }
 
     [Fact]
-    public void UpdateListForcesAnAppTooOldOtherwiseTheChangedBundlesAreDownloadedAndMd5Checked()
+    public void UpdateListForcesAnAppTooOld()
     {
         Boot();
         Locale.Instance.Init();
-        GlobalConst.AppVersion = "1.0.4.17";
-        GlobalConst.ResVersion = 1;
         GlobalConst.Url_Resourcelist = http.prefix + "list.json";
-        byte[] bundle = Encoding.ASCII.GetBytes("bundle ui v3");
-        string md5 = PackUtils.GetMD5Str(new MemoryStream(bundle));
-        http.files["/res/bundlemap.map.txt"] = Encoding.ASCII.GetBytes("BundleCount:0");
-        http.files["/res/bundlemapmd5.txt"] = new byte[0];
-        http.files["/res/assetbundles.map.txt"] = Encoding.ASCII.GetBytes("ui");
-        http.files["/res/assetbundles.md5.txt"] = Encoding.ASCII.GetBytes("ui.bundle\t" + md5 + "\t" + bundle.Length + "\n");
-        http.files["/res/ui.bundle"] = bundle;
-
         VersionUpdateManager manager = new VersionUpdateManager();
         http.files["/list.json"] = Encoding.ASCII.GetBytes(UpdateList("1.0.5"));
         Run(manager.CheckUpdateInfo());
         Assert.Equal(new[] { UpdateStepType.ShowTipsMessage }, Steps(manager));
+    }
 
-        http.files["/list.json"] = Encoding.ASCII.GetBytes(UpdateList("1.0.3"));
-        Run(manager.CheckUpdateInfo());
-        Assert.Equal(new[] { UpdateStepType.CollectUpdatableBundles }, Steps(manager));
-        Run(manager.CollectUpdatableBundles());
-        Assert.Equal(new[] { UpdateStepType.CheckNetState }, Steps(manager));
-        Assert.True(manager.IsHaveResNeedLoad());
-        Assert.Equal(bundle.Length, manager.GetNeedDownloadSize());
+    /// <summary>The stand-in update server's folder (stubs/UpdateServer) served on loopback, and the
+    /// project's assets with the update server setting naming it and a persistent folder of its own.</summary>
+    public class StandInUpdateServer : IDisposable
+    {
+        public readonly NetworkDownloadTests.LoopbackHttp http = new NetworkDownloadTests.LoopbackHttp();
+        private readonly string dataPath = Application.dataPath;
+        private readonly string persistentBefore = Application.persistentDataPath;
+        private readonly string assets = Path.Combine(Path.GetTempPath(), "update-assets-" + Guid.NewGuid().ToString("N"));
+        public readonly string persistent;
 
-        bool finished = false;
-        manager.OnUpdateFinished = () => finished = true;
-        manager.DownLoadRes();
-        string bundles = Path.Combine(persistent, GlobalConst.AssetBundlePath);
-        Assert.True(finished);
-        Assert.Equal(bundle, File.ReadAllBytes(Path.Combine(bundles, "ui.bundle")));
-        Assert.Equal("3", File.ReadAllText(Path.Combine(bundles, GlobalConst.ResVersionFileName)));
-        Assert.Equal(3, GlobalConst.ResVersion);
+        public StandInUpdateServer()
+        {
+            string folder = Path.Combine(dataPath, "..", "stubs", "UpdateServer");
+            foreach (string file in Directory.GetFiles(folder, "*", SearchOption.AllDirectories))
+                http.files["/" + Path.GetRelativePath(folder, file)] = Encoding.ASCII.GetBytes(File.ReadAllText(file).Replace("http://127.0.0.1:8000/", http.prefix));
+            Directory.CreateDirectory(Path.Combine(assets, "StreamingAssets"));
+            foreach (string dir in new[] { "Resources", "Scenes", "StreamingAssets/AssetBundles" })
+                Directory.CreateSymbolicLink(Path.Combine(assets, dir), Path.Combine(dataPath, dir));
+            File.WriteAllText(Path.Combine(assets, "StreamingAssets", "UpdateServer.txt"), http.prefix + "resourcelist.json");
+            Application.dataPath = assets;
+            Application.persistentDataPath = persistent = Path.Combine(assets, "persistent");
+            VersionUpdateManager.Instance.Destroy();
+        }
 
-        http.files["/res/ui.bundle"] = Encoding.ASCII.GetBytes("tampered bundle");
-        File.Delete(Path.Combine(bundles, PackUtils.ASSETBUNDLES_VERSION_FILE));
-        GlobalConst.ResVersion = 1;
-        Run(manager.CheckUpdateInfo());
-        Run(manager.CollectUpdatableBundles());
-        Steps(manager);
-        finished = false;
-        manager.DownLoadRes();
-        Assert.False(finished);
-        List<UpdateStep> failed = manager.GetUpdateStepList();
-        Assert.Equal(TipsMessage.VersionUpdateFaildCheckCRCError, failed[failed.Count - 1].Parameter);
+        public string Downloaded(string bundle)
+        {
+            return Path.Combine(persistent, GlobalConst.AssetBundlePath, bundle);
+        }
+
+        public void Dispose()
+        {
+            http.Dispose();
+            Application.dataPath = dataPath;
+            Application.persistentDataPath = persistentBefore;
+            Directory.Delete(assets, true);
+        }
+    }
+
+    [Fact]
+    public void AReturnToTheStartRefusesABundleWithAWrongMd5AndItsRetryStartsTheKeptGameAgain()
+    {
+        using (StandInUpdateServer server = new StandInUpdateServer())
+        {
+            GameSystem game = Boot();
+            byte[] bundle = server.http.files["/res/update.bundle"];
+            server.http.files["/res/update.bundle"] = Encoding.ASCII.GetBytes("tampered bundle");
+            UIManager.Instance.ShowUI("UILogin");
+            UILogin.Instance.ReturnCheckVersion(null);
+            Transform popup = null;
+            Assert.True(FramesUntil(() => (popup = UIManager.Instance.m_uiRootBasePanel.transform.Find("PopupMessage")) != null));
+            Assert.Equal("A downloaded file is damaged. Tap OK to try again.", popup.Find("Window/Message").GetComponent<UILabel>().text);
+            Assert.False(File.Exists(server.Downloaded("update.bundle")));
+            Assert.Null(LuaScriptMgr.Instance);
+
+            server.http.files["/res/update.bundle"] = bundle;
+            SystemTests.Click(popup.Find("Window/ButtonOK").gameObject);
+            Assert.True(FramesUntil(() => LuaScriptMgr.Instance != null));
+            Assert.Same(game, GameSystem.Instance);
+            Assert.Equal(new object[] { 2.0 }, LuaScriptMgr.Instance.DoString("return 1 + 1"));
+            Assert.Equal(bundle, File.ReadAllBytes(server.Downloaded("update.bundle")));
+        }
     }
 
     [Fact]

@@ -206,23 +206,6 @@ public class SdkServiceTests : EngineTest
     }
 
     [Fact]
-    public void TheStartScreenFadesItsSplashSkipsTheMissingMovieAndOpensTheVersionCheck()
-    {
-        SystemTests.BootLoaded();
-        Transform start = UIManager.Instance.CreateUI("CheckVersion").transform;
-        Frames(1);
-        Assert.True(start.Find("Splash").gameObject.activeSelf);
-        Assert.Equal(GameSystemSateManager.GameSystemSate.GAME_STATE_CHECK, GameSystemSateManager.GameState);
-        Frames(60);
-        Assert.False(start.Find("VersionUpdate").gameObject.activeSelf);
-
-        Frames(40);
-        Assert.False(start.Find("Splash/SplashQuanofen").gameObject.activeSelf);
-        Assert.True(start.Find("VersionUpdate").gameObject.activeSelf);
-        Assert.Null(start.Find("CGPlayer"));
-    }
-
-    [Fact]
     public void LuaReachesTheSdkAndPrivilegeHelpers()
     {
         LuaScriptMgr lua = Boot().mLuaScriptMgr;

@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
 using System.Threading;
 using UnityEngine;
 using Xunit;
@@ -7,12 +8,21 @@ using Xunit;
 public class StartTests : EngineTest
 {
     [Fact]
-    public void HostBootsGameSystemAndRunsItsFrames()
+    public void HostStartsWithTheSplashAndTheVersionUpdateThenTheGameOpensTheLoginScreen()
     {
-        Assert.Equal(0, Program.Main(new[] { "3" }));
-        Assert.NotNull(GameSystem.Instance);
-        Assert.Equal(3, Time.frameCount);
-        Assert.Same(EngineFramework.Instance, GameSystem.Instance.mEngineFramework);
+        using (NetworkUpdateTests.StandInUpdateServer server = new NetworkUpdateTests.StandInUpdateServer())
+        {
+            Assert.Equal(0, Program.Main(new[] { "1" }));
+            Application.persistentDataPath = server.persistent;
+            Assert.NotNull(GameObject.Find("Splash"));
+            Assert.Null(GameSystem.Instance);
+            Assert.True(NetworkUpdateTests.FramesUntil(() => UILogin.Instance != null));
+            Assert.Equal(GameSystemSateManager.GameSystemSate.GAME_STATE_LOGIN, GameSystemSateManager.GameState);
+            Assert.Same(EngineFramework.Instance, GameSystem.Instance.mEngineFramework);
+            Assert.Equal("Skip", CommonFunction.GetLocaleString("CLICK_JUMP"));
+            Assert.Equal(GlobalConst.AppVersion + ".2", GameObject.Find("CheckVersion").transform.Find("VersionUpdate/Version").GetComponent<UILabel>().text);
+            Assert.True(File.Exists(server.Downloaded("update.bundle")));
+        }
     }
 
     [Fact]
