@@ -204,10 +204,7 @@ public class NetworkTests : EngineTest
         game.mNetworkManager.ConnectToPS("127.0.0.1", server.EndPoint.Port);
         Assert.True(FramesUntil(() => profiler.m_platAvgLatency > 0));
 
-        GameObject wifi = new GameObject("Wifi");
-        new GameObject("Icon", typeof(UISprite)).transform.SetParent(wifi.transform);
-        new GameObject("Num", typeof(UILabel)).transform.SetParent(wifi.transform);
-        wifi.AddComponent<ButtonWifi>();
+        Transform wifi = UIManager.Instance.ShowUI("UIMatch").transform.FindChild("ButtonWifi");
         Frames(1);
         UILabel ms = wifi.transform.FindChild("Num").GetComponent<UILabel>();
         Assert.Equal((profiler.m_platAvgLatency + "ms", "hall2_03", new Color(0, 1, 0, 1)),
