@@ -57,7 +57,7 @@ public class ReliableUDP : IClientSocket
 			IPV6Helper.getIPType(host, port_s, out ip, out family);
 			IPAddress address = null;
 			// A non-literal address postpones session creation. The coroutine resolves the host
-			// and then builds the session from m_ipHostTemp.
+			// and then connects again to m_ipHostTemp, which builds the session and hooks its events.
 			if (!IPAddress.TryParse(ip, out address))
 			{			
 				UnityEngine.Debug.LogWarningFormat("Error 0 host format. {0}", host);
@@ -69,10 +69,11 @@ public class ReliableUDP : IClientSocket
 						return;
 					}
 
-					_InitSession(address, port, conv);
+					((IClientSocket)this).Connect(m_ipHostTemp, port, conv);
 				};
 
 				GameSystem.Instance.mEngineFramework.StartCoroutine(_GetHostByName(ip, callback));
+				return;
 			}
 			else
 			{
@@ -227,7 +228,9 @@ public class ReliableUDP : IClientSocket
 	IEnumerator _GetHostByName(string urlHost, System.Action callback)
 	{
 		// Retries once a second until a lookup succeeds with a non-empty result, always taking the
-		// first address in the list.
+		// first address in the list. The first failed lookup is told as a failed connect, as
+		// SocketTCP tells its own.
+		bool failed = false;
 		while (true)
 		{
 			string ipHostResult = string.Empty;
@@ -251,6 +254,8 @@ public class ReliableUDP : IClientSocket
 
 			if (exception || string.IsNullOrEmpty(ipHostResult))
 			{
+				if (!failed) m_eventQueue.Push(m_parent.OnConnectFailed);
+				failed = true;
 				yield return new WaitForSeconds(1);
 				continue;
 			}

@@ -119,6 +119,12 @@ public class NetworkTests : EngineTest
         net.m_gameConnType = NetworkManager.ProtocolUdp;
         List<FrameInfo> frames = new List<FrameInfo>();
         net.m_gameMsgHandler.RegisterHandler(MsgID.PlayFrameID, pack => frames.AddRange(pack.Deserialize<PlayFrame>().frames));
+        // A name that does not resolve fails the connect, as over TCP.
+        net.ConnectToGS("no-such-host.invalid", server.EndPoint.Port, 5ul << 32);
+        NetworkConn.NetworkEvent failed = NetworkConn.NetworkEvent.none;
+        net.m_gameConn.onNetworkEvent += (conn, evt) => failed = evt;
+        Assert.True(FramesUntil(() => failed == NetworkConn.NetworkEvent.connectFailed));
+
         net.ConnectToGS("localhost", server.EndPoint.Port, 5ul << 32);
         Assert.True(FramesUntil(() => net.connGS));
 
