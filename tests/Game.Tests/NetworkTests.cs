@@ -84,29 +84,27 @@ public class NetworkTests : EngineTest
     [Fact]
     public void RequestLeftWaitingByAFailedConnectIsResentOnReconnectAndClearedByItsAnswer()
     {
-        GameSystem game = Boot();
-        game.MsgCouplingConfig.mapMsgs[MsgID.ClientInputID] = new MsgCouplingConfig.Item { responses = new List<MsgID> { MsgID.PlayFrameID }, resendOnReconn = true };
-        SocketTCP.ClearSendPacks();
-        NetworkManager net = game.mNetworkManager;
+        NetworkManager net = Boot().mNetworkManager;
         List<NetworkConn.NetworkEvent> events = new List<NetworkConn.NetworkEvent>();
-        PlayFrame frame = null;
-        net.m_gameMsgHandler.RegisterHandler(MsgID.PlayFrameID, pack => frame = pack.Deserialize<PlayFrame>());
+        GameBeginResp begun = null;
+        net.m_gameMsgHandler.RegisterHandler(MsgID.GameBeginRespID, pack => begun = pack.Deserialize<GameBeginResp>());
         System.Net.Sockets.TcpListener closed = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
         closed.Start();
         int closedPort = ((IPEndPoint)closed.LocalEndpoint).Port;
         closed.Stop();
 
+        // The loaded match asks the game server to begin it, which the MsgCoupling table resends on a reconnect.
         net.ConnectToGS("127.0.0.1", closedPort, 0);
         net.m_gameConn.onNetworkEvent += (conn, evt) => events.Add(evt);
-        Assert.False(net.m_gameConn.SendPack(0, new ClientInput { input = 77 }, MsgID.ClientInputID, true));
+        GameMsgSender.SendGameBegin();
         Assert.True(FramesUntil(() => events.Contains(NetworkConn.NetworkEvent.connectFailed)));
         Assert.True(net.m_gameConn.TryGetUnhandledMsg(out ResendPack waiting));
-        Assert.Equal((uint)MsgID.ClientInputID, waiting.msgID);
+        Assert.Equal((uint)MsgID.GameBeginReqID, waiting.msgID);
 
         net.ConnectToGS("127.0.0.1", server.EndPoint.Port, 0);
         net.m_gameConn.onNetworkEvent += (conn, evt) => events.Add(evt);
-        Assert.True(FramesUntil(() => frame != null));
-        Assert.Equal(new uint[] { 77 }, frame.frames[0].inputs);
+        Assert.True(FramesUntil(() => begun != null));
+        Assert.Equal((uint)ErrorID.SUCCESS, begun.result);
         Assert.Equal(new[] { NetworkConn.NetworkEvent.sendWaitForResponse, NetworkConn.NetworkEvent.connectFailed,
             NetworkConn.NetworkEvent.connected, NetworkConn.NetworkEvent.sendResponsed }, events);
         Assert.False(net.m_gameConn.TryGetUnhandledMsg(out waiting));

@@ -19,6 +19,7 @@ public abstract class EngineTest : IDisposable
         EngineLoop.Reset();
         NetworkProfilerReset.Drop();
         MatchMsgCenter.match = null;
+        SocketTCP.ClearSendPacks();
         GameSystem.Instance = null;
         GameManager.Destroy();
         Singleton<AudioManager>.Instance.Destroy();
