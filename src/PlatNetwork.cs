@@ -1,10 +1,10 @@
 /*
  * The platform server's side of the session. The login reply hands over the account, session,
  * secret key, platform ID, bind channel and store-review state (SaveCDKeyRespResult) and the
- * platform server's address, which SavePlatServerInfo keeps and connects to. ConnectToPS connects
- * there again: type 2 reconnects, which onReconnected hears once connected. The session loses its
- * efficacy session_expire seconds after the login (RegisterSessionLoseEfficy); a reconnect then
- * goes back to login instead.
+ * platform server's address, which SavePlatServerInfo keeps and connects to; once connected after
+ * a login, the login pop-ups are asked for. ConnectToPS connects there again: type 2 reconnects,
+ * which onReconnected hears once connected. The session loses its efficacy session_expire seconds
+ * after the login (RegisterSessionLoseEfficy); a reconnect then goes back to login instead.
  */
 using telnorix.proto.msg;
 
@@ -70,6 +70,7 @@ public class PlatNetwork : Singleton<PlatNetwork>
     {
         if (type != NetworkConnType.ePlatformServer) return;
         network.onServerConnected -= OnConnected;
+        if (connectType == ConnectTypeLogin) GameSystem.Instance.mConfigManager.GetConfig<LoginPushPopConfig>().RegisterRecPushPopConfig();
         if (connectType == ConnectTypeReconnect && onReconnected != null) onReconnected();
     }
 

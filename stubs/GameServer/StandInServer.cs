@@ -43,12 +43,17 @@ namespace GameServer
             m_udp = new AsyncDgramSocket(EndPoint);
             m_kcp.EventSessionAccepted += OnSessionAccepted;
             m_kcp.Attach(m_udp);
+            foreach (string line in File.ReadAllLines(Path.Combine(AppContext.BaseDirectory, "LoginPushPops.txt")))
+            {
+                string[] cells = line.Split('\t');
+                if (!line.StartsWith("#")) pushPops.Add(new telnorix.proto.msg.LoginPushPopConfig { id = uint.Parse(cells[0]), picture = cells[1] });
+            }
             Task.Run(AcceptLoop);
         }
 
         public IPEndPoint EndPoint { get; private set; }
 
-        /// <summary>The login pop-ups this platform server offers.</summary>
+        /// <summary>The login pop-ups this platform server offers, from LoginPushPops.txt beside it (id, image address).</summary>
         public readonly List<telnorix.proto.msg.LoginPushPopConfig> pushPops = new List<telnorix.proto.msg.LoginPushPopConfig>();
 
         /// <summary>The roles of each account (by open ID), one a zone.</summary>

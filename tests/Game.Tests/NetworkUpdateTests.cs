@@ -88,21 +88,20 @@ public class NetworkUpdateTests : EngineTest
         GameServer.StandInServer server = new GameServer.StandInServer(new System.Net.IPEndPoint(System.Net.IPAddress.Loopback, 0));
         try
         {
-            http.files["/pop/a.png"] = Encoding.ASCII.GetBytes("image a");
-            http.files["/pop/b.png"] = Encoding.ASCII.GetBytes("image b");
-            server.pushPops.Add(new telnorix.proto.msg.LoginPushPopConfig { id = 1, picture = http.prefix + "pop/a.png" });
-            server.pushPops.Add(new telnorix.proto.msg.LoginPushPopConfig { id = 2, picture = http.prefix + "pop/b.png" });
+            // The server's pop-ups (its data file) with their images on this HTTP server.
+            server.pushPops.ForEach(pop => http.files["/pop/" + Path.GetFileName(pop.picture)] = Encoding.ASCII.GetBytes("image " + pop.id));
+            server.pushPops.ForEach(pop => pop.picture = http.prefix + "pop/" + Path.GetFileName(pop.picture));
             Singleton<MainPlayer>.Instance.loginPushPopList.Clear();
             Singleton<MainPlayer>.Instance.loginPushPopList.Add(2);
-            net.ConnectToPS("127.0.0.1", server.EndPoint.Port);
-            Assert.True(FramesUntil(() => net.connPlat));
 
+            // A login's reply connects the client to its platform server, which it then asks for the pop-ups.
+            telnorix.proto.msg.VerifyCDKeyResp login = new telnorix.proto.msg.VerifyCDKeyResp { plat_ip = "127.0.0.1", plat_port = (uint)server.EndPoint.Port };
+            net.m_loginMsgHandler.HandleMsg(new NetworkConn(null, "login", NetworkConnType.eLoginServer, false).SerializeToPack(0, login, telnorix.proto.msg.MsgID.VerifyCDKeyRespID));
             LoginPushPopConfig pops = GameSystem.Instance.mConfigManager.GetConfig<LoginPushPopConfig>();
-            pops.RegisterRecPushPopConfig();
             Assert.True(FramesUntil(() => pops.GetDataById(1) != null));
             string folder = Singleton<CDNPushPopFileManager>.Instance.CDNFolder;
-            Assert.True(FramesUntil(() => File.Exists(Path.Combine(folder, "b.png"))));
-            Assert.False(File.Exists(Path.Combine(folder, "a.png")));
+            Assert.True(FramesUntil(() => File.Exists(Path.Combine(folder, Path.GetFileName(pops.GetDataById(2).picture)))));
+            Assert.False(File.Exists(Path.Combine(folder, Path.GetFileName(pops.GetDataById(1).picture))));
         }
         finally
         {
