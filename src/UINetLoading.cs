@@ -1,8 +1,12 @@
 /*
- * The reconnect screen that UIManager keeps beside the wait overlay. ReconnectToPS shows it (play
- * is true while it shows) until the platform server's connection is up again, then hides it.
+ * The reconnect screen that UIManager keeps beside the wait overlay. ReconnectToPS connects to the
+ * platform server again (PlatNetwork's reconnect, which goes back to login when the session is
+ * gone) and shows the screen (play is true while it shows) until that connection is up, then hides
+ * it. A running match whose game connection is lost then rejoins its game server as a rejoining
+ * game start does.
  */
 using UnityEngine;
+using telnorix.proto.msg;
 
 public class UINetLoading : MonoBehaviour
 {
@@ -10,14 +14,20 @@ public class UINetLoading : MonoBehaviour
 
     public void ReconnectToPS()
     {
-        play = true;
-        gameObject.SetActive(true);
+        Singleton<PlatNetwork>.Instance.ConnectToPS(PlatNetwork.ConnectTypeReconnect);
+        play = GameSystem.Instance.mNetworkManager.m_platConn != null;
+        gameObject.SetActive(play);
     }
 
     void Update()
     {
-        if (!play || !GameSystem.Instance.mNetworkManager.connPlat) return;
+        NetworkManager network = GameSystem.Instance.mNetworkManager;
+        if (!play || !network.connPlat) return;
         play = false;
         gameObject.SetActive(false);
+        NotifyGameStart start = MatchMsgCenter.notifyGameStart;
+        if (start == null || network.connGS) return;
+        start.rejoin = 1;
+        MatchMsgCenter.GameStartHandler(network.m_platConn.SerializeToPack(0, start, MsgID.NotifyGameStartID));
     }
 }

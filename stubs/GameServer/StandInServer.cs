@@ -5,17 +5,21 @@
  * session carrying UDP packs (8-byte header, body, CRC-16). Each request is answered from what it
  * carries: a heartbeat with the server's clock, a login (VerifyCDKey) with success and this
  * server as the platform server when it carries an access token and LOGIN_ACCESS_TOKEN_FAILED when
- * not (a success names the account's bound channel, and, when asked for the zone list, the
- * account's roles), an account bind (BindAccountReq) with success when it names the account and
- * the bound ID (the server keeps the binding), an appointment operation with its outcome, a
+ * not (a success names the account's ID, session and secret key, made from its open ID so that
+ * each login of the account gets the same, its bound channel, and, when asked for the zone list,
+ * the account's roles), an account bind (BindAccountReq) with success when it names the account
+ * and the bound ID (the server keeps the binding), an appointment operation with its outcome, a
  * store receipt check (ValidatePurchase) with flag 0 (no store stands behind this server to confirm
- * a payment, so none is confirmed), a match input (ClientInput) with the next frame holding that input, a request for the login
- * pop-ups with the server's list of them (pushPops). As a match's game server it lets a client with
- * a session enter (LOGIN_GAME_OVER without one), begins the match when the client asks and from
- * then on sends a frame every FrameMs holding the client's last input since the frame before (0
- * for none; before the match begins an input gets a frame of its own), sends again the frames from a number on (NextPlayFrame) or
- * the missed ones asked for, and broadcasts a player's instruction back. Packs with a wrong CRC are
- * dropped, as the client does.
+ * a payment, so none is confirmed), a match input (ClientInput) with the next frame holding that
+ * input, a request for the login pop-ups with those of its data file LoginPushPops.txt (pushPops).
+ * As a match's game server it lets a client with a session enter (LOGIN_GAME_OVER without one) and
+ * keeps the match by that session, so a client that enters again on a new connection finds it;
+ * it begins the match when the client asks and from then on sends a frame every FrameMs holding
+ * the client's last input since the frame before (0 for none; before the match begins an input
+ * gets a frame of its own), sends again the frames from a number on (NextPlayFrame), ReplayChunk
+ * at a time with each chunk but the last marked GAME_NEXT_CONTINUE (a client that entered again
+ * gets the new frames after these), or the missed ones asked for, and broadcasts a player's
+ * instruction back. Packs with a wrong CRC are dropped, as the client does.
  */
 using System;
 using System.Collections.Generic;
@@ -73,16 +77,24 @@ namespace GameServer
 
         private readonly List<GameSession> games = new List<GameSession>();
 
+        /// <summary>The matches entered, by session id: a client that enters again finds its match.</summary>
+        private readonly Dictionary<string, GameSession> matches = new Dictionary<string, GameSession>();
+
         /// <summary>Milliseconds between the frames of a begun match.</summary>
         public const int FrameMs = 50;
 
-        /// <summary>One connection's match: the frames made so far, and the clock that makes one each FrameMs once it began.</summary>
+        /// <summary>Frames in one answer to NextPlayFrame; a longer replay comes in chunks marked to continue.</summary>
+        public const int ReplayChunk = 10;
+
+        /// <summary>A match: the frames made so far, and the clock that makes one each FrameMs once it
+        /// began. A connection has one of its own until it enters a match by session.</summary>
         private class GameSession : IDisposable
         {
             private uint frameNum;
             private readonly List<FrameInfo> frames = new List<FrameInfo>();
             private System.Threading.Timer ticker;
             private uint pending;
+            private bool rejoining;
             public Action<MsgID, object> send;
 
             /// <summary>Keeps the input for the next frame once the match began (true), else does nothing (false).</summary>
@@ -125,14 +137,42 @@ namespace GameServer
 
             private void Tick()
             {
-                uint input;
                 lock (frames)
                 {
-                    input = pending;
+                    FrameInfo frame = NextFrame(pending);
                     pending = 0;
+                    if (!rejoining) send(MsgID.PlayFrameID, Frames(f => f == frame));
                 }
-                FrameInfo frame = NextFrame(input);
-                send(MsgID.PlayFrameID, Frames(f => f == frame));
+            }
+
+            /// <summary>A client entered the match again on another connection: the frames go there,
+            /// once it has asked for those it missed.</summary>
+            public void Rejoin(Action<MsgID, object> to)
+            {
+                lock (frames)
+                {
+                    send = to;
+                    rejoining = true;
+                }
+            }
+
+            /// <summary>Sends the frames from a number on, ReplayChunk at a time, each chunk but the
+            /// last marked GAME_NEXT_CONTINUE; the frames made later follow.</summary>
+            public void Replay(uint from)
+            {
+                lock (frames)
+                {
+                    rejoining = false;
+                    List<FrameInfo> missed = frames.FindAll(f => f.frame_num >= from);
+                    do
+                    {
+                        NextPlayFrameResp chunk = new NextPlayFrameResp { frames = new PlayFrame() };
+                        chunk.frames.frames.AddRange(missed.GetRange(0, Math.Min(ReplayChunk, missed.Count)));
+                        missed.RemoveRange(0, chunk.frames.frames.Count);
+                        chunk.result = (uint)(missed.Count > 0 ? ErrorID.GAME_NEXT_CONTINUE : ErrorID.SUCCESS);
+                        send(MsgID.NextPlayFrameRespID, chunk);
+                    } while (missed.Count > 0);
+                }
             }
 
             public void Dispose()
@@ -141,8 +181,33 @@ namespace GameServer
             }
         }
 
+        /// <summary>The connection's match from now on: the one entered before by the session id, else its own, kept under that id.</summary>
+        private GameSession Enter(string sessionId, GameSession own)
+        {
+            GameSession match;
+            lock (games)
+            {
+                if (!matches.TryGetValue(sessionId, out match)) matches[sessionId] = match = own;
+            }
+            if (match != own)
+            {
+                match.Rejoin(own.send);
+                own.Dispose();
+            }
+            return match;
+        }
+
+        /// <summary>Ends a connection's own match; one entered by session goes on for the client to come back to.</summary>
+        private void Leave(GameSession session)
+        {
+            lock (games)
+            {
+                if (!matches.ContainsValue(session)) session.Dispose();
+            }
+        }
+
         /// <summary>The answer to one request, or null when the server has none.</summary>
-        private object Answer(MsgID msgId, MemoryStream body, GameSession session, out MsgID replyId)
+        private object Answer(MsgID msgId, MemoryStream body, ref GameSession session, out MsgID replyId)
         {
             replyId = msgId;
             switch (msgId)
@@ -160,6 +225,11 @@ namespace GameServer
                         resp.plat_ip = EndPoint.Address.ToString();
                         resp.plat_port = (uint)EndPoint.Port;
                         resp.open_id = login.open_id;
+                        // The account's ID, session and key come from its open ID, the same at every login.
+                        byte[] digest = System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes(login.open_id));
+                        resp.account_id = BitConverter.ToUInt32(digest, 0).ToString();
+                        resp.session = Convert.ToHexString(digest);
+                        resp.secret_key = BitConverter.ToUInt32(digest, 4);
                         lock (binds)
                         {
                             uint channel;
@@ -200,16 +270,17 @@ namespace GameServer
                 case MsgID.EnterGameSrvID:
                     EnterGameSrv enter = ProtoBuf.Serializer.Deserialize<EnterGameSrv>(body);
                     replyId = MsgID.EnterGameSrvRespID;
-                    return new EnterGameSrvResp { result = (uint)(string.IsNullOrEmpty(enter.session_id) ? ErrorID.LOGIN_GAME_OVER : ErrorID.SUCCESS) };
+                    if (string.IsNullOrEmpty(enter.session_id)) return new EnterGameSrvResp { result = (uint)ErrorID.LOGIN_GAME_OVER };
+                    session = Enter(enter.session_id, session);
+                    return new EnterGameSrvResp { result = (uint)ErrorID.SUCCESS };
                 case MsgID.GameBeginReqID:
                     ProtoBuf.Serializer.Deserialize<GameBeginReq>(body);
                     replyId = MsgID.GameBeginRespID;
                     session.Begin();
                     return new GameBeginResp { result = (uint)ErrorID.SUCCESS };
                 case MsgID.NextPlayFrameID:
-                    NextPlayFrame next = ProtoBuf.Serializer.Deserialize<NextPlayFrame>(body);
-                    replyId = MsgID.NextPlayFrameRespID;
-                    return new NextPlayFrameResp { result = (uint)ErrorID.SUCCESS, frames = session.Frames(f => f.frame_num >= next.next_frame_num) };
+                    session.Replay(ProtoBuf.Serializer.Deserialize<NextPlayFrame>(body).next_frame_num);
+                    return null;
                 case MsgID.MissFrameReqID:
                     MissFrameReq missed = ProtoBuf.Serializer.Deserialize<MissFrameReq>(body);
                     replyId = MsgID.PlayFrameID;
@@ -270,8 +341,8 @@ namespace GameServer
 
         private async Task Serve(TcpClient client)
         {
+            GameSession session = new GameSession();
             using (client)
-            using (GameSession session = new GameSession())
             {
                 lock (games) games.Add(session);
                 NetworkStream stream = client.GetStream();
@@ -303,10 +374,11 @@ namespace GameServer
                     rest.CopyTo(pack, 24);
                     if (!CrcMatches(pack, pack.Length)) continue;
                     MsgID replyId;
-                    object reply = Answer((MsgID)BitConverter.ToUInt32(header, 8), new MemoryStream(pack, 24, length), session, out replyId);
+                    object reply = Answer((MsgID)BitConverter.ToUInt32(header, 8), new MemoryStream(pack, 24, length), ref session, out replyId);
                     if (reply != null) session.send(replyId, reply);
                 }
             }
+            Leave(session);
         }
 
         private static async Task<bool> ReadFully(NetworkStream stream, byte[] buffer, int count)
@@ -338,7 +410,7 @@ namespace GameServer
             game.send = (replyId, reply) =>
             {
                 byte[] body = Serialize(reply);
-                lock (game)
+                lock (session)
                 {
                     ulong replyHeader = ((ulong)body.Length << 1) | ((ulong)(++sn) << 24) | ((ulong)replyId << 48);
                     try
@@ -352,7 +424,7 @@ namespace GameServer
                 }
             };
             lock (games) games.Add(game);
-            session.EventDisconnected += s => game.Dispose();
+            session.EventDisconnected += s => Leave(game);
             session.EventPacketReceivedRcp += sender =>
             {
                 ArraySegment<byte> message = sender.Receive(true);
@@ -367,7 +439,7 @@ namespace GameServer
                     offset += pack.Length;
                     if (!CrcMatches(pack, pack.Length)) continue;
                     MsgID replyId;
-                    object reply = Answer((MsgID)(header >> 48), new MemoryStream(pack, 8, length), game, out replyId);
+                    object reply = Answer((MsgID)(header >> 48), new MemoryStream(pack, 8, length), ref game, out replyId);
                     if (reply != null) game.send(replyId, reply);
                 }
             };

@@ -86,6 +86,13 @@ public class LoginTests : EngineTest
         Assert.Equal(7u, ServerManager.Instance.GetRoleState(1));
         Assert.Equal("Ace", ServerManager.Instance.CurrentBigAreaInfo.AreaInfoList[0].ListRoleInfo.name);
 
+        // The reply names the account and its session, with which a lost platform connection comes back.
+        Assert.True(ulong.TryParse(MainPlayer.Instance.AccountID, out _));
+        net.ClosePlatConn();
+        UIManager.Instance.m_uiNetLoading.ReconnectToPS();
+        Assert.True(FramesUntil(() => connected.Count == 3 && !UIManager.Instance.m_uiNetLoading.play));
+        Assert.Equal(NetworkConnType.ePlatformServer, connected[2]);
+
         // A guest whose role passed level 5 without a bound account is asked to bind one.
         Assert.Equal("Bind your guest account to keep your progress.", PopupText());
         Click(Popup().FindChild("Window/ButtonOK"));

@@ -1,6 +1,8 @@
 // Network jobs N3 and N8 in a match: the platform's game start through MatchMsgCenter and
 // GameMsgHandler to a match the stand-in game server runs, a refused session, and the replay of
-// missed frames after a reconnect.
+// missed frames after a reconnect (from the stand-in, in chunks).
+using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using GameServer;
 using telnorix.proto.msg;
@@ -72,6 +74,38 @@ public class NetworkMatchTests : MatchTest
         Assert.Null(game.mNetworkManager.m_gameConn);
         Assert.Null(game.mClient.mCurMatch);
         Assert.Equal("The connection to the match was lost", GameObject.Find("PopupMessage").transform.FindChild("Window/Message").GetComponent<UILabel>().text);
+    }
+
+    [Fact]
+    public void AfterAReconnectTheMatchRejoinsItsGameServerWhichReplaysTheMissedFramesInChunks()
+    {
+        // The login's reply names the platform server and the session that a reconnect uses.
+        VerifyCDKeyResp login = new VerifyCDKeyResp { account_id = ME, session = "me-session", plat_ip = "127.0.0.1", plat_port = (uint)server.EndPoint.Port };
+        game.mNetworkManager.m_loginMsgHandler.HandleMsg(wire.SerializeToPack(0, login, MsgID.VerifyCDKeyRespID));
+        List<ErrorID> replies = new List<ErrorID>();
+        game.mNetworkManager.m_gameMsgHandler.RegisterHandler(MsgID.NextPlayFrameRespID, pack => replies.Add((ErrorID)pack.Deserialize<NextPlayFrameResp>().result));
+        GameStart("s1");
+        Assert.True(NetworkTests.FramesUntil(() => game.mNetworkManager.connPlat && replies.Count > 0));
+
+        // Both connections are lost while the server's match goes on.
+        game.mNetworkManager.ClosePlatConn();
+        game.mNetworkManager.CloseGameServerConn();
+        replies.Clear();
+        TurnManager turns = TurnController.Instance.turnManager;
+        int lost = turns.curServerTurnID;
+        System.Threading.Thread.Sleep(4 * StandInServer.ReplayChunk * StandInServer.FrameMs);
+
+        UIManager.Instance.m_uiNetLoading.ReconnectToPS();
+        Assert.True(NetworkTests.FramesUntil(() => replies.Contains(ErrorID.SUCCESS)));
+        Assert.True(replies.Count >= 4);
+        Assert.Equal(ErrorID.SUCCESS, replies[replies.Count - 1]);
+        Assert.All(replies.GetRange(0, replies.Count - 1), r => Assert.Equal(ErrorID.GAME_NEXT_CONTINUE, r));
+        Assert.True(NetworkTests.FramesUntil(() => TurnController.Instance.playMode == TurnController.PlayMode.Normal && turns.curExecTurnID > lost + 30));
+        Assert.False(ReconnectHelper.Instance.Replaying);
+        Assert.False(MainPlayer.Instance.inPvpJoining);
+        Assert.False(UIManager.Instance.m_uiNetLoading.play);
+        // Every frame came once, in order: none was skipped between the replay and the frames after it.
+        Assert.Equal(Enumerable.Range(1, turns.curServerTurnID), TurnController.Instance.turns.Select(f => (int)f.frame_num));
     }
 
     [Fact]
