@@ -83,6 +83,8 @@ public class SystemTests : EngineTest
         GameSystem game = BootLoaded();
         game.mNetworkManager.m_platConn = new NetworkConn(game.mNetworkManager.m_platMsgHandler, "ps", NetworkConnType.ePlatformServer, false);
         game.mNetworkManager.CurrentGameState = GameState.InGame;
+        // The login's session, with which the platform is reconnected.
+        Singleton<PlatNetwork>.Instance.SaveCDKeyRespResult(new telnorix.proto.msg.VerifyCDKeyResp { session = "s1" });
         UIWait wait = UIManager.Instance.m_uiWait;
 
         wait.ShowWait(false, -1f, 1f);

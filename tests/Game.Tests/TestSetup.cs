@@ -20,6 +20,7 @@ public abstract class EngineTest : IDisposable
         NetworkProfilerReset.Drop();
         MatchMsgCenter.match = null;
         SocketTCP.ClearSendPacks();
+        Singleton<PlatNetwork>.Instance.Destroy();
         GameSystem.Instance = null;
         GameManager.Destroy();
         Singleton<AudioManager>.Instance.Destroy();

@@ -132,11 +132,17 @@ public class ViewUiWatchTests : ViewUiTest
         UIWatchPlayBar bar = watch.GetComponentInChildren<UIWatchPlayBar>();
         UINetLoading reconnect = UIManager.Instance.m_uiNetLoading;
         Assert.Single(gameConn.Sent<GetWatchPlayFrameReq>(MsgID.GetWatchPlayFrameReqID));
+        // The platform connection is down: the bar reconnects it once, with the login's session.
+        Singleton<PlatNetwork>.Instance.SaveCDKeyRespResult(new VerifyCDKeyResp { account_id = ME, session = "s1" });
         Seconds(3.1f);
+        NetworkConn reconnecting = game.mNetworkManager.m_platConn;
+        Assert.NotSame(platConn, reconnecting);
         Assert.True(reconnect.play);
-        reconnect.play = false;
         Seconds(3);
-        Assert.False(reconnect.play);
+        Assert.Same(reconnecting, game.mNetworkManager.m_platConn);
+        // It comes back.
+        game.mNetworkManager.ClosePlatConn();
+        game.mNetworkManager.m_platConn = platConn;
         platConn.SetEventState(NetworkConn.NetworkEvent.connected, "up");
         gameConn.SetEventState(NetworkConn.NetworkEvent.connected, "up");
         Seconds(3);
