@@ -84,29 +84,27 @@ public class NetworkTests : EngineTest
     [Fact]
     public void RequestLeftWaitingByAFailedConnectIsResentOnReconnectAndClearedByItsAnswer()
     {
-        GameSystem game = Boot();
-        game.MsgCouplingConfig.mapMsgs[MsgID.ClientInputID] = new MsgCouplingConfig.Item { responses = new List<MsgID> { MsgID.PlayFrameID }, resendOnReconn = true };
-        SocketTCP.ClearSendPacks();
-        NetworkManager net = game.mNetworkManager;
+        NetworkManager net = Boot().mNetworkManager;
         List<NetworkConn.NetworkEvent> events = new List<NetworkConn.NetworkEvent>();
-        PlayFrame frame = null;
-        net.m_gameMsgHandler.RegisterHandler(MsgID.PlayFrameID, pack => frame = pack.Deserialize<PlayFrame>());
+        GameBeginResp begun = null;
+        net.m_gameMsgHandler.RegisterHandler(MsgID.GameBeginRespID, pack => begun = pack.Deserialize<GameBeginResp>());
         System.Net.Sockets.TcpListener closed = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
         closed.Start();
         int closedPort = ((IPEndPoint)closed.LocalEndpoint).Port;
         closed.Stop();
 
+        // The loaded match asks the game server to begin it, which the MsgCoupling table resends on a reconnect.
         net.ConnectToGS("127.0.0.1", closedPort, 0);
         net.m_gameConn.onNetworkEvent += (conn, evt) => events.Add(evt);
-        Assert.False(net.m_gameConn.SendPack(0, new ClientInput { input = 77 }, MsgID.ClientInputID, true));
+        GameMsgSender.SendGameBegin();
         Assert.True(FramesUntil(() => events.Contains(NetworkConn.NetworkEvent.connectFailed)));
         Assert.True(net.m_gameConn.TryGetUnhandledMsg(out ResendPack waiting));
-        Assert.Equal((uint)MsgID.ClientInputID, waiting.msgID);
+        Assert.Equal((uint)MsgID.GameBeginReqID, waiting.msgID);
 
         net.ConnectToGS("127.0.0.1", server.EndPoint.Port, 0);
         net.m_gameConn.onNetworkEvent += (conn, evt) => events.Add(evt);
-        Assert.True(FramesUntil(() => frame != null));
-        Assert.Equal(new uint[] { 77 }, frame.frames[0].inputs);
+        Assert.True(FramesUntil(() => begun != null));
+        Assert.Equal((uint)ErrorID.SUCCESS, begun.result);
         Assert.Equal(new[] { NetworkConn.NetworkEvent.sendWaitForResponse, NetworkConn.NetworkEvent.connectFailed,
             NetworkConn.NetworkEvent.connected, NetworkConn.NetworkEvent.sendResponsed }, events);
         Assert.False(net.m_gameConn.TryGetUnhandledMsg(out waiting));
@@ -119,6 +117,12 @@ public class NetworkTests : EngineTest
         net.m_gameConnType = NetworkManager.ProtocolUdp;
         List<FrameInfo> frames = new List<FrameInfo>();
         net.m_gameMsgHandler.RegisterHandler(MsgID.PlayFrameID, pack => frames.AddRange(pack.Deserialize<PlayFrame>().frames));
+        // A name that does not resolve fails the connect, as over TCP.
+        net.ConnectToGS("no-such-host.invalid", server.EndPoint.Port, 5ul << 32);
+        NetworkConn.NetworkEvent failed = NetworkConn.NetworkEvent.none;
+        net.m_gameConn.onNetworkEvent += (conn, evt) => failed = evt;
+        Assert.True(FramesUntil(() => failed == NetworkConn.NetworkEvent.connectFailed));
+
         net.ConnectToGS("localhost", server.EndPoint.Port, 5ul << 32);
         Assert.True(FramesUntil(() => net.connGS));
 
@@ -204,10 +208,7 @@ public class NetworkTests : EngineTest
         game.mNetworkManager.ConnectToPS("127.0.0.1", server.EndPoint.Port);
         Assert.True(FramesUntil(() => profiler.m_platAvgLatency > 0));
 
-        GameObject wifi = new GameObject("Wifi");
-        new GameObject("Icon", typeof(UISprite)).transform.SetParent(wifi.transform);
-        new GameObject("Num", typeof(UILabel)).transform.SetParent(wifi.transform);
-        wifi.AddComponent<ButtonWifi>();
+        Transform wifi = UIManager.Instance.ShowUI("UIMatch").transform.FindChild("ButtonWifi");
         Frames(1);
         UILabel ms = wifi.transform.FindChild("Num").GetComponent<UILabel>();
         Assert.Equal((profiler.m_platAvgLatency + "ms", "hall2_03", new Color(0, 1, 0, 1)),

@@ -19,6 +19,8 @@ public abstract class EngineTest : IDisposable
         EngineLoop.Reset();
         NetworkProfilerReset.Drop();
         MatchMsgCenter.match = null;
+        SocketTCP.ClearSendPacks();
+        Singleton<PlatNetwork>.Instance.Destroy();
         GameSystem.Instance = null;
         GameManager.Destroy();
         Singleton<AudioManager>.Instance.Destroy();
