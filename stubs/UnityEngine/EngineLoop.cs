@@ -25,7 +25,8 @@ namespace UnityEngine
         internal static bool quitRequested;
 
         /// <summary>Runs frames until the count is reached or Application.Quit is called, pacing
-        /// them at Application.targetFrameRate in real time. Returns the frames run.</summary>
+        /// them at Application.targetFrameRate in real time; at the end the application quits, which
+        /// saves PlayerPrefs. Returns the frames run.</summary>
         public static int Run(int frames)
         {
             Stopwatch clock = Stopwatch.StartNew();
@@ -45,6 +46,7 @@ namespace UnityEngine
                 ran++;
             }
             SendToAll("OnApplicationQuit");
+            PlayerPrefs.Save();
             return ran;
         }
 
@@ -79,7 +81,8 @@ namespace UnityEngine
         }
 
         /// <summary>Destroys every object (also those made while others are destroyed) and clears the
-        /// loop, time and quit flag, so that a test starts from an empty scene.</summary>
+        /// loop, time and quit flag, and PlayerPrefs are read again from their file, so that a test
+        /// starts as a new run of the program does.</summary>
         public static void Reset()
         {
             while (roots.Count > 0)
@@ -92,6 +95,7 @@ namespace UnityEngine
             pendingDestroy.Clear();
             quitRequested = false;
             Time.Reset();
+            PlayerPrefs.Reload();
         }
 
         internal static IEnumerable<GameObject> Roots()

@@ -1,7 +1,7 @@
 /*
  * Stand-in for UnityEngine.PlayerPrefs: key/value settings kept in memory and written to
  * PlayerPrefs.txt under Application.persistentDataPath by Save (one "key<TAB>type<TAB>value" line
- * each).
+ * each), which the engine also calls when the application quits.
  */
 using System.Collections.Generic;
 using System.Globalization;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using JPush;
 using LitJson;
 using Msdk;
@@ -165,27 +166,39 @@ public class SdkTests : EngineTest
     }
 
     [Fact]
-    public void ALockIsKeptAcrossARestartUntilItIsCleared()
+    public void ALockIsKeptAcrossAQuitAndAStartUntilItIsCleared()
     {
-        Boot();
-        LimitLogin limit = FreshLimitLogin();
-        for (int i = 0; i < 3; i++) limit.OnLoginFail(ErrorID.LOGIN_SERVER_BUSY);
-        limit.OnApplicationQuit();
+        string persistentBefore = Application.persistentDataPath;
+        Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "limit-login-" + System.Guid.NewGuid().ToString("N"));
+        try
+        {
+            Boot();
+            LimitLogin limit = FreshLimitLogin();
+            for (int i = 0; i < 3; i++) limit.OnLoginFail(ErrorID.LOGIN_SERVER_BUSY);
 
-        Restart();
-        limit = Singleton<LimitLogin>.Instance;
-        Assert.True(limit.CheckIsFailCountOut());
-        Frames(330);
-        Assert.False(limit.CheckIsFailCountOut());
+            QuitAndStart();
+            limit = Singleton<LimitLogin>.Instance;
+            Assert.True(limit.CheckIsFailCountOut());
+            Frames(330);
+            Assert.False(limit.CheckIsFailCountOut());
 
-        for (int i = 0; i < 3; i++) limit.OnLoginFail(ErrorID.LOGIN_SERVER_BUSY);
-        limit.MakeZeroCount();
-        Restart();
-        Assert.False(Singleton<LimitLogin>.Instance.CheckIsFailCountOut());
+            for (int i = 0; i < 3; i++) limit.OnLoginFail(ErrorID.LOGIN_SERVER_BUSY);
+            limit.MakeZeroCount();
+            QuitAndStart();
+            Assert.False(Singleton<LimitLogin>.Instance.CheckIsFailCountOut());
+        }
+        finally
+        {
+            Directory.Delete(Application.persistentDataPath, true);
+            Application.persistentDataPath = persistentBefore;
+        }
     }
 
-    private static void Restart()
+    /// <summary>Quits as the engine does at the end of a run, and starts the program again.</summary>
+    private static void QuitAndStart()
     {
+        Application.Quit();
+        EngineLoop.Run(1);
         ResetProgram();
         Singleton<LimitLogin>.Instance.Destroy();
         Boot();
