@@ -319,6 +319,10 @@ public class SystemMediaTests : EngineTest
         Assert.Equal(1280, png[16] << 24 | png[17] << 16 | png[18] << 8 | png[19]);
         Assert.Equal(720, png[20] << 24 | png[21] << 16 | png[22] << 8 | png[23]);
 
+        // An area of the UI root's view, centred, as the SDK's share takes it.
+        png = File.ReadAllBytes(SDKStaticManager.ScreenShotArea(UIManager.Instance.m_uiCamera.GetComponent<Camera>(), 10, 0, 200, 100));
+        Assert.Equal((200, 100), (png[18] << 8 | png[19], png[22] << 8 | png[23]));
+
         ScreenShotUtil.ClearPictureCachePath();
         Assert.Empty(Directory.GetFiles(Path.Combine(persistent, "Picture")));
     }
