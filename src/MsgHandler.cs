@@ -60,7 +60,8 @@ public class MsgHandler : MsgHandler<Pack>
 /// <summary>Handlers of the platform server's messages; features register theirs at run time.
 /// The match's notices (its start, its end, a watched match's end...) go to MatchMsgCenter.
 /// Appointment notices and answers go to AppointMsgHandle: invitations queue for the lobby's
-/// appointment box, the other player's answer and the end of appointments become popups.</summary>
+/// appointment box, the other player's answer and the end of appointments become popups.
+/// Announcements go to AnnouncementManager, which shows them on the banner.</summary>
 public class PlatMsgHandler : MsgHandler
 {
     public PlatMsgHandler()
@@ -68,6 +69,7 @@ public class PlatMsgHandler : MsgHandler
         m_strId = "ps";
         RegisterHandler(MsgID.AppointmentOperationRespID, HandleAppointmentOperation);
         RegisterHandler(MsgID.NotifyAppointmentOverID, HandleAppointmentOver);
+        RegisterHandler(MsgID.NoticeToClientID, pack => Singleton<AnnouncementManager>.Instance.AnnouncementHandler(pack.Deserialize<NoticeToClient>()));
         // The match's notices wait in MatchMsgCenter's queue until the client is in the game and no match is loading.
         foreach (MsgID id in new[] { MsgID.NotifyGameStartID, MsgID.MatchInfoNotifyID, MsgID.SelectFightRoleNotifyID, MsgID.NotifyEntryPrepareRespID,
             MsgID.NotifyRoomDestroyID, MsgID.MatchOverNotifyID, MsgID.ExitGameRespID })

@@ -1,7 +1,7 @@
 /*
  * The game's UI manager. CreateUIRoot builds the NGUI root, its panel fitted to the screen: the UI
- * camera and, under it, the base panel that every screen and popup hangs under, with the wait
- * overlay (UIWait) and the reconnect screen beside it.
+ * camera and, under it, the base panel that every screen and popup hangs under (with the
+ * announcement banner), with the wait overlay (UIWait) and the reconnect screen beside it.
  * CreateUI opens a screen by its prefab's name; managed panels register while they live. It
  * orders panels (bring forward, normalise depths),
  * clears the base panel or just its popups ("PopupMessage..." children), hands screen jumps to the
@@ -44,6 +44,7 @@ public class UIManager : MonoSingleton<UIManager>
         m_uiWait.gameObject.SetActive(false);
         m_uiNetLoading = new GameObject("UINetLoading", typeof(UINetLoading)).GetComponent<UINetLoading>();
         m_uiNetLoading.transform.SetParent(m_uiRoot.transform);
+        CreateUI("UIAnnouncement").name = "UIAnnouncement";
         AdaptiveUI();
     }
 

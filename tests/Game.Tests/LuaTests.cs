@@ -190,7 +190,7 @@ public class LuaTests : EngineTest
         Assert.True(UIManager.Instance.showTeamUpgrade2);
         LuaUIManager.ClearPopups();
         Frames(1);
-        Assert.Equal(new[] { "UIHall" }, Children(basePanel));
+        Assert.Equal(new[] { "UIAnnouncement", "UIHall" }, Children(basePanel));
         LuaUIManager.DestroyBasePanelObjects();
         Frames(30);
         Assert.Empty(Children(basePanel));

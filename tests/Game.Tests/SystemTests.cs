@@ -138,19 +138,18 @@ public class SystemTests : EngineTest
         Assert.Null(Object.FindObjectOfType<UnlockRadiance>());
     }
 
-    private static UIAnnoucement OpenAnnouncementBanner()
+    /// <summary>The UI root's banner, with the announcement queue emptied.</summary>
+    private static UIAnnoucement AnnouncementBanner()
     {
-        GameObject banner = UIManager.Instance.CreateUI("UIAnnouncement");
-        banner.name = "UIAnnouncement";
         while (Singleton<AnnouncementManager>.Instance.Dequeue() != null) { }
-        return banner.GetComponent<UIAnnoucement>();
+        return UIManager.Instance.m_uiRootBasePanel.transform.Find("UIAnnouncement").GetComponent<UIAnnoucement>();
     }
 
     [Fact]
     public void AnnouncementsScrollAcrossTheBannerInTheLobbyAndThenGoToTheWorldChat()
     {
-        BootLoaded();
-        UIAnnoucement banner = OpenAnnouncementBanner();
+        GameSystem game = BootLoaded();
+        UIAnnoucement banner = AnnouncementBanner();
         GameSystemSateManager.GameState = GameSystemSateManager.GameSystemSate.GAME_STATE_HOME;
         Frames(1);
         Assert.True(banner.transform.Find("Sprite").gameObject.activeSelf);
@@ -160,7 +159,8 @@ public class SystemTests : EngineTest
         player.onNewChatMessage = () => told++;
 
         AnnouncementManager announcements = Singleton<AnnouncementManager>.Instance;
-        announcements.AnnouncementHandler(new NoticeToClient { content = "#Someone won {2}!" });
+        NetworkConn wire = new NetworkConn(new MsgHandler(), "wire", NetworkConnType.ePlatformServer, false);
+        game.mNetworkManager.m_platMsgHandler.HandleMsg(wire.SerializeToPack(0, new NoticeToClient { content = "#Someone won {2}!" }, MsgID.NoticeToClientID));
         announcements.AnnouncementHandler(new NoticeToClient { content = "Second" });
         Transform message = banner.transform.Find("Sprite/Message");
         Assert.Equal("Someone won Diamond!", message.GetComponent<UILabel>().text);
@@ -182,7 +182,7 @@ public class SystemTests : EngineTest
     public void OutsideTheLobbyTheBannerHidesAndAnnouncementsAreDropped()
     {
         BootLoaded();
-        UIAnnoucement banner = OpenAnnouncementBanner();
+        UIAnnoucement banner = AnnouncementBanner();
         GameSystemSateManager.GameState = GameSystemSateManager.GameSystemSate.GAME_STATE_MATCHING;
         Singleton<AnnouncementManager>.Instance.AnnouncementHandler(new NoticeToClient { content = "Hello" });
         Assert.False(banner.transform.Find("Sprite").gameObject.activeSelf);
