@@ -2,6 +2,7 @@
  * The game's scene manager. ChangeSceneSimple loads a scene by name (the engine loads it over the
  * next frame) and raises OnSceneLoad once it is in, so that caches of the last scene are dropped;
  * LoadSceneAsync does the same for the match loading screen, which follows its progress;
+ * ChangeScene goes to another of the game's scenes through the scene-change screen (SceneLoading);
  * CurrentSceneState tells the loaders, the audio manager and the object pool whether a scene is
  * loading. PlayerSceneMusic starts the scene's background music, the track named after the scene
  * under UIBgm. The manager is kept across scene loads.
@@ -50,17 +51,18 @@ public class SceneManager : MonoSingleton<SceneManager>
         return UnityEngine.SceneManagement.SceneManager.GetActiveScene();
     }
 
-    /// <summary>Loads the scene (async) and calls back once it is in; the flags ask to keep the UI and to clear the object pool, which the load does anyway.</summary>
+    /// <summary>Opens the scene-change screen (SceneLoading), which loads the scene, and calls back once the scene is in and the screen is gone; the flags ask to keep the UI and to clear the object pool, which the load does anyway.</summary>
     public void ChangeScene(string sceneName, bool keepUI, bool clearPool, Action onLoaded)
     {
         CurrentSceneState = LoadSceneState.Loading;
-        StartCoroutine(ChangeWhenLoaded(ChangeSceneSimple(sceneName), onLoaded));
+        SceneLoading loading = CommonFunction.InstantiateObject(SceneLoading.UI_NAME, null).GetComponent<SceneLoading>();
+        loading.nextScene = sceneName;
+        StartCoroutine(ChangeWhenLoaded(loading, onLoaded));
     }
 
-    private IEnumerator ChangeWhenLoaded(AsyncOperation op, Action onLoaded)
+    private IEnumerator ChangeWhenLoaded(SceneLoading loading, Action onLoaded)
     {
-        yield return op;
-        CurrentSceneState = LoadSceneState.NotLoading;
+        while (loading) yield return null;
         if (onLoaded != null) onLoaded();
     }
 

@@ -451,11 +451,12 @@ public class SystemTests : EngineTest
     }
 
     [Fact]
-    public void SceneLoadingScreenLoadsTheNextSceneWithProgressAndGoesAway()
+    public void ASceneChangeOpensTheLoadingScreenWhichLoadsTheSceneWithProgressAndGoesAway()
     {
         GameSystem game = BootLoaded();
-        GameObject screen = CommonFunction.InstantiateObject(SceneLoading.UI_NAME, null);
-        screen.GetComponent<SceneLoading>().nextScene = "Lobby";
+        bool loaded = false;
+        MonoSingleton<SceneManager>.Instance.ChangeScene("Lobby", true, true, () => loaded = UnitySceneManager.GetActiveScene().name == "Lobby");
+        GameObject screen = Object.FindObjectOfType<SceneLoading>().gameObject;
         UILabel percent = screen.transform.Find("Point/Num").GetComponent<UILabel>();
         Assert.Equal("0%", percent.text);
         Assert.StartsWith("STR_LOADING_TIPS_", screen.transform.Find("Point/Tip1").GetComponent<UILabel>().text);
@@ -471,6 +472,8 @@ public class SystemTests : EngineTest
         Assert.Equal(LoadSceneState.NotLoading, MonoSingleton<SceneManager>.Instance.CurrentSceneState);
         Assert.Equal(GameState.InGame, game.mNetworkManager.CurrentGameState);
         Assert.Null(Object.FindObjectOfType<SceneLoading>());
+        Frames(1);
+        Assert.True(loaded);
         Assert.NotNull(GameSystem.Instance);
         Assert.NotNull(UIManager.Instance.m_uiRoot);
     }
