@@ -482,16 +482,15 @@ public class SystemTests : EngineTest
     public void SceneAdsShowTheirTexturesOnTheBoardsOfTheScene()
     {
         BootLoaded();
-        GameObject root = new GameObject("adRoot");
-        GameObject board = new GameObject("board", typeof(MeshRenderer));
-        board.transform.SetParent(root.transform);
-        GameObject board2 = new GameObject("board2");
-        board2.transform.SetParent(root.transform);
+        UnitySceneManager.LoadScene("street");
+        Transform root = GameObject.Find("adRoot").transform;
+        GameObject board2 = root.Find("board2").gameObject;
         board2.SetActive(false);
 
         Singleton<SceneDynamicADLoadManager>.Instance.LoadAD("street");
-        Assert.Equal("ad_1", board.GetComponent<MeshRenderer>().material.mainTexture.name);
+        Assert.Equal("ad_1", root.Find("board").GetComponent<MeshRenderer>().material.mainTexture.name);
         Assert.True(board2.activeSelf);
+        Assert.Equal("ad_2", board2.GetComponent<MeshRenderer>().material.mainTexture.name);
         Singleton<SceneDynamicADLoadManager>.Instance.LoadAD("no_such_scene");
     }
 
