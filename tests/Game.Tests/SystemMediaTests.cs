@@ -130,6 +130,12 @@ public class SystemMediaTests : EngineTest
         bgm.Stop();
         Frames(60);
         Assert.Empty(SystemTests.PlayingClips());
+
+        // The overtime's music and a scene's music, each a clip under UIBgm.
+        Audio.PlayerOverTimeBGM();
+        Assert.Equal(new[] { "BgmOverTime" }, SystemTests.PlayingClips());
+        MonoSingleton<SceneManager>.Instance.PlayerSceneMusic("Loading");
+        Assert.Equal(new[] { "Loading" }, SystemTests.PlayingClips());
     }
 
     [Fact]
