@@ -128,6 +128,8 @@ public class ClientConfigCustomizer : ConfigManager.ICustomizer, ConfigBase.ICon
         mgr.RegisterConfig<SnatchTreasureConfig>(EnumConfigGroup.Hall);
         mgr.RegisterConfig<SkillSlotConfig>(EnumConfigGroup.Hall);
         mgr.RegisterConfig<BadgeLevelConfig>(EnumConfigGroup.Hall);
+        mgr.RegisterConfig<FriendInviteAwardsDataConfig>(EnumConfigGroup.Hall);
+        mgr.RegisterConfig<GameRemindConfig>(EnumConfigGroup.Hall);
 
 
         // EnumConfigGroup.Match

@@ -53,6 +53,10 @@ public class ConfigTests : EngineTest
         Assert.Equal("10&20", GlobalConst.SHOOTCARD_DIAMOND);
         Assert.Equal(9u, CoreConst.ALL_HEDGING_ID);
         Assert.Equal(IM.Number.Parse("1.25"), CoreConst.MATCHED_KEY_BLOCK_RATE_ADJUST);
+
+        // The lobby's friend-invite awards and game reminders, in the Hall group.
+        Assert.Equal(new uint[] { 300, 1000 }, ConfigManager.Instance.GetConfig<FriendInviteAwardsDataConfig>().GetFriendInviteAwardByID(2).invite_awards_count);
+        Assert.Equal("Weekend cup", Assert.Single(ConfigManager.Instance.GetConfig<GameRemindConfig>().GetGameRemidByDay(0)).name);
     }
 
     [Fact]
