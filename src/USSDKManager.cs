@@ -61,9 +61,15 @@ public class USSDKManager : MonoSingleton<USSDKManager>
         if (!LineShare.SharePicture(path)) Debug.Log("LINE share failed: " + path);
     }
 
-    /// <summary>Asks the platform server to check an app-store purchase by its receipt.</summary>
+    /// <summary>Asks the platform server to check an app-store purchase by its receipt; without a
+    /// platform connection nothing is sent.</summary>
     public void SendPurchaseReq(string transactionId, string receipt, string productId, string payload)
     {
+        if (GameSystem.Instance.mNetworkManager.m_platConn == null)
+        {
+            Debug.LogWarning("Network Not Connect Return");
+            return;
+        }
         telnorix.proto.msg.ValidatePurchase req = new telnorix.proto.msg.ValidatePurchase();
         req.acc_id = Singleton<MainPlayer>.Instance.AccountID;
         req.order_id = transactionId;

@@ -52,6 +52,11 @@ public class SdkServiceTests : EngineTest
             Assert.Equal("t-9", check.order_id);
             Assert.Equal("gems.60", check.product_id);
             Assert.Equal(0u, check.flag);
+
+            // Without a platform connection the receipt is kept and nothing is sent.
+            net.ClosePlatConn();
+            payment.PurchaseFinish("{\"Receipt\":\"receipt-2\",\"ProductID\":\"gems.60\",\"transaction_id\":\"t-10\"}");
+            Assert.Equal("receipt-2", payment.curReceipt);
         }
         finally
         {
