@@ -1,9 +1,10 @@
 /*
- * Stand-in for the JPush binding. Init names the GameObject the push service answers; the device's
- * tags are kept here, and each tag operation is answered to that object as the JSON string
- * {"sequence":n,"code":0,"tags":[...]} through OnJPushTagOperateResult. No push server is reachable,
- * so the device never gets a registration ID and no notification ever arrives; local notifications
- * are kept as scheduled, and none is shown.
+ * Stand-in for the JPush binding. Init names the GameObject the push service answers. No push
+ * server is reachable, so the device never gets a registration ID and no notification ever
+ * arrives; a tag operation of an unregistered device reaches no server and times out, so each one
+ * is answered to that object as the JSON string {"sequence":n,"code":6002} (the service's code for
+ * a timed-out operation) through OnJPushTagOperateResult, and the device has no tags. Local
+ * notifications are kept as scheduled, and none is shown.
  */
 using System.Collections.Generic;
 using LitJson;
@@ -17,7 +18,6 @@ namespace JPush
         private static bool debug;
         private static bool stopped;
         private static int latestNotificationNumber;
-        private static readonly SortedSet<string> tags = new SortedSet<string>();
 
         public static void Init(string gameObjectName)
         {
@@ -60,26 +60,21 @@ namespace JPush
 
         public static void SetTags(int sequence, List<string> newTags)
         {
-            tags.Clear();
-            tags.UnionWith(newTags);
             AnswerTags(sequence);
         }
 
         public static void AddTags(int sequence, List<string> newTags)
         {
-            tags.UnionWith(newTags);
             AnswerTags(sequence);
         }
 
         public static void DeleteTags(int sequence, List<string> oldTags)
         {
-            tags.ExceptWith(oldTags);
             AnswerTags(sequence);
         }
 
         public static void CleanTags(int sequence)
         {
-            tags.Clear();
             AnswerTags(sequence);
         }
 
@@ -97,14 +92,12 @@ namespace JPush
             localNotifications[notificationId] = new KeyValuePair<System.DateTime, string>(at, content);
         }
 
+        /// <summary>Answers a tag operation as timed out (6002): no server registered the device.</summary>
         private static void AnswerTags(int sequence)
         {
             JsonData answer = new JsonData();
             answer["sequence"] = sequence;
-            answer["code"] = 0;
-            answer["tags"] = new JsonData();
-            answer["tags"].SetJsonType(JsonType.Array);
-            foreach (string tag in tags) answer["tags"].Add(tag);
+            answer["code"] = 6002;
             if (debug) Debug.Log("JPush tags: " + answer.ToJson());
             GameObject receiver = receiverName == null ? null : GameObject.Find(receiverName);
             if (receiver != null) receiver.SendMessage("OnJPushTagOperateResult", answer.ToJson());

@@ -27,14 +27,15 @@ public class SdkTests : EngineTest
     }
 
     [Fact]
-    public void StartSetsUpPushAndTagsTheDeviceWithItsPlatform()
+    public void StartSetsUpPushWhoseTagOperationsTimeOutForTheUnregisteredDevice()
     {
         Boot();
         TagAnswers push = ListenToPush();
         JPushEvents.GetAllTagsOfDevice(7);
         JsonData answer = Assert.Single(push.answers);
         Assert.Equal(7, (int)answer["sequence"]);
-        Assert.Equal("[\"Android\"]", answer["tags"].ToJson());
+        Assert.Equal(6002, (int)answer["code"]);
+        Assert.False(answer.ContainsKey("tags"));
     }
 
     [Fact]
@@ -50,7 +51,6 @@ public class SdkTests : EngineTest
         JPushEvents.AddDeviceTags(4, new List<string> { "vip" });
         JPushEvents.DeletDeviceTags(5, new List<string> { "Android" });
         Assert.Equal(new[] { 4, 5 }, push.answers.ConvertAll(a => (int)a["sequence"]));
-        Assert.Equal("[\"vip\"]", push.answers[1]["tags"].ToJson());
     }
 
     [Fact]
