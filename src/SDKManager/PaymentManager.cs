@@ -49,6 +49,12 @@ namespace SDKManager
 
         private string pfKey = string.Empty;
 
+        /// <summary>The SDK's answer to a monthly subscription goes to the callback PayMonth keeps.</summary>
+        public PaymentManager()
+        {
+            MsdkEvent.Instance.PayEvent += ret => { if (OnPayedMonth != null) OnPayedMonth(ret); };
+        }
+
         public void init()
         {
             if (inited == true) return;

@@ -1,6 +1,7 @@
 /*
  * Stand-in for the Msdk bridge's event hub: the managers subscribe to its events, and the bridge
- * raises them when the SDK answers. Only the update check is ever answered here (see WGPlatform).
+ * raises them when the SDK answers. Only the update check and the monthly subscription's payment
+ * are ever answered here (see WGPlatform).
  */
 namespace Msdk
 {
@@ -19,12 +20,18 @@ namespace Msdk
         public event DownloadAppStateDelegate DownloadAppStateEvent;
         public event DownloadYYBProgressDelegate DownloadYYBProgressEvent;
         public event DownloadYYBStateDelegate DownloadYYBStateEvent;
+        public event PayResult PayEvent;
 
         internal void NotifyCheckUpdate(long newApkSize, string newFeature, long patchSize, int status,
             string updateDownloadUrl, int updateMethod)
         {
             if (CheckUpdateEvent != null)
                 CheckUpdateEvent(newApkSize, newFeature, patchSize, status, updateDownloadUrl, updateMethod);
+        }
+
+        internal void NotifyPay(string ret)
+        {
+            if (PayEvent != null) PayEvent(ret);
         }
     }
 }

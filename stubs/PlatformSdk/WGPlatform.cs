@@ -2,7 +2,7 @@
  * Stand-in for the Msdk bridge's entry point. No QQ or WeChat app and no app-store client is
  * installed on this machine, so sharing through them is refused; the update service knows no newer
  * build and answers the update check through MsdkEvent with nothing to download; the store takes no
- * payment, so a monthly subscription is never paid.
+ * payment, so a monthly subscription is answered unpaid through MsdkEvent's pay result.
  */
 namespace Msdk
 {
@@ -49,11 +49,11 @@ namespace Msdk
             return false;
         }
 
-        /// <summary>The store takes no payment: nothing is charged and no success is reported.</summary>
+        /// <summary>The store takes no payment: nothing is charged and the answer is unpaid.</summary>
         public void PayMonth(string openId, string payToken, string sessionId, string sessionType, uint zoneId,
             string pf, string pfKey, string serviceCode, string productName)
         {
-            UnityEngine.Debug.Log("Msdk store stand-in: " + serviceCode + " not paid");
+            MsdkEvent.Instance.NotifyPay("payment not made for " + serviceCode);
         }
     }
 }

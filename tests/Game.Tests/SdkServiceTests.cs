@@ -40,6 +40,9 @@ public class SdkServiceTests : EngineTest
             Assert.False(PaymentManager.Instance.PayRecharge(6));
             Assert.Equal("This offer is not available.", TipText());
             Assert.False(PaymentManager.Instance.Pay(999));
+            string month = null;
+            PaymentManager.Instance.PayMonth(1, ret => month = ret);
+            Assert.Equal("payment not made for CJCLUB", month);
 
             // This test stands in for a store that took the payment.
             AppStore.answer = (product, target) => target.SendMessage("PurchaseFinish",
