@@ -195,7 +195,7 @@ public class LuaTests : EngineTest
         Assert.Equal(new[] { 0, 1, 2 }, new[] { basePanel, popup, screen }.Select(go => go.GetComponent<UIPanel>().depth));
         Assert.True(UIManager.Instance.showTeamUpgrade2);
         Frames(1);
-        Assert.Equal(new[] { "UIHall" }, Children(basePanel));
+        Assert.Equal(new[] { "UIAnnouncement", "UIHall" }, Children(basePanel));
         Assert.Equal("bad argument #1 to 'BringPanelForward' (GameObject expected, got string)",
             LuaError(lua, "LuaUIManager.BringPanelForward('UIHall')"));
         lua.DoString("LuaUIManager.DestroyBasePanelObjects()");

@@ -40,6 +40,9 @@ public class SdkServiceTests : EngineTest
             Assert.False(PaymentManager.Instance.PayRecharge(6));
             Assert.Equal("This offer is not available.", TipText());
             Assert.False(PaymentManager.Instance.Pay(999));
+            string month = null;
+            PaymentManager.Instance.PayMonth(1, ret => month = ret);
+            Assert.Equal("payment not made for CJCLUB", month);
 
             // This test stands in for a store that took the payment.
             AppStore.answer = (product, target) => target.SendMessage("PurchaseFinish",
@@ -52,6 +55,11 @@ public class SdkServiceTests : EngineTest
             Assert.Equal("t-9", check.order_id);
             Assert.Equal("gems.60", check.product_id);
             Assert.Equal(0u, check.flag);
+
+            // Without a platform connection the receipt is kept and nothing is sent.
+            net.ClosePlatConn();
+            payment.PurchaseFinish("{\"Receipt\":\"receipt-2\",\"ProductID\":\"gems.60\",\"transaction_id\":\"t-10\"}");
+            Assert.Equal("receipt-2", payment.curReceipt);
         }
         finally
         {

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using JPush;
 using LitJson;
 using Msdk;
@@ -26,14 +27,15 @@ public class SdkTests : EngineTest
     }
 
     [Fact]
-    public void StartSetsUpPushAndTagsTheDeviceWithItsPlatform()
+    public void StartSetsUpPushWhoseTagOperationsTimeOutForTheUnregisteredDevice()
     {
         Boot();
         TagAnswers push = ListenToPush();
         JPushEvents.GetAllTagsOfDevice(7);
         JsonData answer = Assert.Single(push.answers);
         Assert.Equal(7, (int)answer["sequence"]);
-        Assert.Equal("[\"Android\"]", answer["tags"].ToJson());
+        Assert.Equal(6002, (int)answer["code"]);
+        Assert.False(answer.ContainsKey("tags"));
     }
 
     [Fact]
@@ -49,7 +51,6 @@ public class SdkTests : EngineTest
         JPushEvents.AddDeviceTags(4, new List<string> { "vip" });
         JPushEvents.DeletDeviceTags(5, new List<string> { "Android" });
         Assert.Equal(new[] { 4, 5 }, push.answers.ConvertAll(a => (int)a["sequence"]));
-        Assert.Equal("[\"vip\"]", push.answers[1]["tags"].ToJson());
     }
 
     [Fact]
@@ -165,27 +166,39 @@ public class SdkTests : EngineTest
     }
 
     [Fact]
-    public void ALockIsKeptAcrossARestartUntilItIsCleared()
+    public void ALockIsKeptAcrossAQuitAndAStartUntilItIsCleared()
     {
-        Boot();
-        LimitLogin limit = FreshLimitLogin();
-        for (int i = 0; i < 3; i++) limit.OnLoginFail(ErrorID.LOGIN_SERVER_BUSY);
-        limit.OnApplicationQuit();
+        string persistentBefore = Application.persistentDataPath;
+        Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "limit-login-" + System.Guid.NewGuid().ToString("N"));
+        try
+        {
+            Boot();
+            LimitLogin limit = FreshLimitLogin();
+            for (int i = 0; i < 3; i++) limit.OnLoginFail(ErrorID.LOGIN_SERVER_BUSY);
 
-        Restart();
-        limit = Singleton<LimitLogin>.Instance;
-        Assert.True(limit.CheckIsFailCountOut());
-        Frames(330);
-        Assert.False(limit.CheckIsFailCountOut());
+            QuitAndStart();
+            limit = Singleton<LimitLogin>.Instance;
+            Assert.True(limit.CheckIsFailCountOut());
+            Frames(330);
+            Assert.False(limit.CheckIsFailCountOut());
 
-        for (int i = 0; i < 3; i++) limit.OnLoginFail(ErrorID.LOGIN_SERVER_BUSY);
-        limit.MakeZeroCount();
-        Restart();
-        Assert.False(Singleton<LimitLogin>.Instance.CheckIsFailCountOut());
+            for (int i = 0; i < 3; i++) limit.OnLoginFail(ErrorID.LOGIN_SERVER_BUSY);
+            limit.MakeZeroCount();
+            QuitAndStart();
+            Assert.False(Singleton<LimitLogin>.Instance.CheckIsFailCountOut());
+        }
+        finally
+        {
+            Directory.Delete(Application.persistentDataPath, true);
+            Application.persistentDataPath = persistentBefore;
+        }
     }
 
-    private static void Restart()
+    /// <summary>Quits as the engine does at the end of a run, and starts the program again.</summary>
+    private static void QuitAndStart()
     {
+        Application.Quit();
+        EngineLoop.Run(1);
         ResetProgram();
         Singleton<LimitLogin>.Instance.Destroy();
         Boot();

@@ -140,19 +140,18 @@ public class SystemTests : EngineTest
         Assert.Null(Object.FindObjectOfType<UnlockRadiance>());
     }
 
-    private static UIAnnoucement OpenAnnouncementBanner()
+    /// <summary>The UI root's banner, with the announcement queue emptied.</summary>
+    private static UIAnnoucement AnnouncementBanner()
     {
-        GameObject banner = UIManager.Instance.CreateUI("UIAnnouncement");
-        banner.name = "UIAnnouncement";
         while (Singleton<AnnouncementManager>.Instance.Dequeue() != null) { }
-        return banner.GetComponent<UIAnnoucement>();
+        return UIManager.Instance.m_uiRootBasePanel.transform.Find("UIAnnouncement").GetComponent<UIAnnoucement>();
     }
 
     [Fact]
     public void AnnouncementsScrollAcrossTheBannerInTheLobbyAndThenGoToTheWorldChat()
     {
-        BootLoaded();
-        UIAnnoucement banner = OpenAnnouncementBanner();
+        GameSystem game = BootLoaded();
+        UIAnnoucement banner = AnnouncementBanner();
         GameSystemSateManager.GameState = GameSystemSateManager.GameSystemSate.GAME_STATE_HOME;
         Frames(1);
         Assert.True(banner.transform.Find("Sprite").gameObject.activeSelf);
@@ -162,7 +161,8 @@ public class SystemTests : EngineTest
         player.onNewChatMessage = () => told++;
 
         AnnouncementManager announcements = Singleton<AnnouncementManager>.Instance;
-        announcements.AnnouncementHandler(new NoticeToClient { content = "#Someone won {2}!" });
+        NetworkConn wire = new NetworkConn(new MsgHandler(), "wire", NetworkConnType.ePlatformServer, false);
+        game.mNetworkManager.m_platMsgHandler.HandleMsg(wire.SerializeToPack(0, new NoticeToClient { content = "#Someone won {2}!" }, MsgID.NoticeToClientID));
         announcements.AnnouncementHandler(new NoticeToClient { content = "Second" });
         Transform message = banner.transform.Find("Sprite/Message");
         Assert.Equal("Someone won Diamond!", message.GetComponent<UILabel>().text);
@@ -184,7 +184,7 @@ public class SystemTests : EngineTest
     public void OutsideTheLobbyTheBannerHidesAndAnnouncementsAreDropped()
     {
         BootLoaded();
-        UIAnnoucement banner = OpenAnnouncementBanner();
+        UIAnnoucement banner = AnnouncementBanner();
         GameSystemSateManager.GameState = GameSystemSateManager.GameSystemSate.GAME_STATE_MATCHING;
         Singleton<AnnouncementManager>.Instance.AnnouncementHandler(new NoticeToClient { content = "Hello" });
         Assert.False(banner.transform.Find("Sprite").gameObject.activeSelf);
@@ -453,11 +453,12 @@ public class SystemTests : EngineTest
     }
 
     [Fact]
-    public void SceneLoadingScreenLoadsTheNextSceneWithProgressAndGoesAway()
+    public void ASceneChangeOpensTheLoadingScreenWhichLoadsTheSceneWithProgressAndGoesAway()
     {
         GameSystem game = BootLoaded();
-        GameObject screen = CommonFunction.InstantiateObject(SceneLoading.UI_NAME, null);
-        screen.GetComponent<SceneLoading>().nextScene = "Lobby";
+        bool loaded = false;
+        MonoSingleton<SceneManager>.Instance.ChangeScene("Lobby", true, true, () => loaded = UnitySceneManager.GetActiveScene().name == "Lobby");
+        GameObject screen = Object.FindObjectOfType<SceneLoading>().gameObject;
         UILabel percent = screen.transform.Find("Point/Num").GetComponent<UILabel>();
         Assert.Equal("0%", percent.text);
         Assert.StartsWith("STR_LOADING_TIPS_", screen.transform.Find("Point/Tip1").GetComponent<UILabel>().text);
@@ -473,6 +474,8 @@ public class SystemTests : EngineTest
         Assert.Equal(LoadSceneState.NotLoading, MonoSingleton<SceneManager>.Instance.CurrentSceneState);
         Assert.Equal(GameState.InGame, game.mNetworkManager.CurrentGameState);
         Assert.Null(Object.FindObjectOfType<SceneLoading>());
+        Frames(1);
+        Assert.True(loaded);
         Assert.NotNull(GameSystem.Instance);
         Assert.NotNull(UIManager.Instance.m_uiRoot);
     }
@@ -481,16 +484,15 @@ public class SystemTests : EngineTest
     public void SceneAdsShowTheirTexturesOnTheBoardsOfTheScene()
     {
         BootLoaded();
-        GameObject root = new GameObject("adRoot");
-        GameObject board = new GameObject("board", typeof(MeshRenderer));
-        board.transform.SetParent(root.transform);
-        GameObject board2 = new GameObject("board2");
-        board2.transform.SetParent(root.transform);
+        UnitySceneManager.LoadScene("street");
+        Transform root = GameObject.Find("adRoot").transform;
+        GameObject board2 = root.Find("board2").gameObject;
         board2.SetActive(false);
 
         Singleton<SceneDynamicADLoadManager>.Instance.LoadAD("street");
-        Assert.Equal("ad_1", board.GetComponent<MeshRenderer>().material.mainTexture.name);
+        Assert.Equal("ad_1", root.Find("board").GetComponent<MeshRenderer>().material.mainTexture.name);
         Assert.True(board2.activeSelf);
+        Assert.Equal("ad_2", board2.GetComponent<MeshRenderer>().material.mainTexture.name);
         Singleton<SceneDynamicADLoadManager>.Instance.LoadAD("no_such_scene");
     }
 
