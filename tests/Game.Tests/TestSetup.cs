@@ -24,6 +24,8 @@ public abstract class EngineTest : IDisposable
         GameSystem.Instance = null;
         GameManager.Destroy();
         Singleton<AudioManager>.Instance.Destroy();
+        GameSystemSateManager.OnGameSystemSateChange = null;
+        Singleton<AnnouncementManager>.Instance.Destroy();
         if (UIManager.IsHasInstance()) UIManager.Instance.Destroy();
         if (LuaScriptMgr.Instance != null) LuaScriptMgr.Instance.Destroy();
     }
