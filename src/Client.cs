@@ -70,7 +70,8 @@ public class Client
 
     /// <summary>
     /// Replaces the current match with a new one from the data; an offline match (not PvP, not
-    /// watched) gets the virtual server. The match starts when its loading is over (Begin).
+    /// watched) gets the virtual server. The match starts when its loading is over (Begin); a
+    /// match of a type with no view is left at once.
     /// </summary>
     public void CreateNewMatch(MatchDetailData data, MatchDiffDetailData diffData)
     {
@@ -83,8 +84,15 @@ public class Client
         if (config.matchData.isPvP == 0 && !mCurMatch.isWatching) new VirtualGameServer(mCurMatch);
         GameMatchFactoryEx factory = GameMatchFactoryEx.Instance;
         if (factory != null) mCurMatchView = factory.CreateMatchView(mCurMatch);
+        if (mCurMatchView == null)
+        {
+            // A match type with no view can't be shown: the client leaves it as a failed start does.
+            Reset();
+            GameSystem.Instance.mNetworkManager.ReturnToLogin(null);
+            return;
+        }
         curClientState = State.gameLoading;
-        if (mCurMatchView != null) mCurMatchView.StartLoading();
+        mCurMatchView.StartLoading();
     }
 
     public void Update(float deltaTime)

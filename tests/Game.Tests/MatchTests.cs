@@ -58,8 +58,14 @@ public class MatchTests : MatchTest, MatchStateMachine.IListener
             Assert.IsType(t.view, game.mClient.mCurMatchView);
             Assert.Equal(Client.State.gameLoading, game.mClient.curClientState);
         }
+        // A type with no view is left as a failed start is: back to the login.
+        game.mNetworkManager.CurrentGameState = GameState.InGame;
         game.mClient.CreateNewMatch(Data(MatchType.MT_NEWPLAYER, 0), null);
         Assert.Null(game.mClient.mCurMatchView);
+        Assert.Null(game.mClient.mCurMatch);
+        Assert.Null(VirtualGameServer.Instance);
+        Assert.Equal(Client.State.none, game.mClient.curClientState);
+        Assert.Equal(GameState.Loging, game.mNetworkManager.CurrentGameState);
         Frames(1);
         Assert.Empty(Array.FindAll(UnityEngine.Object.FindObjectsOfType<UnityEngine.GameObject>(), go => go.name == "Scene" || go.name == "GuideTip"));
 
