@@ -60,7 +60,8 @@ public class MsgHandler : MsgHandler<Pack>
 /// <summary>Handlers of the platform server's messages; features register theirs at run time.
 /// The match's notices (its start, its end, a watched match's end...) go to MatchMsgCenter.
 /// Appointment notices and answers go to AppointMsgHandle: invitations queue for the lobby's
-/// appointment box, the other player's answer and the end of appointments become popups.</summary>
+/// appointment box, the other player's answer and the end of appointments become popups. The recall
+/// notices go to the player's HaulBackCtrl.</summary>
 public class PlatMsgHandler : MsgHandler
 {
     public PlatMsgHandler()
@@ -75,6 +76,11 @@ public class PlatMsgHandler : MsgHandler
         RegisterHandler(MsgID.ExitWatchGameRespID, MatchMsgCenter.ExitWatchGameRespHanlder);
         RegisterHandler(MsgID.NotifyFserGodID, MatchMsgCenter.NotifyFserGodHanlder);
         RegisterHandler(MsgID.SetPreSelectRoleRespID, MatchMsgCenter.HandleSetPreSelectRoleRespID);
+        // The recall notices go to the player's recall state, which hands them on to Lua.
+        RegisterHandler(MsgID.NotifyBindCodeID, pack => MainPlayer.Instance.haulBackCtrl.InviteBindCodeHandler(pack.Deserialize<NotifyBindCode>()));
+        RegisterHandler(MsgID.BindInviteListNotifyID, pack => MainPlayer.Instance.haulBackCtrl.OnBindInviteListNotify(pack.Deserialize<BindInviteListNotify>()));
+        RegisterHandler(MsgID.UpdateInviteTaskInfoID, pack => MainPlayer.Instance.haulBackCtrl.OnUpdateInviteTaskInfo(pack.Deserialize<UpdateInviteTaskInfo>()));
+        RegisterHandler(MsgID.UnbindCodeExpiredNotifyID, pack => MainPlayer.Instance.haulBackCtrl.OnUnbindCodeExpiredNotify(pack.Deserialize<UnbindCodeExpiredNotify>()));
     }
 
     private void HandleAppointmentOperation(Pack pack)

@@ -1,5 +1,5 @@
 // The match's tools: frame tables and the debug scene toggles (M7), the shot-simulation settings
-// panels, debug markers, section timing and the recall state kept for Lua (M8).
+// panels, debug markers, section timing and the recall state kept for Lua from the platform's notices (M8).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -233,6 +233,12 @@ public class MatchToolTests : MatchTest
         Assert.Contains("Calls:0\t", File.ReadAllText(Directory.GetFiles(persistent, "Watchers_*.log")[0]));
     }
 
+    /// <summary>A notice from the platform server, handed to the platform's handler.</summary>
+    private void Plat<T>(T notice, MsgID id) where T : ProtoBuf.IExtensible
+    {
+        Assert.True(game.mNetworkManager.m_platMsgHandler.HandleMsg(new SentConn().SerializeToPack(0, notice, id)));
+    }
+
     [Fact]
     public void HaulBackCtrlKeepsTheRecallStateAndHandsItToLua()
     {
@@ -246,30 +252,30 @@ public class MatchToolTests : MatchTest
         NotifyBindCode code = new NotifyBindCode { code = "ABC", success_openids = new List<string> { "a", "c", "a" } };
         code.dest_task_list.Add(new AccidToTaskItem { acc_id = "a" });
         code.dest_task_list[0].tasks.Add(new TaskItem { id = 4, state = 1 });
-        ctrl.InviteBindCodeHandler(code);
+        Plat(code, MsgID.NotifyBindCodeID);
         Assert.Equal("ABC", ctrl.invite_code);
         Assert.Equal(3, ctrl.GetHaulbackCur());
 
         BindInviteListNotify list = new BindInviteListNotify { flag = 2, type = 1 };
         list.infos.Add(new FriendInfo { acc_id = "a", level = 1 });
         list.infos.Add(new FriendInfo { acc_id = "b", level = 1 });
-        ctrl.OnBindInviteListNotify(list);
+        Plat(list, MsgID.BindInviteListNotifyID);
         list.type = 2;
         list.infos[1] = new FriendInfo { acc_id = "c", level = 3 };
         list.infos[0] = new FriendInfo { acc_id = "a", level = 2 };
-        ctrl.OnBindInviteListNotify(list);
-        ctrl.OnBindInviteListNotify(new BindInviteListNotify { flag = 2, type = 3, infos = { new FriendInfo { acc_id = "b" } } });
+        Plat(list, MsgID.BindInviteListNotifyID);
+        Plat(new BindInviteListNotify { flag = 2, type = 3, infos = { new FriendInfo { acc_id = "b" } } }, MsgID.BindInviteListNotifyID);
         Assert.Equal(new[] { "a", "c" }, new List<string>(ctrl.haulBackDic.Keys));
         Assert.Equal(2u, ctrl.haulBackDic["a"].level);
         Assert.Equal(3, children);
-        ctrl.OnBindInviteListNotify(new BindInviteListNotify { flag = 1, infos = { new FriendInfo { acc_id = "boss" } } });
+        Plat(new BindInviteListNotify { flag = 1, infos = { new FriendInfo { acc_id = "boss" } } }, MsgID.BindInviteListNotifyID);
         Assert.Equal(("boss", 1), (ctrl.masterInfo.acc_id, master));
 
         ctrl.myTask.Add(new TaskItem { id = 1, state = 1 });
         ctrl.myTask.Add(new TaskItem { id = 2, state = 1 });
-        ctrl.OnUpdateInviteTaskInfo(new UpdateInviteTaskInfo { flag = 1, tasks = { new TaskItem { id = 2, state = 2 }, new TaskItem { id = 5 } } });
+        Plat(new UpdateInviteTaskInfo { flag = 1, tasks = { new TaskItem { id = 2, state = 2 }, new TaskItem { id = 5 } } }, MsgID.UpdateInviteTaskInfoID);
         Assert.Equal(new uint[] { 1, 2 }, ctrl.myTask.ConvertAll(t => t.state).ToArray());
-        ctrl.OnUpdateInviteTaskInfo(new UpdateInviteTaskInfo { flag = 2, acc_id = "a", tasks = { new TaskItem { id = 4, state = 2 } } });
+        Plat(new UpdateInviteTaskInfo { flag = 2, acc_id = "a", tasks = { new TaskItem { id = 4, state = 2 } } }, MsgID.UpdateInviteTaskInfoID);
         ctrl.OnUpdateInviteTaskInfo(null);
         Assert.Equal(2u, ctrl.childrenTaskDic["a"][0].state);
         Assert.Equal(2, tasks);
@@ -284,7 +290,7 @@ public class MatchToolTests : MatchTest
         ctrl.AddInUnbinds("a", 30);
         Assert.Equal(60.0, Convert.ToDouble(ctrl.GetInUnbinds()["a"]));
 
-        ctrl.OnUnbindCodeExpiredNotify(new UnbindCodeExpiredNotify { acc_ids = { "a", "x" } });
+        Plat(new UnbindCodeExpiredNotify { acc_ids = { "a", "x" } }, MsgID.UnbindCodeExpiredNotifyID);
         Assert.Equal(new[] { "c", "a" }, ctrl.myChildren);
         Assert.False(ctrl.haulBackDic.ContainsKey("a") || ctrl.childrenTaskDic.ContainsKey("a") || ctrl.unbindsTimeDic.ContainsKey("a"));
         Assert.Equal(2, timeouts);
@@ -293,7 +299,7 @@ public class MatchToolTests : MatchTest
         Assert.Empty(ctrl.haulBackDic);
         Assert.Null(ctrl.GetMasterInfo());
         Assert.Equal(0, ctrl.GetHaulbackCur());
-        ctrl.OnBindInviteListNotify(new BindInviteListNotify { flag = 2, type = 1 });
+        Plat(new BindInviteListNotify { flag = 2, type = 1 }, MsgID.BindInviteListNotifyID);
         Assert.Equal(4, children);
     }
 }
