@@ -26,6 +26,7 @@ public class GameMatchFactory
             case telnorix.proto.msg.core.MatchType.MT_GRABZONE: return new GameMatch_GrabZone(config);
             case telnorix.proto.msg.core.MatchType.MT_GRABPOINT: return new GameMatch_GrabPoint(config);
             case telnorix.proto.msg.core.MatchType.MT_BULLFIGHT: return new GameMatch_BullFight(config);
+            case telnorix.proto.msg.core.MatchType.MT_MASSBALL: return new GameMatch_MassBall(config);
         }
         return new GameMatch(config);
     }

@@ -1,5 +1,6 @@
 /*
- * The MassBallRefresh table: when the balls of the mass-ball mode refresh, keyed by id.
+ * The MassBallRefresh table: when the balls of the mass-ball mode refresh, keyed by id - each row
+ * brings one more ball onto the court after its value in seconds of play.
  */
 public class MassBallRefreshConfig : TableConfig<TableRow>
 {

@@ -1,5 +1,6 @@
 // The match as the client runs it (M1): each match type made with its view, the frames that run
-// it, the rules of play (goals, shot clock, rebounds, time up); and the guided one-on-one (M4).
+// it, the rules of play (goals, shot clock, rebounds, time up), the mass-ball mode's balls; and the
+// guided one-on-one (M4).
 using System;
 using System.Collections.Generic;
 using IM;
@@ -50,6 +51,7 @@ public class MatchTests : MatchTest, MatchStateMachine.IListener
             (CoreMatchType.MT_PRACTISE_FREESHOOT, typeof(GameMatch_FreePractice), typeof(MatchView_FreePractise)),
             (CoreMatchType.MT_BLOCK_STORM, typeof(GameMatch_BlockStorm), typeof(MatchView_BlockStorm)),
             (CoreMatchType.MT_CROSSBULL_VENUES, typeof(GameMatch_BullFight), typeof(MatchView_BullFight)),
+            (CoreMatchType.MT_MASSBALL_VENUES, typeof(GameMatch_MassBall), typeof(MatchView_MassBall)),
         };
         foreach (var t in types)
         {
@@ -152,6 +154,32 @@ public class MatchTests : MatchTest, MatchStateMachine.IListener
         Assert.True(Until(() => match.over, 5));
         Assert.Equal(2, match.m_homeScore);
         Assert.Equal(MatchState.State.GameEnd, match.m_stateMachine.m_curState.m_eState);
+    }
+
+    [Fact]
+    public void MassBallBringsTheTablesBallsOntoTheCourtAndTheUserHoldingASpecialOneSeesHisChance()
+    {
+        GameMatch match = Start(Data((MatchType)CoreMatchType.MT_MASSBALL, 0, (2u, 1u, false)));
+        Assert.True(Until(() => match.isBallLive));
+        P(match, 1).m_aiMgr.m_enable = false;
+        List<UBasketball> balls = match.mCurScene.balls;
+        Assert.Equal(5u, match.m_maxBallCount);
+        Seconds(4);
+        Assert.Single(balls);
+        Assert.True(Until(() => balls.Count == 5, 17));
+        Assert.Equal(new[] { false, false, false, false, true }, balls.ConvertAll(b => b.m_special));
+        UBasketball special = balls[4];
+        Assert.Equal(BallState.Idle, special.m_ballState);
+        Assert.InRange(MatchUtils.HorizonalDistance(special.position, match.mCurScene.mBasket.m_vShootTarget).raw, 0, Ruler.THREE_POINT_RADIUS.raw);
+
+        Player me = P(match, 0);
+        MatchTipView tips = game.mClient.mCurMatchView.tipView;
+        me.DropBall();
+        me.position = new Vector3(special.position.x, Number.zero, special.position.z);
+        Assert.True(Until(() => me.m_ball == special, 1));
+        Assert.NotNull(tips.GetTip("opportunity"));
+        me.DropBall();
+        Assert.Null(tips.GetTip("opportunity"));
     }
 
     [Fact]
