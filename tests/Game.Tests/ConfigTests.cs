@@ -102,7 +102,8 @@ public class ConfigTests : EngineTest
     public void ConfigTestKeysQueueAGroupsParseAndWriteTheMemoryReport()
     {
         GameSystem game = BootLoaded();
-        new GameObject("ConfigTest", typeof(ConfigTest));
+        // The court's scene holds the config keys.
+        UnityEngine.SceneManagement.SceneManager.LoadScene("street");
         game.mConfigManager.ResetState(EnumConfigGroup.Hall);
         Assert.Equal(0, game.mConfigManager.pendingFileCount);
         Input.PressKey(KeyCode.H);

@@ -19,16 +19,21 @@ public class MatchReplayTests : MatchTest
         return text + " ball " + ball.position + ball.m_ballState + ball.m_owner;
     }
 
-    private MatchReplayMenu Menu(string enable)
+    /// <summary>The court's scene loaded with the replay menu's enable file as given (none for null): the menus there are.</summary>
+    private MatchReplayMenu[] Court(string enable)
     {
-        if (enable != null) File.WriteAllText(Path.Combine(persistent, "Replay.enable"), enable);
-        return new GameObject("ReplayMenu", typeof(MatchReplayMenu)).GetComponent<MatchReplayMenu>();
+        string file = Path.Combine(persistent, "Replay.enable");
+        if (enable != null) File.WriteAllText(file, enable);
+        else File.Delete(file);
+        UnityEngine.SceneManagement.SceneManager.LoadScene("street");
+        Frames(1);
+        return UnityEngine.Object.FindObjectsOfType<MatchReplayMenu>();
     }
 
     [Fact]
     public void ReplayerRecordsSavesLoadsAndReplaysAMatchToTheSameEnd()
     {
-        Menu("1");
+        File.WriteAllText(Path.Combine(persistent, "Replay.enable"), "1");
         GameMatch match = Start(Data(MatchType.MT_NORMAL, 0, (2u, 1u, false)));
         Assert.Same(match.m_config.matchData.role_players[0].acc_id, MatchReplayer.Instance.startData.role_players[0].acc_id);
         Assert.Equal(ME, MatchReplayer.Instance.replayData.match_info.main_acc_id);
@@ -68,14 +73,10 @@ public class MatchReplayTests : MatchTest
     [Fact]
     public void ReplayMenuRunsOnlyWithItsEnableFileOnceAndFollowsTheClientsMatch()
     {
-        MatchReplayMenu none = Menu(null);
-        MatchReplayMenu newline = Menu("1\n");
-        Frames(1);
-        Assert.True(none == null && newline == null);
-        MatchReplayMenu menu = Menu("1");
-        MatchReplayMenu second = Menu("1");
-        Frames(1);
-        Assert.True(menu != null && second == null);
+        Assert.Empty(Court(null));
+        Assert.Empty(Court("1\n"));
+        MatchReplayMenu menu = Assert.Single(Court("1"));
+        Assert.Same(menu, Assert.Single(Court("1")));
 
         game.mClient.CreateNewMatch(Data(MatchType.MT_NORMAL, 0, (2u, 1u, false)), null);
         Frames(1);
@@ -91,7 +92,7 @@ public class MatchReplayTests : MatchTest
         Frames(1);
         Assert.Null(MatchReplayer.Instance.replayData);
 
-        ReplayManager recorder = new GameObject("Recorder").AddComponent<ReplayManager>();
+        ReplayManager recorder = UnityEngine.Object.FindObjectOfType<ReplayManager>();
         Assert.Same(recorder, ReplayManager.Instance);
         Assert.False(recorder.StartRecording());
         Assert.False(recorder.StopRecording());

@@ -71,7 +71,6 @@ public class MatchToolTests : MatchTest
         // The court's scene is in once the loading screen is over.
         Assert.True(Until(() => game.mClient.curClientState == Client.State.gaming, 5));
         Light sun = new GameObject("Sun").AddComponent<Light>();
-        new GameObject("TestScene", typeof(TestScene));
         Application.isEditor = true;
         GameObject audience = GameObject.Find("Points").transform.GetChild(0).GetChild(0).gameObject;
         GameObject shadows = GameObject.Find("audiencesShadow");
@@ -99,12 +98,9 @@ public class MatchToolTests : MatchTest
         Frames(1);
         Assert.True(game.mClient.mCurMatchView.GetPlayerView(0).gameObject.activeSelf);
 
-        GameObject stands = new GameObject("Stands", typeof(CombineScene));
-        GameObject seats = GameObject.CreatePrimitive(PrimitiveType.Cube);
-        seats.transform.SetParent(stands.transform);
-        Assert.False(seats.GetComponent<Renderer>().isPartOfStaticBatch);
-        Frames(1);
-        Assert.True(seats.GetComponent<Renderer>().isPartOfStaticBatch);
+        // The court's floor is batched as its scene starts.
+        Assert.True(GameObject.FindGameObjectWithTag("playground").GetComponent<Renderer>().isPartOfStaticBatch);
+        Assert.False(GameObject.FindGameObjectWithTag("GroundLine").GetComponent<Renderer>().isPartOfStaticBatch);
     }
 
     [Fact]
