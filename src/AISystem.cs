@@ -285,7 +285,9 @@ public class AI_Attack : AIState
         SkillInstance skill = m_player.m_skillSystem.GetValidSkillInMatch(Command.Dunk, Const.DIR_TO_OPPONENT_BASKET);
         if (skill == null && !m_dunkOnly)
         {
-            skill = m_player.m_skillSystem.GetValidSkillInMatch(Command.Layup, Const.DIR_TO_OPPONENT_BASKET);
+            // A player with a dunk of his own drives in for it rather than lay the ball up.
+            if (!m_player.m_skillSystem.m_cachedSkillList.ContainsKey(Command.Dunk))
+                skill = m_player.m_skillSystem.GetValidSkillInMatch(Command.Layup, Const.DIR_TO_OPPONENT_BASKET);
             Player defender = m_player.m_defenseTarget;
             bool open = m_system.m_ignoreDedenfer || defender == null || m_player.GetDistToOther(defender) > new Number(1, 500);
             if (skill == null && open && toRim <= Ruler.THREE_POINT_RADIUS && toRim > new Number(4, 500))

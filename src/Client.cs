@@ -58,6 +58,8 @@ public class Client
                 mPauseTimeIntervalList.Add(Utils.TickSinceStartup64() - mPauseTimestampList[mPauseTimestampList.Count - 1]);
             }
             m_pause = value;
+            // The offline match's server stops its frames with the client (a guide's step checks it).
+            VirtualGameServer.paused = value;
         }
     }
 

@@ -227,7 +227,13 @@ public class GameMatch
         Notify(l => l.OnBegin());
         foreach (Player player in playerMgr)
         {
-            if (!player.isNPC || player.m_aiMgr != null) continue;
+            if (player.m_aiMgr != null) continue;
+            // A person's player gets the plain AI, which plays it only while it is handed to the computer.
+            if (!player.isNPC)
+            {
+                player.m_aiMgr = new AISystem(this, player);
+                continue;
+            }
             if (player.operMode == Player.OperMode.Input) player.operMode = Player.OperMode.AI;
             player.m_aiMgr = CreateAISystem(player, GetInitialAIState(player));
         }
@@ -254,7 +260,7 @@ public class GameMatch
         return m_config.MatchTime > 0;
     }
 
-    /// <summary>The computer's control of an NPC; the user's and other people's players get none.</summary>
+    /// <summary>The computer's control of an NPC (a person's player gets the plain one).</summary>
     protected virtual AISystem CreateAISystem(Player player, AIState.Type initialState)
     {
         return new AISystem(this, player, initialState);
@@ -489,12 +495,21 @@ public class GameMatch
         return true;
     }
 
-    /// <summary>A missed shot came off the rim: a new shot clock, and the ball is there to chase.</summary>
+    /// <summary>
+    /// A missed or blocked shot came loose: in play the ball is there to chase (whatever the mode's
+    /// rule for it), then the mode's rule applies.
+    /// </summary>
+    public void Rebound(UBasketball ball)
+    {
+        if (m_stateMachine.m_curState != null && m_stateMachine.m_curState.m_eState == MatchState.State.COMBAT)
+            m_stateMachine.SetState(MatchState.State.ChaseBall);
+        OnRebound(ball);
+    }
+
+    /// <summary>The rule for a shot off the rim: a new shot clock.</summary>
     public virtual void OnRebound(UBasketball ball)
     {
         m_gameTime.ResetCount24Time();
-        if (m_stateMachine.m_curState != null && m_stateMachine.m_curState.m_eState == MatchState.State.COMBAT)
-            m_stateMachine.SetState(MatchState.State.ChaseBall);
     }
 
     /// <summary>

@@ -16,13 +16,10 @@ public class GameMatch_FreePractice : GameMatch
         m_homeScore += ball.m_shootArea == Area.OUTSIDE ? 3 : 2;
     }
 
+    /// <summary>A ball taken is in play again; the possession stays his.</summary>
     public override void OnGrab(UBasketball ball)
     {
-    }
-
-    public override void OnRebound(UBasketball ball)
-    {
-        m_gameTime.ResetCount24Time();
+        if (m_stateMachine.m_curState.m_eState == MatchState.State.ChaseBall) m_stateMachine.SetState(MatchState.State.COMBAT);
     }
 
     public override void OnShotClockExpired()

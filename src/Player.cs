@@ -224,7 +224,8 @@ public class Player
 
     public void Update(Number deltaTime)
     {
-        if (m_aiMgr != null && m_aiMgr.m_enable && operMode != OperMode.Input)
+        // The computer plays a player that is not the user's, or whose user's input is off (a guide's show).
+        if (m_aiMgr != null && m_aiMgr.m_enable && (operMode != OperMode.Input || !m_inputDispatcher.m_enable))
             m_aiMgr.Update(deltaTime);
         if (m_toSkillInstance != null && ExecuteSkill(m_toSkillInstance))
             m_toSkillInstance = null;

@@ -42,19 +42,32 @@ public class UController : MonoBehaviour
             GameObject go = new GameObject("Button" + i);
             go.transform.SetParent(transform);
             Button button = new Button { btn = go.AddComponent<UIButton>() };
-            UIEventListener.Get(go).onPress += (obj, pressed) =>
-            {
-                if (pressed) Singleton<InputReader>.Instance.PressButton(button.cmd);
-                else Singleton<InputReader>.Instance.ReleaseButton();
-            };
+            go.AddComponent<Press>().button = button;
             m_btns.Add(button);
         }
     }
 
-    /// <summary>The button that gives the command now, or null.</summary>
+    /// <summary>
+    /// Hands a button's press and release to the input reader, beside what the button's listener
+    /// does (a guide sets that to its own step).
+    /// </summary>
+    private class Press : MonoBehaviour
+    {
+        public Button button;
+
+        void OnPress(bool pressed)
+        {
+            if (pressed) Singleton<InputReader>.Instance.PressButton(button.cmd);
+            else Singleton<InputReader>.Instance.ReleaseButton();
+        }
+    }
+
+    /// <summary>The button that gives the command, with the ball or without it (one with no btn when none does).</summary>
     public Button GetButton(Command cmd)
     {
-        return m_btns.Find(b => b.cmd == cmd);
+        int i = System.Array.IndexOf(WITH_BALL, cmd);
+        if (i < 0) i = System.Array.IndexOf(WITHOUT_BALL, cmd);
+        return i >= 0 && i < m_btns.Count ? m_btns[i] : new Button();
     }
 
     /// <summary>The button that gives the command now, whatever the player's court position.</summary>
