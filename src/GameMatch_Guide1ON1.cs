@@ -116,10 +116,11 @@ public class GameMatch_Guide1ON1 : GameMatch ,
     // 9 教学赛结束
 
     void MatchStateMachine.IListener.OnEnterState(MatchState lastState, MatchState state) {
-      // GameReady starts step 1. A point ending moves 4 to 5 and 9 to 10, chasing the ball moves 5
-      // to 6, and game end forces 11 from any step.
+      // The first GameReady starts step 1 (each possession after it is set up in GameReady too). A
+      // point ending moves 4 to 5 and 9 to 10, chasing the ball moves 5 to 6, and game end forces 11
+      // from any step.
       if (enableGuide) {
-        if (state.m_eState == MatchState.State.GameReady) {
+        if (state.m_eState == MatchState.State.GameReady && mGuideStep == 0) {
           mGuideStep = 1;
         }
         else if (state.m_eState == MatchState.State.PointEnd) {
@@ -343,9 +344,12 @@ public class GameMatch_Guide1ON1 : GameMatch ,
     }
     public override PrecNumber AdjustShootRate(Player shooter, PrecNumber rate) {
       // The home player makes every shot at steps 4 and 9, and the away player always misses while
-      // the guide is on.
+      // the guide is on. The shot shown at step 1 misses, so that step 2 can take its rebound.
       if (enableGuide && mGuideStep == 4 && shooter == homePlayer) {
         return (PrecNumber)1;
+      }
+      if (enableGuide && mGuideStep == 1 && shooter == homePlayer) {
+        return (PrecNumber)0;
       }
       if (enableGuide && shooter == awayPlayer) {
         return (PrecNumber)0;

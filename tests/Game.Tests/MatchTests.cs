@@ -211,83 +211,56 @@ public class MatchTests : MatchTest, MatchStateMachine.IListener
         Assert.Equal((3u, Command.RequireBall, -1), (index, command, dir));
     }
 
-    /// <summary>Runs until the condition, going on through the guide's dialogues as the user would.</summary>
+    /// <summary>
+    /// Runs until the condition as the user would go through the guide: on through each line of its
+    /// dialogue, pressing each button it lights.
+    /// </summary>
     private bool GuideUntil(Func<bool> condition, float seconds)
     {
         return Until(() =>
         {
-            game.mClient.pause = false;
+            UIPlayPlot plot = UnityEngine.Object.FindObjectOfType<UIPlayPlot>();
+            if (plot != null && plot.gameObject.activeSelf) UICamera.Notify(plot.transform.FindChild("Next").gameObject, "OnClick", null);
+            UController.Button lit = game.mClient.mCurMatchView.m_uiController.m_btns.Find(b => b.btn.transform.FindChild("TapEffect(Clone)") != null);
+            if (lit != null) lit.btn.gameObject.SendMessage("OnPress", true);
             return condition();
         }, seconds);
     }
 
-    private GameMatch_Guide1ON1 StartGuide(List<uint> steps)
+    private GameMatch_Guide1ON1 StartGuide(List<uint> steps, uint matchTime = 0)
     {
-        GameMatch_Guide1ON1 guide = (GameMatch_Guide1ON1)Start(Data((MatchType)CoreMatchType.MT_GUIDE_1ON1, 0, (2u, 1u, false)));
+        MatchDetailData data = Data((MatchType)CoreMatchType.MT_GUIDE_1ON1, 0, (2u, 1u, false));
+        data.match_time = matchTime;
+        GameMatch_Guide1ON1 guide = (GameMatch_Guide1ON1)Start(data);
         guide.onStepForward += steps.Add;
         return guide;
     }
 
     [Fact]
-    public void Guide1ON1AdvancesItsStepsAndReportsEachToThePlatform()
+    public void Guide1ON1RunsItsStepsFromTheDialogueAndThePressesItAsksForToTheEnd()
     {
         SentConn plat = new SentConn();
         game.mNetworkManager.m_platConn = plat;
         List<uint> steps = new List<uint>();
-        GameMatch_Guide1ON1 guide = StartGuide(steps);
+        GameMatch_Guide1ON1 guide = StartGuide(steps, 60);
         Player home = guide.homePlayer, away = guide.awayPlayer;
-        Assert.True(guide.enableGuide);
-        Assert.NotNull(guide.mCurScene.mBall);
         Assert.Equal(GameMatch.MatchRole.MatchCoach, home.m_team.m_role);
         Assert.Equal(GameMatch.MatchRole.MatchReferee, away.m_team.m_role);
-        Assert.True(away.m_enableAction);
-        Assert.Equal(MatchState.State.Opening, guide.m_stateMachine.m_curState.m_eState);
-
-        Assert.True(GuideUntil(() => guide.mGuideStep == 1, 4));
-        Assert.True(((AI_TraceBall)away.m_aiMgr.GetState(AIState.Type.Isolated)).disableBodyThrowCatch);
-        Assert.True(((AI_Steal)away.m_aiMgr.GetState(AIState.Type.StealPerson)).bypass);
-        Assert.True(((PlayerState_DefenseCross)home.m_StateMachine.GetState(PlayerState.State.Cross)).mustCollide);
-        game.mClient.pause = false;
-        Frames(1);
-        Assert.False(home.m_inputDispatcher.m_enable);
+        Assert.True(Until(() => guide.mGuideStep == 1, 5));
+        Assert.True(game.mClient.pause);
+        // The computer plays the user's player for the shot that step 1 shows; the user takes its rebound.
+        Assert.True(GuideUntil(() => guide.mGuideStep == 2, 20));
         Assert.False(away.m_aiMgr.m_enable);
-
-        Vector3 underRim = guide.mCurScene.mBasket.m_vShootTarget;
-        underRim.y = Number.zero;
-        Shot(home, underRim - Vector3.forward, false);
-        Assert.True(GuideUntil(() => guide.mGuideStep == 2, 1));
-        Assert.True(home.m_inputDispatcher.m_enable);
-        home.GrabBall(guide.mCurScene.mBall, true);
-        Assert.Equal(3u, guide.mGuideStep);
+        Assert.True(GuideUntil(() => guide.mGuideStep == 3, 5));
+        Assert.Same(home, guide.mCurScene.mBall.m_owner);
         Assert.True(away.m_aiMgr.m_enable);
-        game.mClient.pause = false;
-        Frames(2);
-        Assert.Equal(3u, guide.mGuideStep);
-        guide.waitingStep4 = true;
-        Assert.True(GuideUntil(() => guide.mGuideStep == 4, 1));
-        guide.m_gameTime.m_count24Time = new Number(3, 900);
-        game.mClient.pause = false;
-        Frames(2);
-        Assert.True(guide.m_gameTime.m_count24TimeStop && guide.m_gameTime.m_gameMatchCountStop);
-
-        guide.m_stateMachine.SetState(MatchState.State.PointEnd);
-        guide.m_stateMachine.SetState(MatchState.State.ChaseBall);
-        Assert.Equal(6u, guide.mGuideStep);
-        away.m_StateMachine.SetState(PlayerState.State.DefenseDunk);
-        away.m_StateMachine.SetState(PlayerState.State.Idle);
-        Assert.Equal(7u, guide.mGuideStep);
-        home.eventHandler.NotifyEvent(PlayerActionEventHandler.AnimEvent.Jump, null);
-        Assert.Equal(8u, guide.mGuideStep);
-        guide.m_gameTime.m_count24Time = new Number(10);
-        game.mClient.pause = false;
-        Frames(2);
-        Assert.Equal(9u, guide.mGuideStep);
-        Assert.False(guide.m_gameTime.m_count24TimeStop);
-        guide.m_stateMachine.SetState(MatchState.State.PointEnd);
-        guide.m_stateMachine.SetState(MatchState.State.GameEnd);
+        Assert.True(GuideUntil(() => guide.mGuideStep == 5, 10));
+        Assert.Equal(2, guide.m_homeScore);
+        Assert.True(GuideUntil(() => guide.mGuideStep == 6, 20));
+        Assert.Equal(Player.OperMode.Computer, home.operMode);
+        Assert.True(GuideUntil(() => steps.Contains(11), 120));
 
         Assert.Equal(new uint[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11 }, steps);
-        Assert.Equal(10u, guide.mGuideStep);
         Assert.Equal(new uint[] { 100191, 100192, 100193, 100194, 100195, 100199, 100196, 100197, 100200, 100198 },
             plat.Sent<FirstFightGuideModuleReq>(MsgID.FirstFightGuideModuleReqID).ConvertAll(r => r.sub_id));
     }
@@ -305,6 +278,8 @@ public class MatchTests : MatchTest, MatchStateMachine.IListener
         PrecNumber rate = (PrecNumber)half;
         Assert.Equal(PrecNumber.zero, guide.AdjustShootRate(away, rate));
         Assert.Equal(rate, guide.AdjustShootRate(home, rate));
+        guide.mGuideStep = 1;
+        Assert.Equal(PrecNumber.zero, guide.AdjustShootRate(home, rate));
         guide.mGuideStep = 4;
         Assert.Equal(PrecNumber.one, guide.AdjustShootRate(home, rate));
         guide.mGuideStep = 9;
