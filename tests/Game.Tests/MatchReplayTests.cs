@@ -77,6 +77,10 @@ public class MatchReplayTests : MatchTest
         Assert.Empty(Court("1\n"));
         MatchReplayMenu menu = Assert.Single(Court("1"));
         Assert.Same(menu, Assert.Single(Court("1")));
+        ReplayManager recorder = UnityEngine.Object.FindObjectOfType<ReplayManager>();
+        Assert.Same(recorder, ReplayManager.Instance);
+        Assert.False(recorder.StartRecording());
+        Assert.False(recorder.StopRecording());
 
         game.mClient.CreateNewMatch(Data(MatchType.MT_NORMAL, 0, (2u, 1u, false)), null);
         Frames(1);
@@ -91,11 +95,6 @@ public class MatchReplayTests : MatchTest
         game.mClient.Reset();
         Frames(1);
         Assert.Null(MatchReplayer.Instance.replayData);
-
-        ReplayManager recorder = UnityEngine.Object.FindObjectOfType<ReplayManager>();
-        Assert.Same(recorder, ReplayManager.Instance);
-        Assert.False(recorder.StartRecording());
-        Assert.False(recorder.StopRecording());
     }
 
     [Fact]
