@@ -72,6 +72,6 @@ public static class GameMsgSender
         profiler.CachedID(pingID, Utils.TickSinceStartup64());
         Player mainRole = matchView.mainRole;
         Command command = dir == InputDirection.INPUT_DOWN ? cmd : Command.None;
-        conn.SendPack(0, new ClientInput { input = TurnManager.EncodeInput(mainRole.index, command, mainRole.m_dir, pingID) }, MsgID.ClientInputID);
+        conn.SendPack(0, new ClientInput { input = TurnManager.EncodeInput(mainRole.index, command, Singleton<InputReader>.Instance.joystickDir, pingID) }, MsgID.ClientInputID);
     }
 }

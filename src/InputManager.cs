@@ -65,8 +65,24 @@ public class InputManager
     }
 }
 
-/// <summary>The on-screen joystick: the way the user pushes it (degrees on the court, -1 for none).</summary>
+/// <summary>
+/// The on-screen joystick: the way the user pushes it (degrees on the court, up the screen 0, -1
+/// for none). Pressed, the stick starts from its centre; dragged, it points the way it was pushed.
+/// </summary>
 public class UIJoystick : MonoBehaviour
 {
     public int direction = -1;
+    private Vector2 m_push;
+
+    void OnPress(bool pressed)
+    {
+        m_push = Vector2.zero;
+        if (!pressed) direction = -1;
+    }
+
+    void OnDrag(Vector2 delta)
+    {
+        m_push += delta;
+        direction = ((int)Mathf.Round(Mathf.Atan2(m_push.x, m_push.y) * Mathf.Rad2Deg) + 360) % 360;
+    }
 }

@@ -1,5 +1,6 @@
 /*
- * Reads the user's match input - the match buttons pressed since the last frame - and sends it as
+ * Reads the user's match input - the match buttons pressed since the last frame and the joystick's
+ * direction, which each command carries and whose change is an input of its own - and sends it as
  * the user's player's input for the next frame: to the virtual server offline, to the game server
  * otherwise. Disabled (guides do so between their steps), it drops what it reads.
  */
@@ -18,6 +19,17 @@ public class InputReader : Singleton<InputReader>
     /// <summary>The button the user pressed last, and whether it is still held down.</summary>
     public Command CurCmd { get; private set; }
     public InputDirection CurDir { get; private set; }
+    private int m_sentDir = -1;
+
+    /// <summary>The way the user pushes the match screen's joystick now (-1 for none).</summary>
+    public int joystickDir
+    {
+        get
+        {
+            UIJoystick joystick = GameSystem.Instance.mClient.mInputManager.UiJoystick;
+            return joystick != null ? joystick.direction : -1;
+        }
+    }
 
     public void PressButton(Command cmd)
     {
@@ -38,9 +50,12 @@ public class InputReader : Singleton<InputReader>
         if (!enabled || match == null || !match.running || matchView == null) return;
         Player mainRole = matchView.mainRole;
         if (mainRole == null) return;
+        int dir = joystickDir;
+        if (dir != m_sentDir && pressed.Count == 0) pressed.Add(Command.None);
+        m_sentDir = dir;
         foreach (Command cmd in pressed)
         {
-            ClientInput input = new ClientInput { input = TurnManager.EncodeInput(mainRole.index, cmd, mainRole.m_dir) };
+            ClientInput input = new ClientInput { input = TurnManager.EncodeInput(mainRole.index, cmd, dir) };
             if (VirtualGameServer.Instance != null)
                 VirtualGameServer.Instance.AddInput(input);
             else

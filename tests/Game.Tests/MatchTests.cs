@@ -149,6 +149,29 @@ public class MatchTests : MatchTest, MatchStateMachine.IListener
     }
 
     [Fact]
+    public void TheJoysticksDirectionRunsTheUsersPlayerAndGoesWithHisCommands()
+    {
+        GameMatch match = StartNormal();
+        Player me = P(match, 0);
+        UnityEngine.GameObject joystick = game.mClient.mInputManager.UiJoystick.gameObject;
+        Vector3 start = me.position;
+        UICamera.Notify(joystick, "OnPress", true);
+        UICamera.Notify(joystick, "OnDrag", new UnityEngine.Vector2(0, 30));
+        Seconds(1);
+        Assert.Equal(0, me.m_dir);
+        Assert.True(me.position.z > start.z + Number.one && me.position.x == start.x);
+
+        game.mClient.mCurMatchView.m_uiController.GetButton(Command.Shoot).btn.gameObject.SendMessage("OnPress", true);
+        Frames(3);
+        UICamera.Notify(joystick, "OnPress", false);
+        Frames(3);
+        Assert.Equal(-1, me.m_dir);
+        List<TurnInput> inputs = TurnController.Instance.turns.FindAll(f => f.inputs.Count > 0).ConvertAll(f => MatchUtils.ConvertInput(f.inputs[0]));
+        Assert.Equal(new[] { (Command.None, 0), (Command.Shoot, 0), (Command.None, -1) }, inputs.ConvertAll(i => (i.command, i.dir)));
+        Assert.True(Until(() => me.m_StateMachine.m_curState.m_eState == PlayerState.State.Shoot, 1));
+    }
+
+    [Fact]
     public void TurnManagerRunsEachFrameOnceInOrderAndHandsInputsToTheirPlayers()
     {
         GameMatch match = StartNormal();
