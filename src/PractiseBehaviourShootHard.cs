@@ -53,7 +53,8 @@ public class PractiseBehaviourShootHard : PractiseBehaviour, PlayerActionEventHa
         }
     }
 
-    public override Team.Side GetNPCSide() { return Team.Side.Away; }
+    // The drill's feeder (AISystem_PractiseShoot) passes to the first player of his own team: the shooter's.
+    public override Team.Side GetNPCSide() { return Team.Side.HOST; }
 
     public override bool ResetPlayerPos()
     {

@@ -87,19 +87,15 @@ public class MatchDrillTests : MatchTest, PlayerActionEventHandler.IListener
     }
 
     [Fact]
-    public void ShootingFeederChasesTheLooseBallAndPassesItToHisTeamsFirstPlayer()
+    public void ShootingFeederChasesTheLooseBallAndPassesItToTheShooter()
     {
-        GameMatch match = Start(Drill(4, (2u, 1u, false)));
+        GameMatch match = Start(Drill(2, (2u, 1u, false)));
         Player me = P(match, 0), feeder = P(match, 1);
-        feeder.m_aiMgr = new AISystem_PractiseShoot(match, feeder, AIState.Type._PractiseShoot_Idle);
-        UBasketball ball = match.mCurScene.mBall;
-        me.DropBall();
-        me.position = new Vector3(0, 0, 2);
-        ball.SetInitPos(new Vector3(4, ball.m_ballRadius, 9));
+        Assert.IsType<AISystem_PractiseShoot>(feeder.m_aiMgr);
         HashSet<AIState.Type> seen = AIUntil(feeder, () => feeder.m_bWithBall);
         Assert.Contains(AIState.Type._PractiseShoot_TraceBall, seen);
         Assert.True(Until(() => me.m_bWithBall, 3));
-        Assert.Same(feeder, ball.m_actor);
+        Assert.Same(feeder, me.m_ball.m_actor);
     }
 
     [Fact]
@@ -159,19 +155,16 @@ public class MatchDrillTests : MatchTest, PlayerActionEventHandler.IListener
     }
 
     [Fact]
-    public void LayupDrillDefenderSignalsTheLayupAreaAndJumpsAtTheLayup()
+    public void BasicSkillDrillDefenderGuardsTheUserAndJumpsAtHisLayup()
     {
-        GameMatch match = Start(Data(telnorix.proto.msg.MatchType.MT_NORMAL, 0, (2u, 1u, false)));
+        GameMatch match = Start(Drill(9, (2u, 1u, false)));
         Player me = P(match, 0), defender = P(match, 1);
+        Assert.IsType<AISystem_PractiseLayupDunk>(defender.m_aiMgr);
         Assert.True(Until(() => match.isBallLive));
-        defender.m_aiMgr = new AISystem_PractiseLayupDunk(match, defender, AIState.Type._PractiseLayupDunk_Positioning);
-        int signals = 0;
-        ((AI_PractiseLayupDunk_Positioning)defender.m_aiMgr.GetState(AIState.Type._PractiseLayupDunk_Positioning)).onEnterLayupArea += () => signals++;
-        Assert.True(Until(() => signals > 0, 4));
-        defender.m_aiMgr.SetTransaction(AIState.Type._PractiseLayupDunk_Defense, Number.k_Ten, true);
-        me.position = new Vector3(0, 0, 9);
-        Assert.True(me.ExecuteSkill(me.m_skillSystem.GetValidSkillInMatch(Command.Layup)));
-        Assert.True(Until(() => defender.m_StateMachine.m_curState.m_eState == PlayerState.State.Block, 1));
+        Assert.Same(me, match.mCurScene.mBall.m_owner);
+        Press(View.m_uiController.GetButton(Command.Layup));
+        HashSet<AIState.Type> seen = AIUntil(defender, () => defender.m_StateMachine.m_curState.m_eState == PlayerState.State.Block, 1);
+        Assert.Contains(AIState.Type._PractiseLayupDunk_Defense, seen);
         Assert.Equal(AIState.Type._PractiseLayupDunk_Block, defender.m_aiMgr.m_curState.m_eType);
     }
 
