@@ -34,6 +34,8 @@ public class GameMatch_Practise : GameMatch
             if (player.isNPC) MoveToTeam(player, npcTeam);
         AssumeDefenseTarget();
         if (mCurScene.mBall == null) mCurScene.CreateBall(false);
+        // The drill lays out a zone's balls together.
+        foreach (uint count in practise.ball_create.Values) m_maxBallCount = System.Math.Max(m_maxBallCount, count);
     }
 
     /// <summary>

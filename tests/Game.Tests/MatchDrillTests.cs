@@ -270,6 +270,28 @@ public class MatchDrillTests : MatchTest, PlayerActionEventHandler.IListener
     }
 
     [Fact]
+    public void ShootDrillLaysOutAZonesBallsTogetherAndEndsAfterItsShots()
+    {
+        bool together = false;
+        for (int start = 0; start < 4 && !together; start++) // the zones are drawn at random: some starts lay no zone of two
+        {
+            GameMatch_Practise match = (GameMatch_Practise)Start(Drill(2));
+            while (!match.over)
+            {
+                Assert.True(Until(() => match.mCurScene.balls.Count > 0, 3));
+                together |= match.mCurScene.balls.Count == 2 && match.mCurScene.balls.TrueForAll(b => View.sceneView.GetBallView(b.m_id) != null);
+                UBasketball ball = match.mCurScene.balls[0];
+                P(match, 0).position = ball.position;
+                Assert.True(Until(() => P(match, 0).m_bWithBall, 1));
+                VirtualGameServer.Instance.ForceExecCmd(Command.Shoot);
+                Assert.True(Until(() => match.over || !match.mCurScene.balls.Contains(ball), 5));
+            }
+            Assert.Equal(3u, match.practise_behaviour.num_complete + match.practise_behaviour.num_fail);
+        }
+        Assert.True(together);
+    }
+
+    [Fact]
     public void RuleGuideRunsItsStepsAndCountsGoalsByArea()
     {
         GameMatch match = Start(Drill(3, (2u, 1u, false)));
