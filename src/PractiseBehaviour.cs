@@ -2,8 +2,9 @@
  * The rules of one practice drill, a component beside its match. The drill's view hands it the
  * match and view (OnMatchSetted); the match's begin starts it (OnFirstStart once, then OnStart).
  * A drill has objectives - attempts that succeed or fail - counted by FinishObjective; when the
- * last is done the drill's step is complete and the match is over. In free mode (no objectives,
- * no tutorial) attempts are counted without end. The virtual members are the match rules a drill changes.
+ * last is done the drill's step is complete and the match is over. Outside the tutorial a drill
+ * plays in free mode (no tutorial tips), where a drill with no objectives counts attempts without
+ * end. The virtual members are the match rules a drill changes.
  */
 using IM;
 using telnorix.proto.msg.core;
@@ -16,7 +17,7 @@ public class PractiseBehaviour : MonoBehaviour
     public PractiseData practise;
     public bool in_tutorial;
     protected bool _free_mode;
-    /// <summary>The attempt under way, from 0; -1 when none is (all done, or free mode).</summary>
+    /// <summary>The attempt under way, from 0; -1 when none is (all done, or none to count).</summary>
     protected int _curr_obj_index = -1;
     public uint num_complete;
     public uint num_fail;
@@ -28,7 +29,7 @@ public class PractiseBehaviour : MonoBehaviour
         matchView = view;
         practise = match.practise;
         in_tutorial = practise.tutorial != 0;
-        _free_mode = !in_tutorial && practise.objective == 0;
+        _free_mode = !in_tutorial;
         OnMatchSetted();
     }
 
@@ -54,7 +55,7 @@ public class PractiseBehaviour : MonoBehaviour
     {
         num_complete = 0;
         num_fail = 0;
-        _curr_obj_index = _free_mode ? -1 : 0;
+        _curr_obj_index = _free_mode && practise.objective == 0 ? -1 : 0;
     }
 
     /// <summary>The drill's last objective is done.</summary>

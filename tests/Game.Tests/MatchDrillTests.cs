@@ -32,13 +32,13 @@ public class MatchDrillTests : MatchTest, PlayerActionEventHandler.IListener
         button.btn.gameObject.SendMessage("OnPress", true);
     }
 
-    /// <summary>Runs until the condition, pressing rebound whenever a jump now would meet the ball.</summary>
-    private static bool ReboundUntil(Player me, Func<bool> condition)
+    /// <summary>Runs until the condition, pressing the rebound button whenever a jump now would meet the ball.</summary>
+    private bool ReboundUntil(Player me, Func<bool> condition)
     {
         return Until(() =>
         {
             if (ReboundHelper.InReboundRange(me, null, PlayerState.State.REBOUND) && me.m_StateMachine.m_curState.IsIdle)
-                VirtualGameServer.Instance.ForceExecCmd(Command.REBOUND);
+                Press(View.m_uiController.GetButton(Command.REBOUND));
             return condition();
         }, 20);
     }
@@ -181,6 +181,7 @@ public class MatchDrillTests : MatchTest, PlayerActionEventHandler.IListener
         Assert.Equal(PrecNumber.zero, match.AdjustShootRate(attacker, PrecNumber.one));
 
         Assert.True(ReboundUntil(me, () => drill.num_complete == 1));
+        Assert.False(View.guideTip.activeSelf || game.mClient.pause);
         Assert.Same(me, match.mCurScene.mBall.m_owner);
         Assert.True(Until(() => attacker.m_bWithBall, 2));
         Assert.True(Until(() => drill.num_fail == 1, 20));
