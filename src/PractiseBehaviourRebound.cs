@@ -1,7 +1,8 @@
 /*
  * The rebounding drill: a computer shooter on the other side takes shots that always miss, and the
- * user under the basket must catch the ball off the rim. A catch is a completed objective; the ball
- * reaching the floor first is a failed one; either way the shooter gets the ball back. The
+ * user under the basket must catch the ball off the rim. A catch in the user's rebound jump is a
+ * completed objective; the ball reaching the floor, or taken otherwise, first is a failed one;
+ * either way the shooter gets the ball back. The
  * tutorial first shows its tip and starts shooting when the tip is clicked.
  */
 using System.Collections;
@@ -88,7 +89,7 @@ public class PractiseBehaviourRebound : PractiseBehaviour
     {
         if (!m_live) return;
         m_live = false;
-        FinishObjective(ball.m_owner == matchView.mainRole);
+        FinishObjective(ball.m_owner == matchView.mainRole && matchView.mainRole.m_StateMachine.m_curState.m_eState == PlayerState.State.REBOUND);
         StartCoroutine(RestartLater());
     }
 

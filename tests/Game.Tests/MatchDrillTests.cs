@@ -102,7 +102,7 @@ public class MatchDrillTests : MatchTest, PlayerActionEventHandler.IListener
     public void ReboundShootersWalkToASpotAndMissTheirShotsWhileTheHardDrillsRebounderJumps()
     {
         GameMatch match = Start(Drill(5, (2u, 1u, false)));
-        Player shooter = P(match, 1);
+        Player me = P(match, 0), shooter = P(match, 1);
         UBasketball ball = match.mCurScene.mBall;
         HashSet<AIState.Type> seen = AIUntil(shooter, () => ball.m_ballState == BallState.Rebound);
         Assert.Contains(AIState.Type._PractiseRebound_Positioning, seen);
@@ -111,6 +111,10 @@ public class MatchDrillTests : MatchTest, PlayerActionEventHandler.IListener
         Vector3 rim = match.mCurScene.mBasket.m_vShootTarget;
         Assert.InRange(MatchUtils.HorizonalDistance(shooter.position, rim).raw, new Number(4, 400).raw, new Number(6, 100).raw);
         Assert.True(shooter.position.z < rim.z);
+        PractiseBehaviourRebound drill = Behaviour<PractiseBehaviourRebound>(match);
+        Assert.True(Until(() => drill.num_complete + drill.num_fail == 1, 5));
+        Assert.Equal(1u, drill.num_fail);
+        Assert.True(ReboundUntil(me, () => drill.num_complete == 1));
 
         match = Start(Drill(1, (2u, 1u, false), (1u, 2u, false)));
         Player rebounder = P(match, 2);
