@@ -512,7 +512,10 @@ public class PlayerState_Rebound : PlayerState_Action
     }
 }
 
-/// <summary>A jump against a shot just released by the other team: blocked by the match's block rate.</summary>
+/// <summary>
+/// A jump against a shot just released by the other team: blocked by the match's block rate, for
+/// sure when the user's block key was pressed before the shot left the hand (timed to it).
+/// </summary>
 public class PlayerState_Block : PlayerState_Action
 {
     public static readonly Number REACH = new Number(1, 500);
@@ -521,6 +524,7 @@ public class PlayerState_Block : PlayerState_Action
     public bool m_success;
     public Vector3 ballPosOnBlock;
     public bool BlockAndGrabBall { get { return false; } }
+    private bool m_keyMatched;
 
     public PlayerState_Block(PlayerStateMachine owner, GameMatch match)
         : base(owner, match, State.Block, new Number(0, 900), new Number(0, 200), true)
@@ -531,6 +535,7 @@ public class PlayerState_Block : PlayerState_Action
     {
         base.OnEnter(lastState);
         m_success = false;
+        m_keyMatched = m_player.operMode == Player.OperMode.Input && !m_match.mCurScene.IsShotInAir();
     }
 
     protected override void Act()
@@ -545,7 +550,7 @@ public class PlayerState_Block : PlayerState_Action
             if (ball.m_ballState != BallState.Shoot || ball.m_actor == null || ball.m_actor.m_team == m_player.m_team || ball.m_blockChecked) continue;
             if (MatchUtils.HorizonalDistance(ball.position, m_player.position) > REACH) continue;
             ball.m_blockChecked = true;
-            Number rate = m_match.AdjustBlockRate(ball.m_actor, m_player, BASE_RATE);
+            Number rate = m_match.AdjustBlockRate(ball.m_actor, m_player, m_keyMatched ? Number.one : BASE_RATE);
             if (m_match.m_random.value >= rate) continue;
             m_success = true;
             ballPosOnBlock = ball.position;

@@ -34,6 +34,8 @@ public class PractiseBehaviourBlock : PractiseBehaviour
     protected override void OnMatchSetted()
     {
         attacker = Partner;
+        // He gets the ball as each attempt starts, not off the floor before it.
+        attacker.m_alwaysForbiddenPickup = true;
         match.mCurScene.mBasket.onGoal += (basket, ball) => Attempt(ball.m_actor == attacker ? false : (bool?)null);
         match.mCurScene.mBasket.onNoGoal += (basket, ball) => Attempt(null);
         match.mCurScene.mBall.onRebound += ball => Attempt(ball.m_blocker == matchView.mainRole ? true : (bool?)null);

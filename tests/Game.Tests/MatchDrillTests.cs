@@ -138,9 +138,17 @@ public class MatchDrillTests : MatchTest, PlayerActionEventHandler.IListener
         Assert.Contains(AIState.Type.PracticeBlock_Positioning, seen);
         Assert.Equal(101u, ((SkillInstance)jumps[0]).skill.id);
         Assert.Equal(PlayerState.State.Dunk, attacker.m_StateMachine.m_curState.m_eState);
-        Assert.True(Until(() => Behaviour<PractiseBehaviourBlock>(match).num_fail == 1, 4));
+        PractiseBehaviourBlock drill = Behaviour<PractiseBehaviourBlock>(match);
+        Assert.True(Until(() => drill.num_fail == 1, 4));
         Vector3 top = GameSystem.Instance.MatchPointsConfig.ThreePTCenter.transform.position;
         Assert.True(Until(() => attacker.m_bWithBall && attacker.position == top, 2));
+
+        for (int attempt = 1; attempt < 3; attempt++) // a block press timed to his layup or dunk blocks it
+        {
+            Assert.True(Until(() => jumps.Count > attempt, 10));
+            Press(View.m_uiController.GetButton(Command.Block));
+            Assert.True(Until(() => drill.num_complete == attempt, 3));
+        }
     }
 
     [Fact]
