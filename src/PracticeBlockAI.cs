@@ -243,7 +243,7 @@ public class AI_PractiseBlock_Positioning : AIState
         }
         if (behaviour.practise.diffcult != 1 && !behaviour.in_tutorial)
         {
-            var rndDist = UnityEngine.Random.Range(1, 5);
+            var rndDist = m_match.m_random.Range(1, 5);
             distance = new Number(rndDist, 800);
             timer = new MatchUtils.Timer(new Number(0, 100), OnTimer, -1);
             timer.stop = true;
@@ -278,7 +278,7 @@ public class AI_PractiseBlock_Positioning : AIState
 
         if (MatchUtils.HorizonalDistance(m_player.position, basketCenter) <= distance)
         {
-            int rnd = UnityEngine.Random.Range(0, 10);
+            int rnd = m_match.m_random.Range(0, 10);
             if (rnd > 4 && !behaviour.in_tutorial)
             {
                 m_system.SetTransaction(AIState.Type.PracticeBlock_Dunk);
@@ -293,7 +293,7 @@ public class AI_PractiseBlock_Positioning : AIState
             Number dist = m_player.GetDistToOther(m_match.m_homeTeam.GetMember(0));
             if (dist <= m_collideThreshold)
             {
-                int rnd = UnityEngine.Random.Range(0, 10);
+                int rnd = m_match.m_random.Range(0, 10);
                 if (rnd > 4 && !behaviour.in_tutorial)
                 {
                     m_system.SetTransaction(AIState.Type.PracticeBlock_Dunk);
@@ -329,7 +329,7 @@ public class AI_PractiseBlock_Positioning : AIState
         else
         {
             // Left or right
-            int rnd = UnityEngine.Random.Range(0,2);
+            int rnd = m_match.m_random.Range(0,2);
             if(rnd > 0) {
                 angleMin = currentAngle + new Number(45);
             } else {

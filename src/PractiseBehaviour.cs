@@ -22,6 +22,8 @@ public class PractiseBehaviour : MonoBehaviour
     public uint num_complete;
     public uint num_fail;
     private bool m_started;
+    /// <summary>Match seconds until the next attempt starts (none when not above zero).</summary>
+    private Number m_restartIn;
 
     public void SetMatch(GameMatch_Practise match, MatchView_Practise view)
     {
@@ -132,7 +134,22 @@ public class PractiseBehaviour : MonoBehaviour
         return false;
     }
 
+    /// <summary>Counts the match's time: a replay restarts the attempts at the same frames.</summary>
     public virtual void GameUpdate(Number deltaTime)
+    {
+        if (m_restartIn <= Number.zero) return;
+        m_restartIn -= deltaTime;
+        if (m_restartIn <= Number.zero && !match.over) Restart();
+    }
+
+    /// <summary>The next attempt starts after the match seconds given.</summary>
+    protected void RestartLater(Number seconds)
+    {
+        m_restartIn = seconds;
+    }
+
+    /// <summary>Starts an attempt afresh.</summary>
+    protected virtual void Restart()
     {
     }
 

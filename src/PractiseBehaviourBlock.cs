@@ -5,7 +5,6 @@
  * levels the attacker first runs to a spot away from the user. The tutorial waits for its tip to be
  * clicked before the attacker runs.
  */
-using System.Collections;
 using IM;
 using UnityEngine;
 using Vector3 = IM.Vector3;
@@ -67,7 +66,7 @@ public class PractiseBehaviourBlock : PractiseBehaviour
         };
     }
 
-    private void Restart()
+    protected override void Restart()
     {
         match.m_homeTeam.m_role = GameMatch.MatchRole.Defense;
         match.m_awayTeam.m_role = GameMatch.MatchRole.Offense;
@@ -78,13 +77,6 @@ public class PractiseBehaviourBlock : PractiseBehaviour
     private void Attempt(bool? blocked)
     {
         if (blocked.HasValue) FinishObjective(blocked.Value);
-        StopAllCoroutines();
-        StartCoroutine(RestartLater());
-    }
-
-    private IEnumerator RestartLater()
-    {
-        yield return new WaitForSeconds(1f);
-        if (!match.over) Restart();
+        RestartLater(Number.one);
     }
 }

@@ -16,6 +16,8 @@ public class PractiseBehaviourGuide : PractiseBehaviour
     public PractiseStep curStep { get; private set; }
     private bool m_tipClicked;
     private int m_goals;
+    /// <summary>The match seconds a Play step has run.</summary>
+    private Number m_played;
 
     protected virtual PractiseStep GetFirstStep()
     {
@@ -105,14 +107,17 @@ public class PractiseBehaviourGuide : PractiseBehaviour
     {
         m_goals = 0;
         match.m_stateMachine.SetState(MatchState.State.START, true);
-        float elapsed = 0f;
-        float time = (float)curStep.time;
-        if (curStep.goal == 0 && time <= 0f) yield break;
-        while (!match.over && (curStep.goal == 0 || m_goals < curStep.goal) && (time <= 0f || elapsed < time))
-        {
-            elapsed += Time.deltaTime;
+        m_played = Number.zero;
+        Number time = curStep.time;
+        if (curStep.goal == 0 && time <= Number.zero) yield break;
+        while (!match.over && (curStep.goal == 0 || m_goals < curStep.goal) && (time <= Number.zero || m_played < time))
             yield return null;
-        }
+    }
+
+    public override void GameUpdate(Number deltaTime)
+    {
+        base.GameUpdate(deltaTime);
+        m_played += deltaTime;
     }
 
     protected virtual IEnumerator Step_Over()

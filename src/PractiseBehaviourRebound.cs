@@ -5,7 +5,6 @@
  * either way the shooter gets the ball back. The
  * tutorial first shows its tip and starts shooting when the tip is clicked.
  */
-using System.Collections;
 using IM;
 using UnityEngine;
 using Vector3 = IM.Vector3;
@@ -77,7 +76,7 @@ public class PractiseBehaviourRebound : PractiseBehaviour
         }
     }
 
-    private void Restart()
+    protected override void Restart()
     {
         m_live = false;
         match.m_homeTeam.m_role = GameMatch.MatchRole.Defense;
@@ -90,7 +89,7 @@ public class PractiseBehaviourRebound : PractiseBehaviour
         if (!m_live) return;
         m_live = false;
         FinishObjective(ball.m_owner == matchView.mainRole && matchView.mainRole.m_StateMachine.m_curState.m_eState == PlayerState.State.REBOUND);
-        StartCoroutine(RestartLater());
+        RestartLater(Number.half);
     }
 
     private void OnHitGround(UBasketball ball)
@@ -98,12 +97,6 @@ public class PractiseBehaviourRebound : PractiseBehaviour
         if (!m_live) return;
         m_live = false;
         FinishObjective(false);
-        StartCoroutine(RestartLater());
-    }
-
-    private IEnumerator RestartLater()
-    {
-        yield return new WaitForSeconds(0.5f);
-        if (!match.over) Restart();
+        RestartLater(Number.half);
     }
 }

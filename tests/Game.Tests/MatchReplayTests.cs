@@ -66,6 +66,22 @@ public class MatchReplayTests : MatchTest
     }
 
     [Fact]
+    public void AReplayedDrillStartsItsAttemptsAtTheSameFramesAndEndsAsTheLiveOne()
+    {
+        Menu("1");
+        GameMatch_Practise match = (GameMatch_Practise)Start(Drill(6, (2u, 1u, false)));
+        Assert.True(Until(() => match.over, 20));
+        string end = TurnController.Instance.turnManager.curExecTurnID + " " + match.practise_behaviour.num_fail + " " + Snapshot(match);
+        MatchReplayer.Instance.Save();
+        MatchReplayer.Instance.Close();
+        MatchReplayer.Instance.Load();
+        MatchReplayer.Instance.Replay();
+        GameMatch_Practise replayed = (GameMatch_Practise)game.mClient.mCurMatch;
+        Assert.True(Until(() => replayed.over, 20));
+        Assert.Equal(end, TurnController.Instance.turnManager.curExecTurnID + " " + replayed.practise_behaviour.num_fail + " " + Snapshot(replayed));
+    }
+
+    [Fact]
     public void ReplayMenuRunsOnlyWithItsEnableFileOnceAndFollowsTheClientsMatch()
     {
         MatchReplayMenu none = Menu(null);
