@@ -5,7 +5,6 @@
  * levels the attacker first runs to a spot away from the user. The tutorial waits for its tip to be
  * clicked before the attacker runs.
  */
-using System.Collections;
 using IM;
 using UnityEngine;
 using Vector3 = IM.Vector3;
@@ -34,6 +33,8 @@ public class PractiseBehaviourBlock : PractiseBehaviour
     protected override void OnMatchSetted()
     {
         attacker = Partner;
+        // He gets the ball as each attempt starts, not off the floor before it.
+        attacker.m_alwaysForbiddenPickup = true;
         match.mCurScene.mBasket.onGoal += (basket, ball) => Attempt(ball.m_actor == attacker ? false : (bool?)null);
         match.mCurScene.mBasket.onNoGoal += (basket, ball) => Attempt(null);
         match.mCurScene.mBall.onRebound += ball => Attempt(ball.m_blocker == matchView.mainRole ? true : (bool?)null);
@@ -65,7 +66,7 @@ public class PractiseBehaviourBlock : PractiseBehaviour
         };
     }
 
-    private void Restart()
+    protected override void Restart()
     {
         match.m_homeTeam.m_role = GameMatch.MatchRole.Defense;
         match.m_awayTeam.m_role = GameMatch.MatchRole.Offense;
@@ -76,13 +77,6 @@ public class PractiseBehaviourBlock : PractiseBehaviour
     private void Attempt(bool? blocked)
     {
         if (blocked.HasValue) FinishObjective(blocked.Value);
-        StopAllCoroutines();
-        StartCoroutine(RestartLater());
-    }
-
-    private IEnumerator RestartLater()
-    {
-        yield return new WaitForSeconds(1f);
-        if (!match.over) Restart();
+        RestartLater(Number.one);
     }
 }

@@ -1,10 +1,10 @@
 /*
  * The rebounding drill: a computer shooter on the other side takes shots that always miss, and the
- * user under the basket must catch the ball off the rim. A catch is a completed objective; the ball
- * reaching the floor first is a failed one; either way the shooter gets the ball back. The
+ * user under the basket must catch the ball off the rim. A catch in the user's rebound jump is a
+ * completed objective; the ball reaching the floor, or taken otherwise, first is a failed one;
+ * either way the shooter gets the ball back. The
  * tutorial first shows its tip and starts shooting when the tip is clicked.
  */
-using System.Collections;
 using IM;
 using UnityEngine;
 using Vector3 = IM.Vector3;
@@ -76,7 +76,7 @@ public class PractiseBehaviourRebound : PractiseBehaviour
         }
     }
 
-    private void Restart()
+    protected override void Restart()
     {
         m_live = false;
         match.m_homeTeam.m_role = GameMatch.MatchRole.Defense;
@@ -88,8 +88,8 @@ public class PractiseBehaviourRebound : PractiseBehaviour
     {
         if (!m_live) return;
         m_live = false;
-        FinishObjective(ball.m_owner == matchView.mainRole);
-        StartCoroutine(RestartLater());
+        FinishObjective(ball.m_owner == matchView.mainRole && matchView.mainRole.m_StateMachine.m_curState.m_eState == PlayerState.State.REBOUND);
+        RestartLater(Number.half);
     }
 
     private void OnHitGround(UBasketball ball)
@@ -97,12 +97,6 @@ public class PractiseBehaviourRebound : PractiseBehaviour
         if (!m_live) return;
         m_live = false;
         FinishObjective(false);
-        StartCoroutine(RestartLater());
-    }
-
-    private IEnumerator RestartLater()
-    {
-        yield return new WaitForSeconds(0.5f);
-        if (!match.over) Restart();
+        RestartLater(Number.half);
     }
 }

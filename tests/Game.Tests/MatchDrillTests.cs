@@ -32,13 +32,13 @@ public class MatchDrillTests : MatchTest, PlayerActionEventHandler.IListener
         button.btn.gameObject.SendMessage("OnPress", true);
     }
 
-    /// <summary>Runs until the condition, pressing rebound whenever a jump now would meet the ball.</summary>
-    private static bool ReboundUntil(Player me, Func<bool> condition)
+    /// <summary>Runs until the condition, pressing the rebound button whenever a jump now would meet the ball.</summary>
+    private bool ReboundUntil(Player me, Func<bool> condition)
     {
         return Until(() =>
         {
             if (ReboundHelper.InReboundRange(me, null, PlayerState.State.REBOUND) && me.m_StateMachine.m_curState.IsIdle)
-                VirtualGameServer.Instance.ForceExecCmd(Command.REBOUND);
+                Press(View.m_uiController.GetButton(Command.REBOUND));
             return condition();
         }, 20);
     }
@@ -87,26 +87,22 @@ public class MatchDrillTests : MatchTest, PlayerActionEventHandler.IListener
     }
 
     [Fact]
-    public void ShootingFeederChasesTheLooseBallAndPassesItToHisTeamsFirstPlayer()
+    public void ShootingFeederChasesTheLooseBallAndPassesItToTheShooter()
     {
-        GameMatch match = Start(Drill(4, (2u, 1u, false)));
+        GameMatch match = Start(Drill(2, (2u, 1u, false)));
         Player me = P(match, 0), feeder = P(match, 1);
-        feeder.m_aiMgr = new AISystem_PractiseShoot(match, feeder, AIState.Type._PractiseShoot_Idle);
-        UBasketball ball = match.mCurScene.mBall;
-        me.DropBall();
-        me.position = new Vector3(0, 0, 2);
-        ball.SetInitPos(new Vector3(4, ball.m_ballRadius, 9));
+        Assert.IsType<AISystem_PractiseShoot>(feeder.m_aiMgr);
         HashSet<AIState.Type> seen = AIUntil(feeder, () => feeder.m_bWithBall);
         Assert.Contains(AIState.Type._PractiseShoot_TraceBall, seen);
         Assert.True(Until(() => me.m_bWithBall, 3));
-        Assert.Same(feeder, ball.m_actor);
+        Assert.Same(feeder, me.m_ball.m_actor);
     }
 
     [Fact]
     public void ReboundShootersWalkToASpotAndMissTheirShotsWhileTheHardDrillsRebounderJumps()
     {
         GameMatch match = Start(Drill(5, (2u, 1u, false)));
-        Player shooter = P(match, 1);
+        Player me = P(match, 0), shooter = P(match, 1);
         UBasketball ball = match.mCurScene.mBall;
         HashSet<AIState.Type> seen = AIUntil(shooter, () => ball.m_ballState == BallState.Rebound);
         Assert.Contains(AIState.Type._PractiseRebound_Positioning, seen);
@@ -115,6 +111,10 @@ public class MatchDrillTests : MatchTest, PlayerActionEventHandler.IListener
         Vector3 rim = match.mCurScene.mBasket.m_vShootTarget;
         Assert.InRange(MatchUtils.HorizonalDistance(shooter.position, rim).raw, new Number(4, 400).raw, new Number(6, 100).raw);
         Assert.True(shooter.position.z < rim.z);
+        PractiseBehaviourRebound drill = Behaviour<PractiseBehaviourRebound>(match);
+        Assert.True(Until(() => drill.num_complete + drill.num_fail == 1, 5));
+        Assert.Equal(1u, drill.num_fail);
+        Assert.True(ReboundUntil(me, () => drill.num_complete == 1));
 
         match = Start(Drill(1, (2u, 1u, false), (1u, 2u, false)));
         Player rebounder = P(match, 2);
@@ -138,9 +138,17 @@ public class MatchDrillTests : MatchTest, PlayerActionEventHandler.IListener
         Assert.Contains(AIState.Type.PracticeBlock_Positioning, seen);
         Assert.Equal(101u, ((SkillInstance)jumps[0]).skill.id);
         Assert.Equal(PlayerState.State.Dunk, attacker.m_StateMachine.m_curState.m_eState);
-        Assert.True(Until(() => Behaviour<PractiseBehaviourBlock>(match).num_fail == 1, 4));
+        PractiseBehaviourBlock drill = Behaviour<PractiseBehaviourBlock>(match);
+        Assert.True(Until(() => drill.num_fail == 1, 4));
         Vector3 top = GameSystem.Instance.MatchPointsConfig.ThreePTCenter.transform.position;
         Assert.True(Until(() => attacker.m_bWithBall && attacker.position == top, 2));
+
+        for (int attempt = 1; attempt < 3; attempt++) // a block press timed to his layup or dunk blocks it
+        {
+            Assert.True(Until(() => jumps.Count > attempt, 10));
+            Press(View.m_uiController.GetButton(Command.Block));
+            Assert.True(Until(() => drill.num_complete == attempt, 3));
+        }
     }
 
     [Fact]
@@ -159,19 +167,16 @@ public class MatchDrillTests : MatchTest, PlayerActionEventHandler.IListener
     }
 
     [Fact]
-    public void LayupDrillDefenderSignalsTheLayupAreaAndJumpsAtTheLayup()
+    public void BasicSkillDrillDefenderGuardsTheUserAndJumpsAtHisLayup()
     {
-        GameMatch match = Start(Data(telnorix.proto.msg.MatchType.MT_NORMAL, 0, (2u, 1u, false)));
+        GameMatch match = Start(Drill(9, (2u, 1u, false)));
         Player me = P(match, 0), defender = P(match, 1);
+        Assert.IsType<AISystem_PractiseLayupDunk>(defender.m_aiMgr);
         Assert.True(Until(() => match.isBallLive));
-        defender.m_aiMgr = new AISystem_PractiseLayupDunk(match, defender, AIState.Type._PractiseLayupDunk_Positioning);
-        int signals = 0;
-        ((AI_PractiseLayupDunk_Positioning)defender.m_aiMgr.GetState(AIState.Type._PractiseLayupDunk_Positioning)).onEnterLayupArea += () => signals++;
-        Assert.True(Until(() => signals > 0, 4));
-        defender.m_aiMgr.SetTransaction(AIState.Type._PractiseLayupDunk_Defense, Number.k_Ten, true);
-        me.position = new Vector3(0, 0, 9);
-        Assert.True(me.ExecuteSkill(me.m_skillSystem.GetValidSkillInMatch(Command.Layup)));
-        Assert.True(Until(() => defender.m_StateMachine.m_curState.m_eState == PlayerState.State.Block, 1));
+        Assert.Same(me, match.mCurScene.mBall.m_owner);
+        Press(View.m_uiController.GetButton(Command.Layup));
+        HashSet<AIState.Type> seen = AIUntil(defender, () => defender.m_StateMachine.m_curState.m_eState == PlayerState.State.Block, 1);
+        Assert.Contains(AIState.Type._PractiseLayupDunk_Defense, seen);
         Assert.Equal(AIState.Type._PractiseLayupDunk_Block, defender.m_aiMgr.m_curState.m_eType);
     }
 
@@ -188,6 +193,7 @@ public class MatchDrillTests : MatchTest, PlayerActionEventHandler.IListener
         Assert.Equal(PrecNumber.zero, match.AdjustShootRate(attacker, PrecNumber.one));
 
         Assert.True(ReboundUntil(me, () => drill.num_complete == 1));
+        Assert.False(View.guideTip.activeSelf || game.mClient.pause);
         Assert.Same(me, match.mCurScene.mBall.m_owner);
         Assert.True(Until(() => attacker.m_bWithBall, 2));
         Assert.True(Until(() => drill.num_fail == 1, 20));
@@ -274,6 +280,28 @@ public class MatchDrillTests : MatchTest, PlayerActionEventHandler.IListener
         Assert.True(Until(() => drill.num_complete + drill.num_fail == 1, 3));
         Assert.False(ball.m_pickable);
         Assert.True(Until(() => !match.mCurScene.balls.Contains(ball), 3));
+    }
+
+    [Fact]
+    public void ShootDrillLaysOutAZonesBallsTogetherAndEndsAfterItsShots()
+    {
+        bool together = false;
+        for (int start = 0; start < 4 && !together; start++) // the zones are drawn at random: some starts lay no zone of two
+        {
+            GameMatch_Practise match = (GameMatch_Practise)Start(Drill(2));
+            while (!match.over)
+            {
+                Assert.True(Until(() => match.mCurScene.balls.Count > 0, 3));
+                together |= match.mCurScene.balls.Count == 2 && match.mCurScene.balls.TrueForAll(b => View.sceneView.GetBallView(b.m_id) != null);
+                UBasketball ball = match.mCurScene.balls[0];
+                P(match, 0).position = ball.position;
+                Assert.True(Until(() => P(match, 0).m_bWithBall, 1));
+                VirtualGameServer.Instance.ForceExecCmd(Command.Shoot);
+                Assert.True(Until(() => match.over || !match.mCurScene.balls.Contains(ball), 5));
+            }
+            Assert.Equal(3u, match.practise_behaviour.num_complete + match.practise_behaviour.num_fail);
+        }
+        Assert.True(together);
     }
 
     [Fact]
