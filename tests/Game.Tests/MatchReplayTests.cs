@@ -73,7 +73,7 @@ public class MatchReplayTests : MatchTest
     [Fact]
     public void AReplayedDrillStartsItsAttemptsAtTheSameFramesAndEndsAsTheLiveOne()
     {
-        Menu("1");
+        File.WriteAllText(Path.Combine(persistent, "Replay.enable"), "1");
         GameMatch_Practise match = (GameMatch_Practise)Start(Drill(6, (2u, 1u, false)));
         Assert.True(Until(() => match.over, 20));
         string end = TurnController.Instance.turnManager.curExecTurnID + " " + match.practise_behaviour.num_fail + " " + Snapshot(match);
