@@ -64,7 +64,7 @@ public class ChallengeLoadingItem : MonoBehaviour
             }
             else
             {
-                telnorix.proto.config.NPCConfig npcData = Singleton<ConfigManager>.Instance.GetConfig<NPCDataConfig>().GetConfigData(value.id);
+                telnorix.proto.config.core.NPCConfig npcData = Singleton<ConfigManager>.Instance.GetConfig<NPCDataConfig>().GetConfigData(value.id);
                 spritePosition.spriteName = "Skilled_" + ((PositionType)npcData.position).ToString().Substring(3);
 
                 roleData = Singleton<ConfigManager>.Instance.GetConfig<BaseDataConfig>().GetConfigData(npcData.shape);

@@ -1,7 +1,7 @@
 /*
  * The NPC table: the computer-played roles by npc_id, with their role, shape and position.
  */
-using telnorix.proto.config;
+using telnorix.proto.config.core;
 
 public class NPCDataConfig : TableConfig<NPCConfig>
 {

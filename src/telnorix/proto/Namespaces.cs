@@ -2,4 +2,3 @@
 namespace telnorix.proto.rpc { }
 namespace telnorix.proto.def { }
 namespace telnorix.proto.lobby { }
-namespace telnorix.proto.config.core { }
