@@ -950,7 +950,7 @@ public class MatchView : ViewBase, MatchStateMachine.IListener, UBasket.IListene
     private void UpdateRebPlacement()
     {
         ProfileTool.Begin("MatchStatePlaying.Update.rebplace");
-        if ((_match.m_stateMachine.m_curState.m_eState == MatchState.State.kPlaying || _match.m_stateMachine.m_curState.m_eState == MatchState.State.eShootRebound)
+        if (_match.m_stateMachine.m_curState.m_eState == MatchState.State.kPlaying
             && m_goRebPlacementTip != null)
         {
             UBasketball ball = _match.mCurScene.mBall;

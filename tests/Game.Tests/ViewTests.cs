@@ -382,13 +382,14 @@ public class ViewTests : MatchTest
     }
 
     [Fact]
-    public void AMissedShotMarksWhereItsReboundComesDownUntilTheBallIsTaken()
+    public void AMissedShotInFreePracticeMarksWhereItsReboundComesDownUntilTheBallIsTaken()
     {
-        GameMatch match = StartNormal(60);
+        GameMatch match = Start(Data(MatchType.MT_FREEPRACTICE, 0));
+        Assert.True(Until(() => match.isBallLive));
         Player me = match.playerMgr.GetPlayerByIndex(0);
         UBasketball ball = match.mCurScene.mBall;
         MatchTests.Shot(me, me.position, false);
-        Assert.True(Until(() => match.m_stateMachine.m_curState.m_eState == MatchState.State.ChaseBall, 3));
+        Assert.True(Until(() => ball.m_ballState == BallState.Rebounding, 3));
         Frames(1);
         GameObject mark = Object.FindObjectsOfType<GameObject>().Single(g => g.name.StartsWith("RebPlacement") && g.transform.parent == null);
         Assert.Equal(IM.Utils.Convert(ball.m_reboundPlacement) + Vector3.up * 0.04f, mark.transform.position);
