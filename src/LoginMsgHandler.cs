@@ -38,7 +38,7 @@ public class LoginMsgHandler : MsgHandler
     private void BindAccountRespHandle(Pack pack)
     {
         var msg = pack.Deserialize<telnorix.proto.msg.BindAccountResp>();
-        if (msg.result == (uint)telnorix.proto.msg.ErrorID.SUCCESS)
+        if (msg.result == (uint)telnorix.proto.msg.ErrorID.RESULT_SUCCESS)
         {
             // A successful reply of any other type is ignored. For type 1 the bind channel is
             // stored and the UI updated before the login connection is closed.
@@ -84,7 +84,7 @@ public class LoginMsgHandler : MsgHandler
         // Computed for every reply but used only as the format argument of the four MAAS messages.
         string transTime = CommonFunction.GetTime(msg.maas_next_time.ToString()).ToString("yyyy-MM-dd HH:mm:ss");
         Debug.Log("当前登录之后的返回结果："+msg.result);
-        if (msg.result != (uint)telnorix.proto.msg.ErrorID.SUCCESS)
+        if (msg.result != (uint)telnorix.proto.msg.ErrorID.RESULT_SUCCESS)
         {
             if (OnVerifyCDKeyRes != null)
             {

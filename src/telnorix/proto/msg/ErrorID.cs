@@ -776,8 +776,9 @@ namespace telnorix.proto.msg
             UNKNOW_ERROR = 99999,
             [global::ProtoBuf.ProtoEnum(Name=@"MATCH_SAVE_STATUS_FAIL", Value=10013)]
             MATCH_SAVE_STATUS_FAIL = 10013,
-            // The names the match's message center reads them by.
+            // The names the match's message center and the login handler read them by.
             Succeed = SUCCESS,
+            RESULT_SUCCESS = SUCCESS,
             PRESELECTROLEFAIL = SET_PRE_SELECT_ROLE,
     }
 
