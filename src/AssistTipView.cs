@@ -87,6 +87,9 @@ public class AssistTipView : ViewBase
     protected override void OnDestroy()
     {
         base.OnDestroy();
-        if (_tip != null) ReleaseObject(_tip.gameObject, "Prefab/GUI/GuideTip_6");
+        if (_tip != null)
+        {
+            ReleaseObject(_tip.gameObject, "Prefab/GUI/GuideTip_6");
+        }
     }
 }
