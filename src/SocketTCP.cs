@@ -224,7 +224,14 @@ public class SocketTCP : IClientSocket
 
     private void TCPConnectCallback(IAsyncResult ar)
     {
-        try { m_socket.EndConnect(ar); } catch (Exception) { }
+        try
+        {
+            m_socket.EndConnect(ar);
+        }
+        catch (Exception e)
+        {
+            Debug.LogWarningFormat("Socket connect failed={0} \r\n {1}", m_Parent.name, e.Message);
+        }
         if (m_socket.Connected)
         {
             m_state = SocketTCP.State.established;
@@ -296,7 +303,10 @@ public class SocketTCP : IClientSocket
         {
             Debug.LogWarningFormat("Socket Exception={0} \r\n {1}", m_Parent.name, ex.ErrorCode);
         }
-        catch (Exception ex) { Debug.LogWarningFormat("Socket closed={0} \r\n {1}", m_Parent.name, ex.Message); }
+        catch (Exception ex)
+        {
+            Debug.LogWarningFormat("Socket closed={0} \r\n {1}", m_Parent.name, ex.Message);
+        }
         finally
         {
         }
