@@ -5,7 +5,7 @@ using LuaInterface;
 
 public static class LuaConfigMgr
 {
-    private static object CallConfigFunction(string typeName, string methodName, LuaTable param)
+    internal static object CallConfigFunction(string typeName, string methodName, LuaTable param)
     {
         Type type = Type.GetType(typeName);
         if (type == null)
@@ -61,12 +61,6 @@ public static class LuaConfigMgr
     {
         object result = CallConfigFunction(typeName, methodName, param);
         return LuaTool.ObjectToLuaTable(result);
-    }
-
-    public static string GetConfigDataString(string typeName, string methodName, LuaTable param)
-    {
-        object result = CallConfigFunction(typeName, methodName, param);
-        return (string)result;
     }
 
     public static int GetConfigDataInt32(string typeName, string methodName, LuaTable param)

@@ -595,7 +595,7 @@ public class LuaHelper
 
     public static string GetConfigDataString(string typeName, string methodName, LuaTable param)
     {
-        return LuaConfigMgr.GetConfigDataString(typeName, methodName, param);
+        return (string)LuaConfigMgr.CallConfigFunction(typeName, methodName, param);
     }
 
     public static int GetConfigDataInt32(string typeName, string methodName, LuaTable param)
