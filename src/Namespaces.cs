@@ -8,6 +8,8 @@ namespace DataRow { }
 namespace DataTable { }
 namespace UnityEngine.UI { }
 namespace UnityEngine.U2D { }
+namespace UnityEngine.Networking { }
+namespace Firebase.Analytics { }
 namespace MatchCore { }
 namespace Macroses { }
 namespace Google.Protobuf { }

@@ -1,13 +1,11 @@
 /// <summary>
 /// Tags each loaded resource with the feature or lifetime group that owns it, so loading and
-/// release can treat whole groups together. The values are explicit and contiguous from 0 and
+/// release can treat whole groups together. The values are explicit and contiguous from 0 to 50 and
 /// stored as a short, so a tag can be kept or compared as a plain number; renumbering a member
 /// changes every stored or compared value. The groups run from sound, match modes, scripts and
 /// protocol data, character data and UI screens, through pool lifetimes (one match, one scene, long
-/// cache), to not-yet-assigned atlases, prefabs and others, and markers for never-release, the
-/// default packaged type and never-save; the groups the pools, match and UI sounds, the login and
-/// the loading screens, the start scene and shared atlas textures load under follow from 51, and from 60
-/// the groups of the match loading and result screens.
+/// cache), to not-yet-assigned atlases, prefabs and others, and finally markers for never-release,
+/// the default packaged type and never-save.
 /// </summary>
 public enum ResourceTag:short
 {

@@ -1,5 +1,5 @@
 /*
- * Holds one scene's id, name, icon and resource (the scene loaded for a match there) as plain fields.
+ * Holds one scene's id, name and icon as plain fields.
  */
 using UnityEngine;
 
@@ -8,12 +8,18 @@ public class SceneData
     public uint id;   
     public string name;
     public string icon;
-    /// <summary>The engine scene the court is, its music (interval in seconds), its audience (audience:point pairs), its opening show (the camera track, its length and its clips).</summary>
+    /// <summary>The engine scene of the court.</summary>
     public string resourceId = "";
+    /// <summary>The court's music.</summary>
     public System.Collections.Generic.List<string> bgm = new System.Collections.Generic.List<string>();
+    /// <summary>Seconds between the music's tracks.</summary>
     public uint bgm_interval;
+    /// <summary>The audience as audience:point pairs.</summary>
     public System.Collections.Generic.List<string> audiences = new System.Collections.Generic.List<string>();
+    /// <summary>The opening show's camera track.</summary>
     public string opening_show = "";
+    /// <summary>The opening show's length.</summary>
     public uint opening_duration;
+    /// <summary>The opening show's clips.</summary>
     public System.Collections.Generic.List<string> opening_anims = new System.Collections.Generic.List<string>();
 }

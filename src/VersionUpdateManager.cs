@@ -9,6 +9,11 @@ using ICSharpCode.SharpZipLib;
 using ICSharpCode.SharpZipLib.Zip;
 
 using System.IO;
+using UnityEngine.Networking;
+
+// for analytics
+using Firebase;
+using Firebase.Analytics;
 
 /// <summary>
 /// 版本更新管理器

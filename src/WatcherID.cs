@@ -1,5 +1,5 @@
 /// <summary>
-/// Watcher ids: INVALID for none, None, and the Max (MAX) bound.
+/// Watcher ids; only None and the Max bound exist.
 /// </summary>
 public enum WatcherID
 {
