@@ -34,11 +34,6 @@ public class GameMatch_GrabZone : GameMatch
         return System.Math.Min(ZONE_COUNT, (int)(angle * ZONE_COUNT / 180) + 1);
     }
 
-    public int GetOwner(int zone)
-    {
-        return m_owners[zone];
-    }
-
     public override void OnGoal(UBasket basket, UBasketball ball)
     {
         if (!EnableGoalState() || ball.m_actor == null || !isBallLive) return;

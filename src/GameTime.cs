@@ -68,12 +68,6 @@ public class GameTime
         Notify(l => l.OnToggleAttackTimeEnable(enable));
     }
 
-    public void EnableMatchTime(bool enable)
-    {
-        m_gameMatchCountEnable = enable;
-        Notify(l => l.OnToggleMatchTimeEnable(enable));
-    }
-
     public void ResetCount24Time()
     {
         m_count24Time = m_match.m_config.count24Time > 0 ? new Number((int)m_match.m_config.count24Time) : MAX_COUNT24_TIME;

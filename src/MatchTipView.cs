@@ -31,13 +31,6 @@ public class MatchTipView : ViewBase
         get { return "MatchTipView"; }
     }
 
-    /// <summary>The text of the tip showing under the key, or null.</summary>
-    public string GetTip(string key)
-    {
-        Tip tip;
-        return m_tips.TryGetValue(key, out tip) && tip.go.activeSelf ? tip.go.GetComponent<UILabel>().text : null;
-    }
-
     private void Show(string key, string text, float time, Vector3 position)
     {
         Tip tip;

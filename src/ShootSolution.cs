@@ -69,7 +69,6 @@ public class ShootSolution
 
     public bool m_bSuccess { get { return success != 0; } }
     public Number m_flyTime { get { return fly_time; } }
-    public Number m_arcHeight { get { return arc; } }
 
     public Vector3 ReboundVelocity(Vector3 back)
     {

@@ -30,11 +30,6 @@ public class SparkEffect
         m_times = times;
     }
 
-    public bool sparking
-    {
-        get { return m_left != 0; }
-    }
-
     public void EnableSpark(bool enable)
     {
         m_left = enable ? m_times * 2 : 0;
