@@ -1,5 +1,5 @@
 /*
- * Stand-ins for two animation plug-ins: iTween's path (a named list of points an object may be
+ * Stand-ins for two animation plug-ins: iTween's path (a list of points an object may be
  * moved along) and the DOTween namespace (none of its members is used).
  */
 using System.Collections.Generic;
@@ -7,7 +7,6 @@ using UnityEngine;
 
 public class iTweenPath : MonoBehaviour
 {
-    public string pathName = "";
     public List<Vector3> nodes = new List<Vector3>();
 }
 

@@ -33,7 +33,6 @@ namespace UnityEngine
         public static event LogCallback logMessageReceived;
 
         public static int targetFrameRate = 30;
-        public static bool runInBackground;
         public static string version = "1.0.0";
         public static string productName = "Game";
 
@@ -48,11 +47,6 @@ namespace UnityEngine
         public static bool isPlaying
         {
             get { return true; }
-        }
-
-        public static bool isMobilePlatform
-        {
-            get { return false; }
         }
 
         /// <summary>The Assets/ folder; the host may set it, else it is searched for upward from the

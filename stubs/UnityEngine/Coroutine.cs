@@ -91,7 +91,6 @@ namespace UnityEngine
     {
         public bool isDone;
         public float progress;
-        public bool allowSceneActivation = true;
         public int priority;
 
         internal override bool KeepWaiting

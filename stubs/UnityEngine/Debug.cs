@@ -46,16 +46,6 @@ namespace UnityEngine
             get { return defaultLogger; }
         }
 
-        public static Logger unityLogger
-        {
-            get { return defaultLogger; }
-        }
-
-        public static bool isDebugBuild
-        {
-            get { return true; }
-        }
-
         public static void Log(object message) { defaultLogger.Log(LogType.Log, message); }
         public static void Log(object message, Object context) { Log(message); }
         public static void LogFormat(string format, params object[] args) { Log(string.Format(format, args)); }

@@ -9,7 +9,6 @@ namespace UnityEngine
 {
     public class MonoBehaviour : Behaviour
     {
-        public bool useGUILayout = true;
 
         public Coroutine StartCoroutine(IEnumerator routine)
         {
@@ -41,12 +40,7 @@ namespace UnityEngine
 
         public void Invoke(string methodName, float time)
         {
-            EngineLoop.StartCoroutine(this, InvokeLater(methodName, time, -1f)).invokeName = methodName;
-        }
-
-        public void InvokeRepeating(string methodName, float time, float repeatRate)
-        {
-            EngineLoop.StartCoroutine(this, InvokeLater(methodName, time, repeatRate)).invokeName = methodName;
+            EngineLoop.StartCoroutine(this, InvokeLater(methodName, time)).invokeName = methodName;
         }
 
         public bool IsInvoking(string methodName)
@@ -64,20 +58,10 @@ namespace UnityEngine
             EngineLoop.StopInvokes(this, methodName);
         }
 
-        private IEnumerator InvokeLater(string methodName, float time, float repeatRate)
+        private IEnumerator InvokeLater(string methodName, float time)
         {
             yield return new WaitForSeconds(time);
-            do
-            {
-                EngineLoop.SendMessage(this, methodName);
-                if (repeatRate < 0f) yield break;
-                yield return new WaitForSeconds(repeatRate);
-            } while (true);
-        }
-
-        public static void print(object message)
-        {
-            Debug.Log(message);
+            EngineLoop.SendMessage(this, methodName);
         }
 
         /// <summary>Stops the coroutines this behaviour started by the method's name.</summary>

@@ -1,20 +1,12 @@
 /*
- * Stand-in for UnityEngine.QualitySettings: it keeps the chosen quality level.
+ * Stand-in for UnityEngine.QualitySettings: nothing is rendered, so the chosen quality level changes nothing.
  */
 namespace UnityEngine
 {
     public static class QualitySettings
     {
-        private static int level;
-
         public static void SetQualityLevel(int index)
         {
-            level = index;
-        }
-
-        public static int GetQualityLevel()
-        {
-            return level;
         }
     }
 }

@@ -28,7 +28,6 @@ namespace UnityEngine
         public void SetTexture(string name, Texture value) { if (name == "_MainTex") mainTexture = value; else values[name] = value; }
         public Texture GetTexture(string name) { object v; return name == "_MainTex" ? mainTexture : values.TryGetValue(name, out v) ? (Texture)v : null; }
         public void SetTextureScale(string name, Vector2 value) { values[name + "_ST_scale"] = value; }
-        public Vector2 GetTextureScale(string name) { object v; return values.TryGetValue(name + "_ST_scale", out v) ? (Vector2)v : new Vector2(1f, 1f); }
         public void SetTextureOffset(string name, Vector2 value) { values[name + "_ST_offset"] = value; }
         public Vector2 GetTextureOffset(string name) { object v; return values.TryGetValue(name + "_ST_offset", out v) ? (Vector2)v : new Vector2(0f, 0f); }
     }

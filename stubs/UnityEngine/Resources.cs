@@ -89,10 +89,6 @@ namespace UnityEngine
             return Load(path, typeof(T)) as T;
         }
 
-        public static void UnloadAsset(Object asset)
-        {
-        }
-
         public static AsyncOperation UnloadUnusedAssets()
         {
             return new AsyncOperation { isDone = true, progress = 1f };

@@ -21,11 +21,6 @@ namespace UnityEngine
             get { return (float)clock.Elapsed.TotalSeconds; }
         }
 
-        public static float timeSinceLevelLoad
-        {
-            get { return time; }
-        }
-
         internal static void BeginFrame(float realDelta)
         {
             frameCount++;

@@ -58,11 +58,6 @@ namespace UnityEngine
             return children[index];
         }
 
-        public int GetSiblingIndex()
-        {
-            return parentTransform == null ? 0 : parentTransform.children.IndexOf(this);
-        }
-
         /// <summary>Finds a child by name, or by a path of names separated by '/'.</summary>
         public Transform Find(string path)
         {
@@ -94,13 +89,6 @@ namespace UnityEngine
             return null;
         }
 
-        public bool IsChildOf(Transform other)
-        {
-            for (Transform t = this; t != null; t = t.parentTransform)
-                if (t == other) return true;
-            return false;
-        }
-
         public IEnumerator GetEnumerator()
         {
             return new List<Transform>(children).GetEnumerator();
@@ -127,12 +115,6 @@ namespace UnityEngine
         {
             get { return rotation.eulerAngles; }
             set { rotation = Quaternion.Euler(value); }
-        }
-
-        public Vector3 localEulerAngles
-        {
-            get { return localRotation.eulerAngles; }
-            set { localRotation = Quaternion.Euler(value); }
         }
 
         public Vector3 forward
@@ -162,11 +144,6 @@ namespace UnityEngine
             Vector3 local = Quaternion.Inverse(rotation) * (point - position);
             Vector3 s = lossyScale;
             return new Vector3(s.x == 0 ? 0 : local.x / s.x, s.y == 0 ? 0 : local.y / s.y, s.z == 0 ? 0 : local.z / s.z);
-        }
-
-        public void Translate(Vector3 translation)
-        {
-            localPosition += translation;
         }
 
         public void LookAt(Vector3 worldPosition)

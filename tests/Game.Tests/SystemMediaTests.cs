@@ -269,18 +269,21 @@ public class SystemMediaTests : EngineTest
     private static int QualityFor(RuntimePlatform platform, string gpu, int memory, int gpuMemory = 0)
     {
         int memoryBefore = SystemInfo.systemMemorySize;
+        string level = null;
+        Application.LogCallback log = (message, stack, type) => { if (message.StartsWith("[COMMON] QualityLevel=")) level = message; };
+        Application.logMessageReceived += log;
         try
         {
             Application.runningPlatform = platform;
             SystemInfo.graphicsDeviceName = gpu;
             SystemInfo.systemMemorySize = memory;
             SystemInfo.graphicsMemorySize = gpuMemory;
-            QualitySettings.SetQualityLevel(-1);
             QualityManager.FPS();
-            return QualitySettings.GetQualityLevel();
+            return level == "[COMMON] QualityLevel=LOW" ? 0 : level == "[COMMON] QualityLevel=HIGH" ? 1 : -1;
         }
         finally
         {
+            Application.logMessageReceived -= log;
             Application.runningPlatform = RuntimePlatform.LinuxPlayer;
             SystemInfo.graphicsDeviceName = "None";
             SystemInfo.systemMemorySize = memoryBefore;

@@ -303,7 +303,7 @@ public class SystemTests : EngineTest
         model.transform.SetParent(area.transform);
         model.AddComponent<UIModelRotate>();
         UICamera.Notify(area, "OnDrag", new Vector2(-90f, 0f));
-        Assert.Equal(45f, model.transform.localEulerAngles.y, 2);
+        Assert.Equal(45f, model.transform.localRotation.eulerAngles.y, 2);
 
         GameObject delayed = new GameObject("Delayed");
         new GameObject("Child").transform.SetParent(delayed.transform);
