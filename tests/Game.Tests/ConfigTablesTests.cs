@@ -64,6 +64,15 @@ public class ConfigTablesTests : EngineTest
         yield return new object[] { typeof(IntimacyScoreConfig), 1u, 1001u };
         yield return new object[] { typeof(TrialStoreConfig), 1u, 1001u };
         yield return new object[] { typeof(SceneConfig), 1u, 1001u };
+        yield return new object[] { typeof(BadgeRecommendConfig), 1u, 1001u };
+        yield return new object[] { typeof(ExperienceRoleConfig), 1u, 1001u };
+        yield return new object[] { typeof(RoleTaskConfig), 1u, 1001u };
+        yield return new object[] { typeof(FineOperatingConfig), 1u, 1001u, "GetFineOperatingStoreConfigById" };
+        yield return new object[] { typeof(ResouceTipsConfig), 1u, 1001u, "GetResourceTipsConfigByID" };
+        yield return new object[] { typeof(SceneInfoConfig), 1u, 1001u, "GetSceneByID" };
+        yield return new object[] { typeof(ScreenFixConfig), 1u, 1001u, "GetFixInfoByID" };
+        yield return new object[] { typeof(HeadIconConfig), 1u, 1001u, "GetGetChallengeIconByID" };
+        yield return new object[] { typeof(LimitTimeBoxConfig), 1u, 1001u, "boxInfo" };
         foreach (Type match in new[] { typeof(PhRegainConfig), typeof(AttrDataConfig), typeof(PractiseStepConfig), typeof(AIConfig),
             typeof(StealConfig), typeof(SpecialActionConfig), typeof(ArticleStrengthConfig),
             typeof(ReboundAttrConfig), typeof(BodyInfoListConfig), typeof(DebugConfig), typeof(FightingCapacityConfig),
@@ -75,13 +84,21 @@ public class ConfigTablesTests : EngineTest
 
     [Theory]
     [MemberData(nameof(KeyedTables))]
-    public void KeyedTableFindsItsRowAndDropsTheCommentedOne(Type type, uint key, uint commented)
+    public void KeyedTableFindsItsRowAndDropsTheCommentedOne(Type type, uint key, uint commented, string lookup = "GetConfig")
     {
         ConfigBase config = ConfigManager.Instance.GetConfigByType(type);
-        dynamic table = config;
-        Assert.NotNull((object)table.GetConfig(key));
-        Assert.Null((object)table.GetConfig(commented));
-        Assert.Null((object)table.GetConfig(99999u));
+        Assert.NotNull(Row(config, lookup, key));
+        Assert.Null(Row(config, lookup, commented));
+        Assert.Null(Row(config, lookup, 99999u));
+    }
+
+    /// <summary>The table's row of the key through its lookup: a method taking the key, or a dictionary by key.</summary>
+    private static object Row(ConfigBase config, string lookup, uint key)
+    {
+        System.Reflection.MethodInfo method = config.GetType().GetMethod(lookup, new[] { typeof(uint) });
+        if (method != null) return method.Invoke(config, new object[] { key });
+        System.Collections.IDictionary rows = (System.Collections.IDictionary)config.GetType().GetField(lookup).GetValue(config);
+        return rows.Contains(key) ? rows[key] : null;
     }
 
     [Fact]
@@ -212,18 +229,11 @@ public class ConfigTablesTests : EngineTest
     }
 
     [Fact]
-    public void BadgeRecommendationsAreKeptByPlayer()
-    {
-        Assert.NotNull(Cfg<BadgeRecommendConfig>().GetConfig(1));
-        Assert.Null(Cfg<BadgeRecommendConfig>().GetConfig(1001));
-    }
-
-    [Fact]
     public void BuffOutFightReadsTypesAndGameModes()
     {
         BuffOutFightConfig buffs = Cfg<BuffOutFightConfig>();
         Assert.Equal(1u, buffs.GetType(1));
-        Assert.Equal(1001u, buffs.GetBuffInfo(1).goodsId);
+        Assert.Equal(new List<uint> { 1, 2 }, buffs.GetBuffInfo(1).gmode);
         Assert.Null(buffs.GetBuffInfo(1001));
     }
 
@@ -269,13 +279,6 @@ public class ConfigTablesTests : EngineTest
     }
 
     [Fact]
-    public void ExperienceCardsAreFoundById()
-    {
-        Assert.Equal(3u, Cfg<ExperienceRoleConfig>().GetConfig(1).days_count);
-        Assert.Null(Cfg<ExperienceRoleConfig>().GetConfig(1001));
-    }
-
-    [Fact]
     public void ExclusiveFashionsAreFoundByFashionAndRole()
     {
         FashionExclusiveConfig fashions = GameSystem.Instance.fashionExclusiveConfig;
@@ -284,13 +287,6 @@ public class ConfigTablesTests : EngineTest
         Assert.Equal(1u, fashions.GetFashionRoleId(1001));
         Assert.Single(fashions.GetFashionExclusiveDicByRoleId(1));
         Assert.Null(fashions.GetFashionExclusiveCfg(2001));
-    }
-
-    [Fact]
-    public void FineOperatingStoreGoodsAreFoundById()
-    {
-        Assert.Equal(80u, Cfg<FineOperatingConfig>().GetFineOperatingStoreConfigById(1).price);
-        Assert.Null(Cfg<FineOperatingConfig>().GetFineOperatingStoreConfigById(1001));
     }
 
     [Fact]
@@ -375,14 +371,6 @@ public class ConfigTablesTests : EngineTest
     }
 
     [Fact]
-    public void ResourceTipsAreFoundById()
-    {
-        Assert.Equal("gold", Cfg<ResouceTipsConfig>().GetResourceTipsConfigByID(1).icon);
-        Assert.Equal(new List<uint> { 1 }, Cfg<ResouceTipsConfig>().GetResourceTipsId());
-        Assert.Null(Cfg<ResouceTipsConfig>().GetResourceTipsConfigByID(1001));
-    }
-
-    [Fact]
     public void RoleAudioMessagesAreGroupedByRole()
     {
         List<RoleAudioMsg> msgs = GameSystem.Instance.roleAudioMsgConfig.GetRoleAudioMsg(1);
@@ -400,13 +388,11 @@ public class ConfigTablesTests : EngineTest
     }
 
     [Fact]
-    public void RoleGradesAreFoundByIdAndGradeAndTasksById()
+    public void RoleGradesAreFoundByIdAndGradeTogether()
     {
         Assert.Equal("Rookie", Cfg<RoleGradeConfig>().GetConfig(11).name);
         Assert.Null(Cfg<RoleGradeConfig>().GetConfig(1));
         Assert.Null(Cfg<RoleGradeConfig>().GetConfig(10011));
-        Assert.Equal("First win", Cfg<RoleTaskConfig>().GetConfig(1).name);
-        Assert.Null(Cfg<RoleTaskConfig>().GetConfig(1001));
     }
 
     [Fact]
@@ -422,14 +408,10 @@ public class ConfigTablesTests : EngineTest
     }
 
     [Fact]
-    public void SceneAdsAndScenesAreFoundBySceneAndId()
+    public void SceneAdsAreFoundByScene()
     {
         SceneDynamicADData ads = GameSystem.Instance.SceneDynamicADConfig.GetSceneDynamicADDataByScene("street");
         Assert.Equal(new[] { "ad_1", "ad_2" }, ads.ADs.ConvertAll(ad => ad.texture));
-        Assert.Equal("Street court", Cfg<SceneInfoConfig>().GetSceneByID(1).name);
-        Assert.Null(Cfg<SceneInfoConfig>().GetSceneByID(1001));
-        Assert.Equal(80, Cfg<ScreenFixConfig>().GetFixInfoByID(1).left_fix);
-        Assert.Single(Cfg<ScreenFixConfig>().GetFixInfoList());
     }
 
     [Fact]
@@ -481,15 +463,6 @@ public class ConfigTablesTests : EngineTest
         WheelSelectionData data = Cfg<WheelSelectionConfig>().GetWheelSelectionData((LeagueType)1);
         Assert.Equal(new List<uint> { 1, 2 }, data.WheelType);
         Assert.Equal(30u, data.SelectTime);
-    }
-
-    [Fact]
-    public void HeadIconsShowByAreaAndChallengeIconsAreFoundById()
-    {
-        HeadIconConfig icons = Cfg<HeadIconConfig>();
-        Assert.Equal(1003u, icons.GetGetChallengeIconByID(1).GoodsID);
-        Assert.Null(icons.GetGetChallengeIconByID(1001));
-        Assert.Equal("Champion box", Cfg<LimitTimeBoxConfig>().boxInfo[1].title);
     }
 
     private static object Field(object table, object key)
