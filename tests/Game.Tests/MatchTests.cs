@@ -173,13 +173,12 @@ public class MatchTests : MatchTest, MatchStateMachine.IListener
         Assert.InRange(MatchUtils.HorizonalDistance(special.position, match.mCurScene.mBasket.m_vShootTarget).raw, 0, Ruler.THREE_POINT_RADIUS.raw);
 
         Player me = P(match, 0);
-        MatchTipView tips = game.mClient.mCurMatchView.tipView;
         me.DropBall();
         me.position = new Vector3(special.position.x, Number.zero, special.position.z);
         Assert.True(Until(() => me.m_ball == special, 1));
-        Assert.NotNull(tips.GetTip("opportunity"));
+        Assert.NotNull(ViewTests.Tip("opportunity"));
         me.DropBall();
-        Assert.Null(tips.GetTip("opportunity"));
+        Assert.Null(ViewTests.Tip("opportunity"));
     }
 
     [Fact]

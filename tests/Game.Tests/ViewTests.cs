@@ -28,7 +28,7 @@ public class ViewTests : MatchTest
     }
 
     /// <summary>The text of the match's tip under the key while it shows, or null.</summary>
-    private static string Tip(string key)
+    internal static string Tip(string key)
     {
         GameObject tip = Find("Tip_" + key);
         return tip != null ? tip.GetComponent<UILabel>().text : null;
