@@ -166,14 +166,14 @@ public class GameManager
     }
     
     /// <summary>
-    /// Only MainPlayeronCheckUpdate has a handler, which calls MainPlayer's onCheckUpdate callback when one is
+    /// Only onGameReady has a handler, which calls MainPlayer's onCheckUpdate callback when one is
     /// set, and any other event is dequeued and dropped.
     /// </summary>
     void execute(GameManagerEvent evt)
     {
         switch (evt)
         {
-            case GameManagerEvent.MainPlayeronCheckUpdate:
+            case GameManagerEvent.onGameReady:
                 if (Singleton<MainPlayer>.Instance.onCheckUpdate != null)
                     Singleton<MainPlayer>.Instance.onCheckUpdate();
                 break;

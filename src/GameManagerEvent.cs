@@ -8,4 +8,5 @@ public enum GameManagerEvent
 	EventNone = -1,    // Used to flag an unused event
 	
 	MainPlayeronCheckUpdate,
+	onGameReady = MainPlayeronCheckUpdate,
 }
