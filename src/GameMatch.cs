@@ -499,7 +499,7 @@ public class GameMatch
     /// A missed or blocked shot came loose: in play the ball is there to chase (whatever the mode's
     /// rule for it), then the mode's rule applies.
     /// </summary>
-    public void Rebound(UBasketball ball)
+    public virtual void Rebound(UBasketball ball)
     {
         if (m_stateMachine.m_curState != null && m_stateMachine.m_curState.m_eState == MatchState.State.COMBAT)
             m_stateMachine.SetState(MatchState.State.ChaseBall);

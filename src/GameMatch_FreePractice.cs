@@ -22,10 +22,9 @@ public class GameMatch_FreePractice : GameMatch
     }
 
     /// <summary>A shot off the rim stays in play, with no chase: the ball is his again wherever it lands.</summary>
-    public override void OnRebound(UBasketball ball)
+    public override void Rebound(UBasketball ball)
     {
-        base.OnRebound(ball);
-        if (m_stateMachine.m_curState.m_eState == MatchState.State.ChaseBall) m_stateMachine.SetState(MatchState.State.COMBAT);
+        OnRebound(ball);
     }
 
     public override void OnShotClockExpired()
