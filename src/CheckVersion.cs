@@ -7,6 +7,7 @@ using telnorix.proto.msg;
 using System.Linq;
 using System.Diagnostics;
 using Debug = UnityEngine.Debug;
+using com.tencent.pandora;
 
 using SDKManager;
 

@@ -14,3 +14,14 @@ namespace MatchCore { }
 namespace Macroses { }
 namespace Google.Protobuf { }
 namespace TDConfig { }
+namespace Tsinghua.Network { }
+namespace RO.LitJson { }
+namespace Red { }
+namespace MatchLogic { }
+namespace PrireLio { }
+namespace MatchProto { }
+namespace MatchCommon { }
+namespace UDP { }
+namespace com.tencent.pandora { }
+namespace proto.platform_privilege { }
+namespace Pb_Fogs_Proto.message { }

@@ -13,6 +13,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System;
 using telnorix.proto.config;
+using proto.platform_privilege;
 using System.Security.Cryptography;
 using System.Text;
 

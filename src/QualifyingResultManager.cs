@@ -7,6 +7,7 @@
  * their place in the queue matters. Skip stops the sequence and jumps both panels and the opening
  * animation to their final state.
  */
+using Pb_Fogs_Proto.message;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,15 +1,20 @@
 using telnorix.proto.msg; 
+using MatchLogic;
 using UnityEngine;
 using LeagueType = telnorix.proto.msg.core.LeagueType;
 using System.Collections;
 using System.Collections.Generic;
 using System;
+using PrireLio;
 using LuaInterface;
 using telnorix.proto.msg.core;
+using MatchProto;
+using MatchCommon;
 using System.IO;
 using telnorix.proto.config;
 using telnorix.proto.def;
 using telnorix.proto.lobby;
+using UDP;
 
 public class UIMatchLoading: MonoBehaviour
 {

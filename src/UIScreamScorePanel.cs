@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Text;
 using LuaInterface;
+using DG.Tweening;
 using telnorix.proto.msg;
 using telnorix.proto.config;
 

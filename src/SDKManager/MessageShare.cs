@@ -25,6 +25,7 @@ namespace SDKManager {
     /// </summary>
     public enum ShareTag {
         MSG_INVITE = 0, //送心
+        ShareEnergy = MSG_INVITE,
         MSG_SHARE_MOMENT_HIGH_SCORE, //分享最高分到朋友圈
         MSG_SHARE_MOMENT_BEST_SCORE, //分享战队赛最高分数到朋友圈
         MSG_SHARE_MOMENT_CROWN, //分享战队赛皇冠到朋友圈

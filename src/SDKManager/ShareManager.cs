@@ -2,6 +2,10 @@ using System.Collections;
 using UnityEngine;
 using Msdk;
 using System;
+using Tsinghua.Network;
+using RO.LitJson;
+using Red;
+using RO;
 namespace SDKManager
 {
     public class ShareManager : Singleton<ShareManager>
@@ -76,7 +80,7 @@ namespace SDKManager
                     }
                     else
                     {
-                        if (share.tag == ShareTag.MSG_INVITE)
+                        if (share.tag == ShareTag.ShareEnergy)
                         {
                             Singleton<SDKFriendsManager>.Instance.OnFriendShare(share.openid);
                         }
@@ -98,7 +102,7 @@ namespace SDKManager
                     }
                     else
                     {
-                        if (share.tag == ShareTag.MSG_INVITE)
+                        if (share.tag == ShareTag.ShareEnergy)
                         {
                             Singleton<SDKFriendsManager>.Instance.OnFriendShare(share.openid);
                         }
