@@ -98,11 +98,18 @@ public class UILogin : MonoBehaviour
         SDKStaticManager.LoginOut();
     }
 
-    /// <summary>Goes back to the version check, as a restart of the game does.</summary>
+    /// <summary>
+    /// Goes back to the version check, as a restart of the game does. The UI root (this screen with
+    /// it) goes at once, its banner letting go of the announcement manager, then the manager, whose
+    /// state listener the start screen clears: the start screen makes both anew, and the login
+    /// screen opens after the check.
+    /// </summary>
     public void ReturnCheckVersion(GameObject go)
     {
         GameSystem.Instance.mNetworkManager.ReturnToLogin();
         EngineFramework.IsApplicationRestart = true;
+        DestroyImmediate(UIManager.Instance.m_uiRoot);
+        Singleton<AnnouncementManager>.Instance.Destroy();
         MonoSingleton<SceneManager>.Instance.ChangeSceneSimple("Startup");
     }
 }

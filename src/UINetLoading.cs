@@ -21,8 +21,9 @@ public class UINetLoading : MonoBehaviour
 
     void Update()
     {
+        if (!play) return;
         NetworkManager network = GameSystem.Instance.mNetworkManager;
-        if (!play || !network.connPlat) return;
+        if (!network.connPlat) return;
         play = false;
         gameObject.SetActive(false);
         NotifyGameStart start = MatchMsgCenter.notifyGameStart;

@@ -190,6 +190,7 @@ public class NetworkUpdateTests : EngineTest
             Assert.Equal("A downloaded file is damaged. Tap OK to try again.", popup.Find("Window/Message").GetComponent<UILabel>().text);
             Assert.False(File.Exists(server.Downloaded("update.bundle")));
             Assert.Null(LuaScriptMgr.Instance);
+            Assert.Null(UILogin.Instance);
 
             server.http.files["/res/update.bundle"] = bundle;
             SystemTests.Click(popup.Find("Window/ButtonOK").gameObject);
@@ -197,6 +198,8 @@ public class NetworkUpdateTests : EngineTest
             Assert.Same(game, GameSystem.Instance);
             Assert.Equal(new object[] { 2.0 }, LuaScriptMgr.Instance.DoString("return 1 + 1"));
             Assert.Equal(bundle, File.ReadAllBytes(server.Downloaded("update.bundle")));
+            GameSystemSateManager.GameState = GameSystemSateManager.GameSystemSate.GAME_STATE_HOME;
+            Assert.True(UIManager.Instance.m_uiRootBasePanel.transform.Find("UIAnnouncement/Sprite").gameObject.activeSelf);
         }
     }
 

@@ -12,6 +12,9 @@ public class StartTests : EngineTest
     {
         using (NetworkUpdateTests.StandInUpdateServer server = new NetworkUpdateTests.StandInUpdateServer())
         {
+            List<string> exceptions = new List<string>();
+            Application.LogCallback log = (message, stack, type) => { if (type == LogType.Exception) exceptions.Add(message); };
+            Application.logMessageReceived += log;
             Assert.Equal(0, Program.Main(new[] { "1" }));
             Application.persistentDataPath = server.persistent;
             Assert.NotNull(GameObject.Find("Splash"));
@@ -22,6 +25,8 @@ public class StartTests : EngineTest
             Assert.Equal("Skip", CommonFunction.GetLocaleString("CLICK_JUMP"));
             Assert.Equal(GlobalConst.AppVersion + ".2", GameObject.Find("CheckVersion").transform.Find("VersionUpdate/Version").GetComponent<UILabel>().text);
             Assert.True(File.Exists(server.Downloaded("update.bundle")));
+            Application.logMessageReceived -= log;
+            Assert.Empty(exceptions);
         }
     }
 
