@@ -143,6 +143,8 @@ public class GameMsgHandler : MsgHandler
         }
         if (result == ErrorID.SUCCESS)
         {
+            // The last chunk ends a rejoin also when the missed frames came in this one chunk.
+            Singleton<MainPlayer>.Instance.inPvpJoining = false;
             if(Singleton<ReconnectHelper>.Instance.Replaying)
                 Singleton<ReconnectHelper>.Instance.OnReplayEnd();
         }

@@ -87,15 +87,19 @@ public class NetworkMatchTests : MatchTest
         GameStart("s1");
         Assert.True(NetworkTests.FramesUntil(() => game.mNetworkManager.connPlat && replies.Count > 0));
 
-        // Both connections are lost while the server's match goes on.
+        // Both connections are lost while the server's match goes on; the game connection's socket tells it later,
+        // which shows the reconnect screen.
+        NetworkConn lostConn = game.mNetworkManager.m_gameConn;
         game.mNetworkManager.ClosePlatConn();
-        game.mNetworkManager.CloseGameServerConn();
+        lostConn.Close();
         replies.Clear();
         TurnManager turns = TurnController.Instance.turnManager;
         int lost = turns.curServerTurnID;
         System.Threading.Thread.Sleep(4 * StandInServer.ReplayChunk * StandInServer.FrameMs);
 
-        UIManager.Instance.m_uiNetLoading.ReconnectToPS();
+        lostConn.OnDisconnected();
+        lostConn.Update(0);
+        Assert.True(UIManager.Instance.m_uiNetLoading.play);
         Assert.True(NetworkTests.FramesUntil(() => replies.Contains(ErrorID.SUCCESS)));
         Assert.True(replies.Count >= 4);
         Assert.Equal(ErrorID.SUCCESS, replies[replies.Count - 1]);
@@ -133,6 +137,12 @@ public class NetworkMatchTests : MatchTest
         Frames(1);
         Assert.Equal(TurnController.PlayMode.Normal, TurnController.Instance.playMode);
         Assert.True(game.mClient.mCurMatchView.enabled);
+
+        // A rejoin whose missed frames come in one chunk ends with it too.
+        MainPlayer.Instance.inPvpJoining = true;
+        last.frames[0].frame_num = next + 41;
+        Game(new NextPlayFrameResp { result = (uint)ErrorID.SUCCESS, frames = last }, MsgID.NextPlayFrameRespID);
+        Assert.False(MainPlayer.Instance.inPvpJoining);
     }
 
     [Fact]

@@ -82,31 +82,36 @@ public class NetworkTests : EngineTest
     }
 
     [Fact]
-    public void RequestLeftWaitingByAFailedConnectIsResentOnReconnectAndClearedByItsAnswer()
+    public void RequestsLeftWaitingByAFailedConnectAreResentOnReconnectAsTheirRowSaysAndClearedByTheirAnswer()
     {
         NetworkManager net = Boot().mNetworkManager;
         List<NetworkConn.NetworkEvent> events = new List<NetworkConn.NetworkEvent>();
         GameBeginResp begun = null;
+        PlayFrame frame = null;
         net.m_gameMsgHandler.RegisterHandler(MsgID.GameBeginRespID, pack => begun = pack.Deserialize<GameBeginResp>());
+        net.m_gameMsgHandler.RegisterHandler(MsgID.PlayFrameID, pack => frame = pack.Deserialize<PlayFrame>());
         System.Net.Sockets.TcpListener closed = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
         closed.Start();
         int closedPort = ((IPEndPoint)closed.LocalEndpoint).Port;
         closed.Stop();
 
-        // The loaded match asks the game server to begin it, which the MsgCoupling table resends on a reconnect.
+        // The loaded match asks the game server to begin it, and an input waits for its frame: the
+        // MsgCoupling table resends the input on a reconnect and drops the begin, which the match asks for after entering.
         net.ConnectToGS("127.0.0.1", closedPort, 0);
         net.m_gameConn.onNetworkEvent += (conn, evt) => events.Add(evt);
         GameMsgSender.SendGameBegin();
+        net.m_gameConn.SendPack(0, new ClientInput { input = 7 }, MsgID.ClientInputID, true);
         Assert.True(FramesUntil(() => events.Contains(NetworkConn.NetworkEvent.connectFailed)));
         Assert.True(net.m_gameConn.TryGetUnhandledMsg(out ResendPack waiting));
-        Assert.Equal((uint)MsgID.GameBeginReqID, waiting.msgID);
+        Assert.Equal((uint)MsgID.ClientInputID, waiting.msgID);
 
         net.ConnectToGS("127.0.0.1", server.EndPoint.Port, 0);
         net.m_gameConn.onNetworkEvent += (conn, evt) => events.Add(evt);
-        Assert.True(FramesUntil(() => begun != null));
-        Assert.Equal((uint)ErrorID.SUCCESS, begun.result);
-        Assert.Equal(new[] { NetworkConn.NetworkEvent.sendWaitForResponse, NetworkConn.NetworkEvent.connectFailed,
-            NetworkConn.NetworkEvent.connected, NetworkConn.NetworkEvent.sendResponsed }, events);
+        Assert.True(FramesUntil(() => frame != null));
+        Assert.Equal(7u, frame.frames[0].inputs[0]);
+        Assert.Null(begun);
+        Assert.Equal(new[] { NetworkConn.NetworkEvent.sendWaitForResponse, NetworkConn.NetworkEvent.sendWaitForResponse,
+            NetworkConn.NetworkEvent.connectFailed, NetworkConn.NetworkEvent.connected, NetworkConn.NetworkEvent.sendResponsed }, events);
         Assert.False(net.m_gameConn.TryGetUnhandledMsg(out waiting));
     }
 
