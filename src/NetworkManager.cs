@@ -99,8 +99,11 @@ public class NetworkManager
         if (evt == NetworkConn.NetworkEvent.connected && onServerConnected != null) onServerConnected(conn.m_type);
         // A game server connected for the match a game start named: enter it.
         if (evt == NetworkConn.NetworkEvent.connected && MatchMsgCenter.notifyGameStart != null) MatchMsgCenter.OnGameServerConn(conn.m_type);
-        // A connection lost while the game may reconnect goes to the reconnect screen.
-        if (evt == NetworkConn.NetworkEvent.disconnected && CanReconn()) UIManager.Instance.m_uiNetLoading.ReconnectToPS();
+        // A connection lost while the game may reconnect goes to the reconnect screen; a lost game
+        // connection (a heartbeat timeout leaves its socket open) is closed, so the match rejoins its server.
+        if (evt != NetworkConn.NetworkEvent.disconnected || !CanReconn()) return;
+        if (conn == m_gameConn) CloseGameServerConn();
+        UIManager.Instance.m_uiNetLoading.ReconnectToPS();
     }
 
     public void CloseLoginConn()

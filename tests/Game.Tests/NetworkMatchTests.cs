@@ -87,19 +87,18 @@ public class NetworkMatchTests : MatchTest
         GameStart("s1");
         Assert.True(NetworkTests.FramesUntil(() => game.mNetworkManager.connPlat && replies.Count > 0));
 
-        // Both connections are lost while the server's match goes on; the game connection's socket tells it later,
-        // which shows the reconnect screen.
-        NetworkConn lostConn = game.mNetworkManager.m_gameConn;
+        // Both connections are lost while the server's match goes on: the platform's closes and the game
+        // connection's heartbeat times out, which shows the reconnect screen.
         game.mNetworkManager.ClosePlatConn();
-        lostConn.Close();
         replies.Clear();
         TurnManager turns = TurnController.Instance.turnManager;
         int lost = turns.curServerTurnID;
-        System.Threading.Thread.Sleep(4 * StandInServer.ReplayChunk * StandInServer.FrameMs);
-
-        lostConn.OnDisconnected();
+        NetworkConn lostConn = game.mNetworkManager.m_gameConn;
+        lostConn.SetEventState(NetworkConn.NetworkEvent.disconnected, "Heartbeat Timeout");
         lostConn.Update(0);
         Assert.True(UIManager.Instance.m_uiNetLoading.play);
+        System.Threading.Thread.Sleep(4 * StandInServer.ReplayChunk * StandInServer.FrameMs);
+
         Assert.True(NetworkTests.FramesUntil(() => replies.Contains(ErrorID.SUCCESS)));
         Assert.True(replies.Count >= 4);
         Assert.Equal(ErrorID.SUCCESS, replies[replies.Count - 1]);
