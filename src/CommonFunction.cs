@@ -71,7 +71,7 @@ public class CommonFunction
     /// text, under the UI's base panel (or the scene root while there is no UI yet).</summary>
     public static LuaComponent ShowPopupMsg(string msg)
     {
-        GameObject box = new GameObject("PopupMessage", typeof(LuaComponent));
+        GameObject box = new GameObject("PopupMessage", typeof(LuaComponent), typeof(UIPanel));
         GameObject window = new GameObject("Window");
         window.transform.SetParent(box.transform);
         GameObject message = new GameObject("Message", typeof(UILabel));

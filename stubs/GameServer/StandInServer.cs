@@ -11,7 +11,9 @@
  * and the bound ID (the server keeps the binding), an appointment operation with its outcome, a
  * store receipt check (ValidatePurchase) with flag 0 (no store stands behind this server to confirm
  * a payment, so none is confirmed), a match input (ClientInput) with the next frame holding that
- * input, a request for the login pop-ups with those of its data file LoginPushPops.txt (pushPops).
+ * input, a request for the login pop-ups with those of its data file LoginPushPops.txt (pushPops),
+ * a match's end (ExitGameReq) with success and the match's types, exit and score as the client
+ * sends them, ending there the match that its session entered.
  * As a match's game server it lets a client with a session enter (LOGIN_GAME_OVER without one) and
  * keeps the match by that session, so a client that enters again on a new connection finds it;
  * it begins the match when the client asks and from then on sends a frame every FrameMs holding
@@ -289,6 +291,17 @@ namespace GameServer
                     InstructionReq instruction = ProtoBuf.Serializer.Deserialize<InstructionReq>(body);
                     replyId = MsgID.InstructionBroadcastID;
                     return new InstructionBroadcast { id = instruction.id, char_id = instruction.char_id };
+                case MsgID.ExitGameReqID:
+                    ExitGameReq exit = ProtoBuf.Serializer.Deserialize<ExitGameReq>(body);
+                    replyId = MsgID.ExitGameRespID;
+                    GameSession over;
+                    lock (games) if (exit.session_id != null && matches.Remove(exit.session_id, out over)) over.Dispose();
+                    TeamMatchData team = exit.team_data ?? new TeamMatchData();
+                    return new ExitGameResp
+                    {
+                        result = (uint)ErrorID.SUCCESS, acc_id = exit.acc_id, match_type = exit.match_type, league_type = exit.league_type, exit_type = exit.exit_type,
+                        room_id = exit.room_id, home_score = team.home_score, away_score = team.away_score,
+                    };
                 case MsgID.LoginPushPopConfigReqID:
                     replyId = MsgID.LoginPushPopConfigRespID;
                     LoginPushPopConfigResp pops = new LoginPushPopConfigResp();

@@ -1,6 +1,6 @@
 // Network jobs N3 and N8 in a match: the platform's game start through MatchMsgCenter and
-// GameMsgHandler to a match the stand-in game server runs, a refused session, and the replay of
-// missed frames after a reconnect (from the stand-in, in chunks).
+// GameMsgHandler to a match the stand-in game server runs and to its result screen, a refused
+// session, and the replay of missed frames after a reconnect (from the stand-in, in chunks).
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
@@ -22,13 +22,14 @@ public class NetworkMatchTests : MatchTest
         base.Dispose();
     }
 
-    /// <summary>The platform's notice that a PvP match starts on the stand-in game server, handed to the platform handler.</summary>
+    /// <summary>The platform's notice that a PvP ladder match starts on the stand-in game server, handed to the platform handler.</summary>
     private MatchDetailData GameStart(string session, uint pvp = 1)
     {
         UnityEngine.SceneManagement.SceneManager.LoadScene("Hall");
         game.mNetworkManager.CurrentGameState = GameState.InGame;
         MatchDetailData data = Data(MatchType.MT_NORMAL, 0, (2u, 1u, false));
         data.isPvP = pvp;
+        data.league_type = LeagueType.LT_REGULAR;
         NotifyGameStart start = new NotifyGameStart { session_id = session, relay_id = 3, match_data = data };
         start.end_point_list.Add(new GatewayEndpoint { ip = "127.0.0.1", port = (uint)server.EndPoint.Port });
         game.mNetworkManager.m_platMsgHandler.HandleMsg(wire.SerializeToPack(0, start, MsgID.NotifyGameStartID));
@@ -41,10 +42,13 @@ public class NetworkMatchTests : MatchTest
     }
 
     [Fact]
-    public void AGameStartEntersTheGameServerLoadsTheMatchAndItsFramesRunIt()
+    public void AGameStartEntersTheGameServerLoadsTheMatchAndItsFramesRunItToItsResult()
     {
+        // The login's reply names the platform server, which takes the match's result at its end.
+        VerifyCDKeyResp login = new VerifyCDKeyResp { account_id = ME, plat_ip = "127.0.0.1", plat_port = (uint)server.EndPoint.Port };
+        game.mNetworkManager.m_loginMsgHandler.HandleMsg(wire.SerializeToPack(0, login, MsgID.VerifyCDKeyRespID));
         GameStart("s1");
-        Assert.True(NetworkTests.FramesUntil(() => game.mClient.mCurMatch != null && game.mClient.mCurMatch.running));
+        Assert.True(NetworkTests.FramesUntil(() => game.mClient.mCurMatch != null && game.mClient.mCurMatch.running && game.mNetworkManager.connPlat));
         Assert.Same(game.mClient.mCurMatch, MatchMsgCenter.match);
         Assert.Equal(NetworkConnType.eGameServer, game.mNetworkManager.m_gameConn.m_type);
 
@@ -52,6 +56,9 @@ public class NetworkMatchTests : MatchTest
         uint played = turns.curExecTurnID;
         Assert.True(NetworkTests.FramesUntil(() => turns.curExecTurnID > played + 10));
         Assert.True(turns.curServerTurnID >= turns.curExecTurnID);
+
+        game.mClient.mCurMatch.GameOver();
+        Assert.True(NetworkTests.FramesUntil(() => GameObject.Find("UIChallengeResult(Clone)") != null));
     }
 
     [Fact]
