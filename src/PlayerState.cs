@@ -513,8 +513,8 @@ public class PlayerState_Rebound : PlayerState_Action
 }
 
 /// <summary>
-/// A jump against a shot just released by the other team: blocked by the match's block rate, for
-/// sure when the user's block key was pressed before the shot left the hand (timed to it).
+/// A jump against a shot just released by the other team: blocked by the match's block rate, raised
+/// by the key-matched adjustment when the user's block key was pressed before the shot left the hand.
 /// </summary>
 public class PlayerState_Block : PlayerState_Action
 {
@@ -550,7 +550,7 @@ public class PlayerState_Block : PlayerState_Action
             if (ball.m_ballState != BallState.Shoot || ball.m_actor == null || ball.m_actor.m_team == m_player.m_team || ball.m_blockChecked) continue;
             if (MatchUtils.HorizonalDistance(ball.position, m_player.position) > REACH) continue;
             ball.m_blockChecked = true;
-            Number rate = m_match.AdjustBlockRate(ball.m_actor, m_player, m_keyMatched ? Number.one : BASE_RATE);
+            Number rate = m_match.AdjustBlockRate(ball.m_actor, m_player, m_keyMatched ? BASE_RATE * CoreConst.MATCHED_KEY_BLOCK_RATE_ADJUST : BASE_RATE);
             if (m_match.m_random.value >= rate) continue;
             m_success = true;
             ballPosOnBlock = ball.position;

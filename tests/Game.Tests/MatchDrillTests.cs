@@ -143,12 +143,13 @@ public class MatchDrillTests : MatchTest, PlayerActionEventHandler.IListener
         Vector3 top = GameSystem.Instance.MatchPointsConfig.ThreePTCenter.transform.position;
         Assert.True(Until(() => attacker.m_bWithBall && attacker.position == top, 2));
 
-        for (int attempt = 1; attempt < 3; attempt++) // a block press timed to his layup or dunk blocks it
+        for (int attempt = 1; attempt < 3; attempt++) // a block press timed to his layup or dunk blocks it at the key-matched rate
         {
             Assert.True(Until(() => jumps.Count > attempt, 10));
             Press(View.m_uiController.GetButton(Command.Block));
-            Assert.True(Until(() => drill.num_complete == attempt, 3));
+            Assert.True(Until(() => drill.num_complete + drill.num_fail == attempt + 1, 3));
         }
+        Assert.Equal((1u, 2u), (drill.num_complete, drill.num_fail)); // the match's random numbers: blocked, then scored
     }
 
     [Fact]
