@@ -228,7 +228,7 @@ public class GameMatch
         foreach (Player player in playerMgr)
         {
             if (player.m_aiMgr != null) continue;
-            // A person's player gets the plain AI, which plays it only while it is handed to the computer.
+            // A person's player gets the plain AI, which plays it while its input is off or it is handed to the computer.
             if (!player.isNPC)
             {
                 player.m_aiMgr = new AISystem(this, player);
