@@ -293,6 +293,10 @@ public class GameMatch
         m_stateMachine.Update(deltaTime);
         foreach (Player player in playerMgr.ToArray()) player.Update(deltaTime);
         mCurScene.Update(deltaTime);
+        // A rebound stays in play while it flies (the view marks where it comes down); landed, it is there to chase.
+        if (m_stateMachine.m_curState != null && m_stateMachine.m_curState.m_eState == MatchState.State.COMBAT
+            && mCurScene.balls.Exists(b => b.m_ballState == BallState.Rebound && b.m_bounceCnt > 0))
+            m_stateMachine.SetState(MatchState.State.ChaseBall);
         m_RoadPathManager.Update();
         m_ruler.Update();
         m_gameTime.Update(deltaTime);
@@ -470,6 +474,9 @@ public class GameMatch
     /// </summary>
     public void CountTakeBall(UBasketball ball, Player taker, Player prevOwner, BallState before)
     {
+        // A rebound taken before it lands is chased and taken at once (the chase is where the modes count it).
+        if (before == BallState.Rebound && m_stateMachine.m_curState != null && m_stateMachine.m_curState.m_eState == MatchState.State.COMBAT)
+            m_stateMachine.SetState(MatchState.State.ChaseBall);
         if (before == BallState.Rebound && ball.m_actor != null)
             taker.mStatistics.Add(PlayerStatistics.StatType.Rebound);
         else if (prevOwner != null && prevOwner.m_team != taker.m_team)
@@ -493,17 +500,6 @@ public class GameMatch
     public virtual bool EnableGoalState()
     {
         return true;
-    }
-
-    /// <summary>
-    /// A missed or blocked shot came loose: in play the ball is there to chase (whatever the mode's
-    /// rule for it), then the mode's rule applies.
-    /// </summary>
-    public virtual void Rebound(UBasketball ball)
-    {
-        if (m_stateMachine.m_curState != null && m_stateMachine.m_curState.m_eState == MatchState.State.COMBAT)
-            m_stateMachine.SetState(MatchState.State.ChaseBall);
-        OnRebound(ball);
     }
 
     /// <summary>The rule for a shot off the rim: a new shot clock.</summary>

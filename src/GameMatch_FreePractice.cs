@@ -16,15 +16,10 @@ public class GameMatch_FreePractice : GameMatch
         m_homeScore += ball.m_shootArea == Area.OUTSIDE ? 3 : 2;
     }
 
-    /// <summary>The possession stays his.</summary>
+    /// <summary>A ball taken is in play again; the possession stays his.</summary>
     public override void OnGrab(UBasketball ball)
     {
-    }
-
-    /// <summary>A shot off the rim stays in play, with no chase: the ball is his again wherever it lands.</summary>
-    public override void Rebound(UBasketball ball)
-    {
-        OnRebound(ball);
+        if (m_stateMachine.m_curState.m_eState == MatchState.State.ChaseBall) m_stateMachine.SetState(MatchState.State.COMBAT);
     }
 
     public override void OnShotClockExpired()

@@ -292,7 +292,7 @@ public class UBasketball
         Notify(l => l.OnBlock(blocker));
         if (onRebound != null) onRebound(this);
         m_scene.match.OnBlocked(this, blocker);
-        m_scene.match.Rebound(this);
+        m_scene.match.OnRebound(this);
     }
 
     /// <summary>A loose flight starts from here at curVel: remembered, with where it will come down.</summary>
@@ -376,7 +376,7 @@ public class UBasketball
             Notify(l => l.OnRebound());
             Notify(l => l.OnReboundingBall());
             if (onRebound != null) onRebound(this);
-            m_scene.match.Rebound(this);
+            m_scene.match.OnRebound(this);
         }
     }
 

@@ -130,7 +130,7 @@ public class MatchTests : MatchTest, MatchStateMachine.IListener
         UBasketball ball = npc.m_ball;
         Shot(npc, new Vector3(0, 0, 7), false);
         Assert.True(Until(() => match.m_stateMachine.m_curState.m_eState == MatchState.State.ChaseBall));
-        Assert.True(match.m_gameTime.m_count24Time > new Number(23));
+        Assert.True(match.m_gameTime.m_count24Time > new Number(22));
         me.position = new Vector3(0, 0, 9);
         me.GrabBall(ball, true);
         Assert.Equal(MatchState.State.COMBAT, match.m_stateMachine.m_curState.m_eState);

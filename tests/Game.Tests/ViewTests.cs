@@ -382,10 +382,9 @@ public class ViewTests : MatchTest
     }
 
     [Fact]
-    public void AMissedShotInFreePracticeMarksWhereItsReboundComesDownUntilTheBallIsTaken()
+    public void AMissedShotMarksWhereItsReboundComesDownUntilTheBallIsTaken()
     {
-        GameMatch match = Start(Data(MatchType.MT_FREEPRACTICE, 0));
-        Assert.True(Until(() => match.isBallLive));
+        GameMatch match = StartNormal(60);
         Player me = match.playerMgr.GetPlayerByIndex(0);
         UBasketball ball = match.mCurScene.mBall;
         MatchTests.Shot(me, me.position, false);
