@@ -73,6 +73,7 @@ public class ViewUiTests : ViewUiTest
 
         Assert.True(Until(() => gameConn.Sent<GameBeginReq>(MsgID.GameBeginReqID).Count == 1));
         Assert.Equal("street", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+        Assert.Equal(new[] { "street_bgm" }, SystemTests.PlayingClips());
         Assert.Equal(("100%", "100%"), (Find<UILabel>(mine, "Loading").text, Find<UILabel>(rival, "Loading").text));
         Assert.Equal(Client.State.gaming, game.mClient.curClientState);
         Assert.False(match.running);
