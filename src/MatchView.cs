@@ -424,6 +424,8 @@ public class MatchView : ViewBase, MatchStateMachine.IListener, UBasket.IListene
 
     void Player.IListener.OnStatisticsUpdated(PlayerStatistics.StatType type, PlayerStatistics playerStatistics)
 	{
+		if (m_uiWatch != null)
+			m_uiWatch.UpdateGameData();
 		if (!EnableMatchAchievement())
 			return;
 

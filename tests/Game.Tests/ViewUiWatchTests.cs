@@ -91,6 +91,7 @@ public class ViewUiWatchTests : ViewUiTest
         UBasket basket = match.mCurScene.mBasket;
         ball.Shoot(pat, basket, basket.GetArea(far), new ShootSolution { success = 1u }, ShootSolution.Type.Shoot);
         Assert.True(Until(() => match.m_homeScore == 3, 3));
+        Assert.Equal("3", Find<UILabel>(watch, "CanHideArea/TopRight/Node/Board/DataDetail/Info/Score/Num").text);
 
         GameObject detail = watch.transform.Find("CanHideArea/TopRight/Node/Detail").gameObject;
         UICamera.Notify(detail, "OnPress", true);
