@@ -29,7 +29,7 @@ public class ViewUiResultTests : ViewUiTest
     public void ResultScreenPlaysTheStarsAchievementsScreamScoreAndTheStarItEarns()
     {
         Result(40, 60, 70, 40, 100, new ScreamScoreInfo { mvp = 5, score_king = 3, two_win = 2 });
-        GameObject screen = UIManager.Instance.CreateUI("UIQualifyingResultPanel");
+        GameObject screen = UIManager.Instance.CreateUI("UIQualifyingNewerResultPanel");
         UIQualifyingResultPanel panel = screen.GetComponent<UIQualifyingResultPanel>();
         bool closed = false;
         panel.ClickOkCallBack = () => closed = true;
@@ -60,7 +60,7 @@ public class ViewUiResultTests : ViewUiTest
     {
         // 70 (bronze ii, one star) down to 60 (bronze iii, three stars): the dan falls.
         Result(70, 60, 60, 40, 40, new ScreamScoreInfo());
-        GameObject screen = UIManager.Instance.CreateUI("UIQualifyingResultPanel");
+        GameObject screen = UIManager.Instance.CreateUI("UIQualifyingNewerResultPanel");
         UISprite button = Find<UISprite>(screen.transform, "Window/Middle/Grid/1/Sprite");
         Transform lost = screen.transform.Find("Window/Middle/Middle/diao_duan");
         Assert.True(Until(() => lost.gameObject.activeSelf, 5));
@@ -75,7 +75,7 @@ public class ViewUiResultTests : ViewUiTest
 
         // The same fall with the scream score's star: the dan is protected, the star lost comes back.
         Result(70, 60, 70, 40, 100, new ScreamScoreInfo { not_passive = 4 });
-        screen = UIManager.Instance.CreateUI("UIQualifyingResultPanel");
+        screen = UIManager.Instance.CreateUI("UIQualifyingNewerResultPanel");
         button = Find<UISprite>(screen.transform, "Window/Middle/Grid/1/Sprite");
         Assert.True(Until(() => screen.GetComponentsInChildren<StarEffect>().Length == 3, 2));
         Frames(2);
@@ -96,7 +96,7 @@ public class ViewUiResultTests : ViewUiTest
     {
         Result(330, 350, 365, 40, 100, new ScreamScoreInfo { mvp = 3, kill_goal = 2, is_mvp = 2 });
         MainPlayer.Instance.QualifyingNewerInfo.is_star = 1;
-        GameObject screen = UIManager.Instance.CreateUI("UIQualifyingResultPanel");
+        GameObject screen = UIManager.Instance.CreateUI("UIQualifyingNewerResultPanel");
         GameObject skip = screen.transform.Find("Window/Middle/Grid/1").gameObject;
         Frames(3);
         UICamera.Notify(skip, "OnClick", null);
@@ -123,7 +123,7 @@ public class ViewUiResultTests : ViewUiTest
     public void ScreamDialShowsTheScoreAgainstTheSubSectionsProtectAndStarScores()
     {
         Result(130, 130, 130, 10, 30, new ScreamScoreInfo());
-        GameObject screen = UIManager.Instance.CreateUI("UIQualifyingResultPanel");
+        GameObject screen = UIManager.Instance.CreateUI("UIQualifyingNewerResultPanel");
         UIScreamScorePanel dial = screen.GetComponentInChildren<UIScreamScorePanel>();
         Assert.Equal(("30/[b4ff11]150[-]", "20 more to protect the dan", "150 scream points give 1 star"),
             (Find<UILabel>(dial, "Num").text, Find<UILabel>(dial, "Text2").text, Find<UILabel>(dial, "Text3").text));
