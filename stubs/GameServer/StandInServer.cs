@@ -13,7 +13,8 @@
  * a payment, so none is confirmed), a match input (ClientInput) with the next frame holding that
  * input, a request for the login pop-ups with those of its data file LoginPushPops.txt (pushPops),
  * a match's end (ExitGameReq) with success and the match's types, exit and score as the client
- * sends them, ending there the match that its session entered.
+ * sends them (a qualifying or week match's own part empty: no standings are kept), ending there the
+ * match that its session entered.
  * As a match's game server it lets a client with a session enter (LOGIN_GAME_OVER without one) and
  * keeps the match by that session, so a client that enters again on a new connection finds it;
  * it begins the match when the client asks and from then on sends a frame every FrameMs holding
@@ -301,6 +302,10 @@ namespace GameServer
                     {
                         result = (uint)ErrorID.SUCCESS, acc_id = exit.acc_id, match_type = exit.match_type, league_type = exit.league_type, exit_type = exit.exit_type,
                         room_id = exit.room_id, home_score = team.home_score, away_score = team.away_score,
+                        // The league's own part that the client reads: this server keeps no ladder or week standings.
+                        qualifying = exit.league_type == LeagueType.LT_QUALIFYING ? new EndQualifyingResp() : null,
+                        week = exit.league_type == LeagueType.LT_WEEKMATCH || exit.league_type == LeagueType.LT_MONTHMATCH
+                            || exit.league_type == LeagueType.LT_TEMPMATCH ? new EndWeekResp() : null,
                     };
                 case MsgID.LoginPushPopConfigReqID:
                     replyId = MsgID.LoginPushPopConfigRespID;
