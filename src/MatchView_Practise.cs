@@ -35,6 +35,7 @@ public class MatchView_Practise : MatchView
         if (practise.practise_behaviour.EnableMatchUI())
         {
             m_uiMatch = UIMatch.Create();
+            m_uiMatchResName = "Prefab/GUI/UIMatch";
             practise.practise_behaviour.OnCreateUIMatch();
         }
     }

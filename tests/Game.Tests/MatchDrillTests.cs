@@ -337,5 +337,8 @@ public class MatchDrillTests : MatchTest, PlayerActionEventHandler.IListener
         Assert.Equal(3, match.m_homeScore);
         Assert.True(over);
         Assert.Equal(1u, guide.num_complete);
+        // Its match screen is released with its view, so the next match starts.
+        game.mClient.CreateNewMatch(Drill(8, (2u, 1u, false)), null);
+        Assert.IsType<GameMatch_Practise>(game.mClient.mCurMatch);
     }
 }
