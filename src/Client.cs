@@ -123,6 +123,7 @@ public class Client
         if (mCurMatchView != null) mCurMatchView.Destroy();
         if (VirtualGameServer.Instance != null) VirtualGameServer.Instance.Stop();
         TurnController.Instance.Reset();
+        if (mCurMatch != null) MatchMsgCenter.match = null;
         mCurMatch = null;
         mCurMatchView = null;
         pause = false;

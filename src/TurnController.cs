@@ -87,6 +87,8 @@ public class TurnManager
     private readonly GameMatch m_match;
     private readonly Queue<FrameInfo> m_pending = new Queue<FrameInfo>();
     private float m_elapsed;
+    /// <summary>The last frame received while fast replaying: the frames up to it run at once, also once the replay has ended.</summary>
+    private int m_replayedTo;
     public NewFrameDelegate onNewFrame;
     /// <summary>The number of the last frame executed.</summary>
     public uint curExecTurnID { get; private set; }
@@ -125,11 +127,13 @@ public class TurnManager
             TurnController.Instance.turns.Add(telnorix.proto.msg.core.conv.Converter.ToOrigin(frame));
             if (onNewFrame != null) onNewFrame(frame);
         }
+        if (TurnController.Instance.playMode == TurnController.PlayMode.FastReplay) m_replayedTo = curServerTurnID;
     }
 
     public void Update(float deltaTime, bool all)
     {
         if (!m_match.running) return;
+        if (m_pending.Count > 0 && m_pending.Peek().frame_num <= m_replayedTo) all = true;
         float frameSeconds = (float)m_match.frameTime;
         m_elapsed += deltaTime;
         while (m_pending.Count > 0 && (all || m_elapsed >= frameSeconds) && m_match.running)

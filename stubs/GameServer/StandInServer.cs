@@ -303,7 +303,7 @@ namespace GameServer
                         result = (uint)ErrorID.SUCCESS, acc_id = exit.acc_id, match_type = exit.match_type, league_type = exit.league_type, exit_type = exit.exit_type,
                         room_id = exit.room_id, home_score = team.home_score, away_score = team.away_score,
                         // The league's own part that the client reads: this server keeps no ladder or week standings.
-                        qualifying = exit.league_type == LeagueType.LT_QUALIFYING ? new EndQualifyingResp() : null,
+                        qualifying = exit.league_type == LeagueType.LT_QUALIFYING ? new EndQualifyingResp { scream_info = new ScreamScoreInfo() } : null,
                         week = exit.league_type == LeagueType.LT_WEEKMATCH || exit.league_type == LeagueType.LT_MONTHMATCH
                             || exit.league_type == LeagueType.LT_TEMPMATCH ? new EndWeekResp() : null,
                     };

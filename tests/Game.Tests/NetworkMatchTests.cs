@@ -23,13 +23,13 @@ public class NetworkMatchTests : MatchTest
     }
 
     /// <summary>The platform's notice that a PvP ladder match starts on the stand-in game server, handed to the platform handler.</summary>
-    private MatchDetailData GameStart(string session, uint pvp = 1)
+    private MatchDetailData GameStart(string session, uint pvp = 1, LeagueType league = LeagueType.LT_REGULAR)
     {
         UnityEngine.SceneManagement.SceneManager.LoadScene("Hall");
         game.mNetworkManager.CurrentGameState = GameState.InGame;
         MatchDetailData data = Data(MatchType.MT_NORMAL, 0, (2u, 1u, false));
         data.isPvP = pvp;
-        data.league_type = LeagueType.LT_REGULAR;
+        data.league_type = league;
         NotifyGameStart start = new NotifyGameStart { session_id = session, relay_id = 3, match_data = data };
         start.end_point_list.Add(new GatewayEndpoint { ip = "127.0.0.1", port = (uint)server.EndPoint.Port });
         game.mNetworkManager.m_platMsgHandler.HandleMsg(wire.SerializeToPack(0, start, MsgID.NotifyGameStartID));
@@ -47,7 +47,7 @@ public class NetworkMatchTests : MatchTest
         // The login's reply names the platform server, which takes the match's result at its end.
         VerifyCDKeyResp login = new VerifyCDKeyResp { account_id = ME, plat_ip = "127.0.0.1", plat_port = (uint)server.EndPoint.Port };
         game.mNetworkManager.m_loginMsgHandler.HandleMsg(wire.SerializeToPack(0, login, MsgID.VerifyCDKeyRespID));
-        GameStart("s1");
+        GameStart("s1", 1, LeagueType.LT_QUALIFYING);
         Assert.True(NetworkTests.FramesUntil(() => game.mClient.mCurMatch != null && game.mClient.mCurMatch.running && game.mNetworkManager.connPlat));
         Assert.Same(game.mClient.mCurMatch, MatchMsgCenter.match);
         Assert.Equal(NetworkConnType.eGameServer, game.mNetworkManager.m_gameConn.m_type);
@@ -59,6 +59,10 @@ public class NetworkMatchTests : MatchTest
 
         game.mClient.mCurMatch.GameOver();
         Assert.True(NetworkTests.FramesUntil(() => GameObject.Find("UIChallengeResult(Clone)") != null));
+        // The lobby opens the ladder's result screen, which plays the answer's scores out to its buttons.
+        MainPlayer.Instance.QualifyingNewerInfo = new QualifyingNewerInfo();
+        GameObject ladder = UIManager.Instance.CreateUI("UIQualifyingNewerResultPanel");
+        Assert.True(Until(() => ladder.transform.Find("Window/Middle/Grid/1/Sprite").GetComponent<UISprite>().spriteName == "com_button_top1", 20));
     }
 
     [Fact]
@@ -71,6 +75,11 @@ public class NetworkMatchTests : MatchTest
         uint played = turns.curExecTurnID;
         Frames(10);
         Assert.True(turns.curExecTurnID > played);
+        // Left as the result error's popup leaves it, the next game start starts a match of its own.
+        GameMatch left = game.mClient.mCurMatch;
+        game.mClient.Reset();
+        GameStart("s3", 0);
+        Assert.True(NetworkTests.FramesUntil(() => game.mClient.mCurMatch != null && game.mClient.mCurMatch != left && game.mClient.mCurMatch.running));
     }
 
     [Fact]
@@ -107,6 +116,9 @@ public class NetworkMatchTests : MatchTest
         System.Threading.Thread.Sleep(4 * StandInServer.ReplayChunk * StandInServer.FrameMs);
 
         Assert.True(NetworkTests.FramesUntil(() => replies.Contains(ErrorID.SUCCESS)));
+        // The chunks came together, and the frames of the replay ran at once: the match runs at the server's frame.
+        Frames(1);
+        Assert.True(turns.curServerTurnID - (int)turns.curExecTurnID < StandInServer.ReplayChunk);
         Assert.True(replies.Count >= 4);
         Assert.Equal(ErrorID.SUCCESS, replies[replies.Count - 1]);
         Assert.All(replies.GetRange(0, replies.Count - 1), r => Assert.Equal(ErrorID.GAME_NEXT_CONTINUE, r));
