@@ -2,7 +2,7 @@
  * Runs a rebounding drill. The away-side attacker starts with the ball at the three-point center,
  * and its shot rate is forced to zero so every shot misses. The main role stands under the basket
  * and must catch the rebound. Ball events (rebound, grab, hitting the ground) and a per-frame
- * check of the main role's state decide success or failure through FinishObjective, and ResetLater
+ * check of the main role's state decide success or failure through FinishObjective, and RestartLater
  * then restores the starting setup. In tutorial mode, Step moves Tip0 → Shoot → Tip1 → Tip2 →
  * TipEnd, driven by tip clicks, the ball entering rebound range, and a successful grab.
  */
@@ -258,7 +258,7 @@ public class PractiseBehaviourReboundHard : PractiseBehaviour
             FinishObjective(false);
         }
 
-        StartCoroutine("ResetLater");
+        RestartLater(Number.half);
     }
 
     /// <summary>
@@ -275,7 +275,7 @@ public class PractiseBehaviourReboundHard : PractiseBehaviour
                 failed_on_rebound_over = true;
             }
 
-            StartCoroutine("ResetLater");
+            RestartLater(Number.half);
         }
     }
 
@@ -305,7 +305,7 @@ public class PractiseBehaviourReboundHard : PractiseBehaviour
 
             FinishObjective(false);
 
-            StartCoroutine("ResetLater");
+            RestartLater(Number.half);
         }
     }
 
@@ -335,19 +335,16 @@ public class PractiseBehaviourReboundHard : PractiseBehaviour
         attacker.GrabBall(match.mCurScene.mBall, false);
     }
 
-    IEnumerator ResetLater()
+    // The half-second delay is match time: it does not elapse while the match is paused.
+    protected override void Restart()
     {
-        // WaitForSeconds uses scaled time, so the half-second delay does not elapse while time
-        // scale is zero.
-        yield return new WaitForSeconds(0.5f);
-
         Reset();
     }
 
     void Reset()
     {
-        // Cancels any pending ResetLater, so two failure paths in one attempt do not reset twice.
-        StopCoroutine("ResetLater");
+        // Cancels any pending restart, so two failure paths in one attempt do not reset twice.
+        RestartLater(Number.zero);
 
         // Home becomes NPC and away MAINROLE before the match state restarts at START.
         match.m_homeTeam.m_role = GameMatch.MatchRole.NPC;

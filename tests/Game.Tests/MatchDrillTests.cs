@@ -198,6 +198,10 @@ public class MatchDrillTests : MatchTest, PlayerActionEventHandler.IListener
         Assert.Same(me, match.mCurScene.mBall.m_owner);
         Assert.True(Until(() => attacker.m_bWithBall, 2));
         Assert.True(Until(() => drill.num_fail == 1, 20));
+        game.mClient.pause = true;
+        Seconds(1);
+        Assert.False(attacker.m_bWithBall); // the next attempt waits half a match second, which a pause stops
+        game.mClient.pause = false;
         Assert.True(Until(() => attacker.m_bWithBall, 2));
         Assert.True(ReboundUntil(me, () => match.over));
         Assert.Equal(2u, drill.num_complete);
