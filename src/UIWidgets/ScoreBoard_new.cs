@@ -1,6 +1,7 @@
 /*
  * A score on the match screen in digit sprites: digitCount digits (leading zeros) named by the
- * sprite prefix and the digit, gap pixels apart, made by Initialize.
+ * sprite prefix and the digit, gap pixels apart, made by Initialize (and when the board wakes, so a
+ * screen that never calls it still shows its score).
  */
 using System.Collections.Generic;
 using UnityEngine;
@@ -14,6 +15,11 @@ namespace UIWidgets
         public int gap;
         private int m_score;
         private readonly List<UISprite> m_digits = new List<UISprite>();
+
+        void Awake()
+        {
+            Initialize();
+        }
 
         public void Initialize()
         {

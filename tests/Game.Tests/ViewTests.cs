@@ -182,6 +182,17 @@ public class ViewTests : MatchTest
     }
 
     [Fact]
+    public void ReboundStormsScreenCountsEachReboundTheUserTakes()
+    {
+        GameMatch match = StartMode(MatchType.MT_REBOUND_STORM);
+        Transform board = Find("UIMatchReboundStorm(Clone)").transform.FindChild("Top/LeftScore");
+        Assert.True(Until(() => match.m_stateMachine.m_curState.m_eState == MatchState.State.ChaseBall, 5));
+        match.playerMgr.GetPlayerByIndex(0).GrabBall(match.mCurScene.mBall, true);
+        Frames(1);
+        Assert.Equal("01", string.Concat(board.GetComponentsInChildren<UISprite>().Select(s => s.spriteName.Last())));
+    }
+
+    [Fact]
     public void GoalViewPlaysTheScorersTwoCelebrationsAtEveryGoal()
     {
         GameMatch match = StartNormal(60);
