@@ -52,10 +52,13 @@ public class NetworkMatchTests : MatchTest
         Assert.Same(game.mClient.mCurMatch, MatchMsgCenter.match);
         Assert.Equal(NetworkConnType.eGameServer, game.mNetworkManager.m_gameConn.m_type);
 
+        // The joystick pushed once: the server's frames hold its direction, so the user's player keeps running that way.
+        game.mClient.mInputManager.UiJoystick.direction = 90;
         TurnManager turns = TurnController.Instance.turnManager;
         uint played = turns.curExecTurnID;
         Assert.True(NetworkTests.FramesUntil(() => turns.curExecTurnID > played + 10));
         Assert.True(turns.curServerTurnID >= turns.curExecTurnID);
+        Assert.Equal(90, game.mClient.mCurMatchView.mainRole.m_dir);
 
         game.mClient.mCurMatch.GameOver();
         Assert.True(NetworkTests.FramesUntil(() => GameObject.Find("UIChallengeResult(Clone)") != null));
