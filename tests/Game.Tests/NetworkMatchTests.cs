@@ -52,13 +52,17 @@ public class NetworkMatchTests : MatchTest
         Assert.Same(game.mClient.mCurMatch, MatchMsgCenter.match);
         Assert.Equal(NetworkConnType.eGameServer, game.mNetworkManager.m_gameConn.m_type);
 
-        // The joystick pushed once: the server's frames hold its direction, so the user's player keeps running that way.
+        // A button, then the joystick pushed once: the server's frames hold both, then the direction,
+        // so the user's player keeps running that way.
+        InputReader.Instance.PressButton(Command.Defense);
+        Frames(1);
         game.mClient.mInputManager.UiJoystick.direction = 90;
         TurnManager turns = TurnController.Instance.turnManager;
         uint played = turns.curExecTurnID;
         Assert.True(NetworkTests.FramesUntil(() => turns.curExecTurnID > played + 10));
         Assert.True(turns.curServerTurnID >= turns.curExecTurnID);
         Assert.Equal(90, game.mClient.mCurMatchView.mainRole.m_dir);
+        Assert.Contains(TurnController.Instance.turns, f => f.inputs.Exists(input => MatchUtils.ConvertInput(input).command == Command.Defense));
 
         game.mClient.mCurMatch.GameOver();
         Assert.True(NetworkTests.FramesUntil(() => GameObject.Find("UIChallengeResult(Clone)") != null));
