@@ -47,8 +47,9 @@ public class ReconnectHelper : Singleton<ReconnectHelper> {
             yield break;
         }
         var matchView = GameSystem.Instance.mClient.mCurMatchView;
-        matchView.InitStatisticsView();
+        // Enabled first: a view that a rejoin disabled while it loaded makes its match screen then.
         matchView.enabled = true;
+        matchView.InitStatisticsView();
     }
 
     bool IsCameraAnimState(GameMatch match) {

@@ -159,6 +159,18 @@ public class NetworkMatchTests : MatchTest
     }
 
     [Fact]
+    public void AMatchThatARejoinCreatesShowsOnceItsMissedFramesAreIn()
+    {
+        // A rejoin from the hall creates the match and replays while it loads (MatchMsgCenter.ContinueJoinGame).
+        game.mClient.CreateNewMatch(Data(MatchType.MT_NORMAL, 0, (2u, 1u, false)), null);
+        ReconnectHelper.Instance.OnReplayBegin();
+        Assert.True(Until(() => game.mClient.curClientState == Client.State.gaming, 5));
+        Game(new NextPlayFrameResp { result = (uint)ErrorID.SUCCESS, frames = new PlayFrame() }, MsgID.NextPlayFrameRespID);
+        Frames(1);
+        Assert.True(game.mClient.mCurMatchView.enabled);
+    }
+
+    [Fact]
     public void TheMatchsEndDuringAReplayEndsTheReplayButLeavesItsModeAndClosesTheGameConnection()
     {
         Start(Data(MatchType.MT_NORMAL, 0, (2u, 1u, false)));
