@@ -18,12 +18,11 @@
  * As a match's game server it lets a client with a session enter (LOGIN_GAME_OVER without one) and
  * keeps the match by that session, so a client that enters again on a new connection finds it;
  * it begins the match when the client asks and from then on sends a frame every FrameMs holding
- * the client's inputs since the frame before, else the direction of its last input (the client
- * sends its input when it changes; before the match begins an input gets a frame of its own),
- * sends again the frames from a number on (NextPlayFrame), ReplayChunk at a time with each
- * chunk but the last marked GAME_NEXT_CONTINUE (a client that entered again gets the new frames
- * after these), or the missed ones asked for, and broadcasts a player's instruction back. Packs
- * with a wrong CRC are dropped, as the client does.
+ * the client's inputs since the frame before (none when it sent none; before the match begins an
+ * input gets a frame of its own), sends again the frames from a number on (NextPlayFrame), ReplayChunk
+ * at a time with each chunk but the last marked GAME_NEXT_CONTINUE (a client that entered again
+ * gets the new frames after these), or the missed ones asked for, and broadcasts a player's
+ * instruction back. Packs with a wrong CRC are dropped, as the client does.
  */
 using System;
 using System.Collections.Generic;
@@ -98,7 +97,6 @@ namespace GameServer
             private readonly List<FrameInfo> frames = new List<FrameInfo>();
             private System.Threading.Timer ticker;
             private readonly List<uint> pending = new List<uint>();
-            private uint held;
             private bool rejoining;
             public Action<MsgID, object> send;
 
@@ -144,13 +142,7 @@ namespace GameServer
             {
                 lock (frames)
                 {
-                    if (pending.Count == 0) pending.Add(held);
                     FrameInfo frame = NextFrame(pending.ToArray());
-                    uint index;
-                    Command command;
-                    int dir;
-                    TurnManager.DecodeInput(pending[pending.Count - 1], out index, out command, out dir);
-                    held = TurnManager.EncodeInput((int)index, Command.None, dir);
                     pending.Clear();
                     if (!rejoining) send(MsgID.PlayFrameID, Frames(f => f == frame));
                 }
