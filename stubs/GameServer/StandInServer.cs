@@ -18,8 +18,8 @@
  * As a match's game server it lets a client with a session enter (LOGIN_GAME_OVER without one) and
  * keeps the match by that session, so a client that enters again on a new connection finds it;
  * it begins the match when the client asks and from then on sends a frame every FrameMs holding
- * the client's last input since the frame before (0 for none; before the match begins an input
- * gets a frame of its own), sends again the frames from a number on (NextPlayFrame), ReplayChunk
+ * the client's inputs since the frame before (none when it sent none; before the match begins an
+ * input gets a frame of its own), sends again the frames from a number on (NextPlayFrame), ReplayChunk
  * at a time with each chunk but the last marked GAME_NEXT_CONTINUE (a client that entered again
  * gets the new frames after these), or the missed ones asked for, and broadcasts a player's
  * instruction back. Packs with a wrong CRC are dropped, as the client does.
@@ -96,7 +96,7 @@ namespace GameServer
             private uint frameNum;
             private readonly List<FrameInfo> frames = new List<FrameInfo>();
             private System.Threading.Timer ticker;
-            private uint pending;
+            private readonly List<uint> pending = new List<uint>();
             private bool rejoining;
             public Action<MsgID, object> send;
 
@@ -106,7 +106,7 @@ namespace GameServer
                 lock (frames)
                 {
                     if (ticker == null) return false;
-                    pending = input;
+                    pending.Add(input);
                     return true;
                 }
             }
@@ -142,8 +142,8 @@ namespace GameServer
             {
                 lock (frames)
                 {
-                    FrameInfo frame = NextFrame(pending);
-                    pending = 0;
+                    FrameInfo frame = NextFrame(pending.ToArray());
+                    pending.Clear();
                     if (!rejoining) send(MsgID.PlayFrameID, Frames(f => f == frame));
                 }
             }

@@ -52,10 +52,17 @@ public class NetworkMatchTests : MatchTest
         Assert.Same(game.mClient.mCurMatch, MatchMsgCenter.match);
         Assert.Equal(NetworkConnType.eGameServer, game.mNetworkManager.m_gameConn.m_type);
 
+        // A button, then the joystick pushed once: the server's frames hold both, then the direction,
+        // so the user's player keeps running that way.
+        InputReader.Instance.PressButton(Command.Defense);
+        Frames(1);
+        game.mClient.mInputManager.UiJoystick.direction = 90;
         TurnManager turns = TurnController.Instance.turnManager;
         uint played = turns.curExecTurnID;
         Assert.True(NetworkTests.FramesUntil(() => turns.curExecTurnID > played + 10));
         Assert.True(turns.curServerTurnID >= turns.curExecTurnID);
+        Assert.Equal(90, game.mClient.mCurMatchView.mainRole.m_dir);
+        Assert.Contains(TurnController.Instance.turns, f => f.inputs.Exists(input => MatchUtils.ConvertInput(input).command == Command.Defense));
 
         game.mClient.mCurMatch.GameOver();
         Assert.True(NetworkTests.FramesUntil(() => GameObject.Find("UIChallengeResult(Clone)") != null));
@@ -161,6 +168,18 @@ public class NetworkMatchTests : MatchTest
         last.frames[0].frame_num = next + 41;
         Game(new NextPlayFrameResp { result = (uint)ErrorID.SUCCESS, frames = last }, MsgID.NextPlayFrameRespID);
         Assert.False(MainPlayer.Instance.inPvpJoining);
+    }
+
+    [Fact]
+    public void AMatchThatARejoinCreatesShowsOnceItsMissedFramesAreIn()
+    {
+        // A rejoin from the hall creates the match and replays while it loads (MatchMsgCenter.ContinueJoinGame).
+        game.mClient.CreateNewMatch(Data(MatchType.MT_NORMAL, 0, (2u, 1u, false)), null);
+        ReconnectHelper.Instance.OnReplayBegin();
+        Assert.True(Until(() => game.mClient.curClientState == Client.State.gaming, 5));
+        Game(new NextPlayFrameResp { result = (uint)ErrorID.SUCCESS, frames = new PlayFrame() }, MsgID.NextPlayFrameRespID);
+        Frames(1);
+        Assert.True(game.mClient.mCurMatchView.enabled);
     }
 
     [Fact]
