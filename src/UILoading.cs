@@ -216,7 +216,7 @@ public class UILoading : MonoBehaviour
                     int pendingFileCount = ConfigManager.Instance.pendingFileCount;
 
                     //配置表加载进度
-                    float configProcess = (float)(this.pendingFileCount - pendingFileCount) / (float)this.pendingFileCount;
+                    float configProcess = this.pendingFileCount == 0 ? 1f : (float)(this.pendingFileCount - pendingFileCount) / (float)this.pendingFileCount;
                     pbProgressBar.value = ConfigMaxPercent * configProcess;
                     lbProcess.text = (int)(pbProgressBar.value * 100) + "%";
                     // The bar reaches ConfigMaxPercent only when no files are pending. The phase

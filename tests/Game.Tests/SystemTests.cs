@@ -54,6 +54,11 @@ public class SystemTests : EngineTest
         Frames(11);
         Assert.Equal("Play with me?", GameObject.Find("PopupMessage").transform.Find("Window/Message").GetComponent<UILabel>().text);
         Assert.False(game.mNetworkManager.m_platMsgHandler.InvitePoolNotEmpty());
+
+        // Opened when no table is left to load (after a login), the screen still fills and ends.
+        UILoading again = UIManager.Instance.CreateUI("UILoading").GetComponent<UILoading>();
+        Frames(4);
+        Assert.False(again.enabled);
     }
 
     [Fact]
