@@ -18,11 +18,12 @@
  * As a match's game server it lets a client with a session enter (LOGIN_GAME_OVER without one) and
  * keeps the match by that session, so a client that enters again on a new connection finds it;
  * it begins the match when the client asks and from then on sends a frame every FrameMs holding
- * the client's inputs since the frame before (none when it sent none; before the match begins an
- * input gets a frame of its own), sends again the frames from a number on (NextPlayFrame), ReplayChunk
- * at a time with each chunk but the last marked GAME_NEXT_CONTINUE (a client that entered again
- * gets the new frames after these), or the missed ones asked for, and broadcasts a player's
- * instruction back. Packs with a wrong CRC are dropped, as the client does.
+ * the client's inputs since the frame before (an input of no player when it sent none: the client
+ * reads its slot in each frame; before the match begins an input gets a frame of its own), sends
+ * again the frames from a number on (NextPlayFrame), ReplayChunk at a time with each chunk but the
+ * last marked GAME_NEXT_CONTINUE (a client that entered again gets the new frames after these), or
+ * the missed ones asked for, and broadcasts a player's instruction back. Packs with a wrong CRC are
+ * dropped, as the client does.
  */
 using System;
 using System.Collections.Generic;
@@ -138,12 +139,21 @@ namespace GameServer
                 }
             }
 
+            /// <summary>The next frame, holding the inputs since the frame before; the client reads its
+            /// slot in each (NetworkProfiler.CalcPingValue), so one that sent none gets an input of no player.</summary>
+            private FrameInfo Next()
+            {
+                if (pending.Count == 0) pending.Add(TurnManager.EncodeInput(0x7F, Command.None, -1));
+                FrameInfo frame = NextFrame(pending.ToArray());
+                pending.Clear();
+                return frame;
+            }
+
             private void Tick()
             {
                 lock (frames)
                 {
-                    FrameInfo frame = NextFrame(pending.ToArray());
-                    pending.Clear();
+                    FrameInfo frame = Next();
                     if (!rejoining) send(MsgID.PlayFrameID, Frames(f => f == frame));
                 }
             }

@@ -47,6 +47,9 @@ public class NetworkMatchTests : MatchTest
         // The login's reply names the platform server, which takes the match's result at its end.
         VerifyCDKeyResp login = new VerifyCDKeyResp { account_id = ME, plat_ip = "127.0.0.1", plat_port = (uint)server.EndPoint.Port };
         game.mNetworkManager.m_loginMsgHandler.HandleMsg(wire.SerializeToPack(0, login, MsgID.VerifyCDKeyRespID));
+        List<string> exceptions = new List<string>();
+        Application.LogCallback log = (message, stack, type) => { if (type == LogType.Exception) exceptions.Add(message); };
+        Application.logMessageReceived += log;
         GameStart("s1", 1, LeagueType.LT_QUALIFYING);
         Assert.True(NetworkTests.FramesUntil(() => game.mClient.mCurMatch != null && game.mClient.mCurMatch.running && game.mNetworkManager.connPlat));
         Assert.Same(game.mClient.mCurMatch, MatchMsgCenter.match);
@@ -63,6 +66,9 @@ public class NetworkMatchTests : MatchTest
         Assert.True(turns.curServerTurnID >= turns.curExecTurnID);
         Assert.Equal(90, game.mClient.mCurMatchView.mainRole.m_dir);
         Assert.Contains(TurnController.Instance.turns, f => f.inputs.Exists(input => MatchUtils.ConvertInput(input).command == Command.Defense));
+        // The frames with no input of the user's ran as the others (the ping reads the user's slot in each).
+        Application.logMessageReceived -= log;
+        Assert.Empty(exceptions);
 
         game.mClient.mCurMatch.GameOver();
         Assert.True(NetworkTests.FramesUntil(() => GameObject.Find("UIChallengeResult(Clone)") != null));
