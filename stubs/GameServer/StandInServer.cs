@@ -20,10 +20,10 @@
  * it begins the match when the client asks and from then on sends a frame every FrameMs holding
  * the client's inputs since the frame before (an input of no player when it sent none: the client
  * reads its slot in each frame; before the match begins an input gets a frame of its own), sends
- * again the frames from a number on (NextPlayFrame), ReplayChunk at a time with each chunk but the
- * last marked GAME_NEXT_CONTINUE (a client that entered again gets the new frames after these), or
- * the missed ones asked for, and broadcasts a player's instruction back. Packs with a wrong CRC are
- * dropped, as the client does.
+ * again the frames from a number on (NextPlayFrame; the next frame at once when none is made
+ * since), ReplayChunk at a time with each chunk but the last marked GAME_NEXT_CONTINUE (a client
+ * that entered again gets the new frames after these), or the missed ones asked for, and
+ * broadcasts a player's instruction back. Packs with a wrong CRC are dropped, as the client does.
  */
 using System;
 using System.Collections.Generic;
@@ -177,6 +177,8 @@ namespace GameServer
                 {
                     rejoining = false;
                     List<FrameInfo> missed = frames.FindAll(f => f.frame_num >= from);
+                    // None made since: the next comes now, as a rejoining client takes an empty answer for an error.
+                    if (missed.Count == 0) missed.Add(Next());
                     do
                     {
                         NextPlayFrameResp chunk = new NextPlayFrameResp { frames = new PlayFrame() };

@@ -144,6 +144,21 @@ public class NetworkMatchTests : MatchTest
     }
 
     [Fact]
+    public void AReconnectWhileTheMatchLoadsRejoinsItAndEndsTheJoiningOnceItBegins()
+    {
+        VerifyCDKeyResp login = new VerifyCDKeyResp { account_id = ME, session = "me-session", plat_ip = "127.0.0.1", plat_port = (uint)server.EndPoint.Port };
+        game.mNetworkManager.m_loginMsgHandler.HandleMsg(wire.SerializeToPack(0, login, MsgID.VerifyCDKeyRespID));
+        GameStart("s1");
+        Assert.True(NetworkTests.FramesUntil(() => game.mNetworkManager.connPlat && game.mNetworkManager.connGS && game.mClient.curClientState == Client.State.gameLoading));
+
+        // The game connection's heartbeat times out while the match loads: the reconnect screen rejoins
+        // the match, whose frames begin once it has loaded.
+        game.mNetworkManager.m_gameConn.SetEventState(NetworkConn.NetworkEvent.disconnected, "Heartbeat Timeout");
+        Assert.True(NetworkTests.FramesUntil(() => game.mClient.mCurMatch.running && TurnController.Instance.turnManager.curExecTurnID > 0 && !UIManager.Instance.m_uiNetLoading.play));
+        Assert.False(MainPlayer.Instance.inPvpJoining);
+    }
+
+    [Fact]
     public void MissedFramesReplayFastUntilTheServerHasSentThemAll()
     {
         GameMatch match = Start(Data(MatchType.MT_NORMAL, 0, (2u, 1u, false)));
