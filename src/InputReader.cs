@@ -2,7 +2,8 @@
  * Reads the user's match input - the match buttons pressed since the last frame and the joystick's
  * direction, which each command carries and whose change is an input of its own - and sends it as
  * the user's player's input for the next frame: to the virtual server offline, to the game server
- * otherwise. Disabled (guides do so between their steps), it drops what it reads.
+ * otherwise. Disabled (guides do so between their steps), or in a replayed or watched match (which
+ * runs on the frames it was given), it drops what it reads.
  */
 using System.Collections.Generic;
 using telnorix.proto.msg;
@@ -48,6 +49,7 @@ public class InputReader : Singleton<InputReader>
         List<Command> pressed = new List<Command>(m_pressed);
         m_pressed.Clear();
         if (!enabled || match == null || !match.running || matchView == null) return;
+        if (match.isWatching || TurnController.Instance.playMode == TurnController.PlayMode.Replay) return;
         Player mainRole = matchView.mainRole;
         if (mainRole == null) return;
         int dir = joystickDir;

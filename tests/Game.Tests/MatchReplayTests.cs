@@ -64,9 +64,14 @@ public class MatchReplayTests : MatchTest
         Assert.Equal(TurnController.PlayMode.Replay, TurnController.Instance.playMode);
         Assert.Null(VirtualGameServer.Instance);
         Assert.Equal(last, TurnController.Instance.turnManager.curServerTurnID);
-        // Its loading screen begins it.
+        // Its loading screen begins it; a button the user presses meanwhile is sent nowhere.
+        SentConn gameConn = new SentConn();
+        game.mNetworkManager.m_gameConn = gameConn;
+        Assert.True(Until(() => replayed.running, 15));
+        InputReader.Instance.PressButton(Command.Shoot);
         Assert.True(Until(() => TurnController.Instance.turnManager.curExecTurnID == last, 15));
         Assert.Equal(end, Snapshot(replayed));
+        Assert.Empty(gameConn.Sent<ClientInput>(MsgID.ClientInputID));
         Assert.Empty(MatchReplayer.Instance.turns);
     }
 
