@@ -223,6 +223,8 @@ public class AI_PractiseRebound_ShootPositioning_Hard : AIState
         behaviour = (m_match as GameMatch_Practise).practise_behaviour as PractiseBehaviourReboundHard;
         basketCenter = m_match.mCurScene.mBasket.m_vShootTarget;
         basketCenter.y = Number.zero;
+        timer = new MatchUtils.Timer(new Number(0, 100), OnTimer, -1);
+        timer.stop = true;
         PlayerTryMoveToTarget(SeekPositioningTarget());
         atMoveTarget = false;
     }
