@@ -89,9 +89,9 @@ public class AnnouncementManager : Singleton<AnnouncementManager>
         if (Regex.IsMatch(resp.content, "{.*}"))//正则判断是否为预制内容
         {
             string reTag = resp.content;
-            Regex reg = new Regex(@"(?<replaceStr>{.*})");
+            Regex reg = new Regex(@"(?<replaceStr>{.*?})");
 
-            foreach (var item in reg.Match(resp.content).Groups)
+            foreach (var item in reg.Matches(resp.content))
             {
 
                 string temp = item.ToString();
@@ -99,7 +99,8 @@ public class AnnouncementManager : Singleton<AnnouncementManager>
                 string replaceWord = string.Empty;
 
                 //替换装备名字
-                GoodsAttrConfig goodscfg = GameSystem.Instance.GoodsConfigData.GetgoodsAttrConfig(uint.Parse(tempCode));
+                uint goodsId;
+                GoodsAttrConfig goodscfg = uint.TryParse(tempCode, out goodsId) ? GameSystem.Instance.GoodsConfigData.GetgoodsAttrConfig(goodsId) : null;
                 if (goodscfg != null)
                 {
                     replaceWord = goodscfg.name;

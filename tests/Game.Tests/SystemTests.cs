@@ -186,6 +186,15 @@ public class SystemTests : EngineTest
     }
 
     [Fact]
+    public void EachPlaceholderOfAnAnnouncementIsNamedApart()
+    {
+        BootLoaded();
+        NoticeToClient notice = new NoticeToClient { content = "Someone won {1} and {2}!" };
+        Singleton<AnnouncementManager>.Instance.AnnouncementHandler(notice);
+        Assert.Equal("Someone won Gold and Diamond!", notice.content);
+    }
+
+    [Fact]
     public void OutsideTheLobbyTheBannerHidesAndAnnouncementsAreDropped()
     {
         BootLoaded();
