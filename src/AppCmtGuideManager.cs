@@ -3,12 +3,13 @@ using UnityEngine;
 
 public class AppCmtGuideManager : Singleton<AppCmtGuideManager>
 {
-    private string _mKey;
+    private string _mKey = "AppCmtGuidePassedState";
     private List<uint> _passedIdList;
     private int flag ;
 
     public void TryTrigger(uint type, uint value)
     {
+        GetSwitchState();
         if(flag == 1)
         {
             return ;

@@ -446,6 +446,18 @@ public class SystemMediaTests : EngineTest
     }
 
     [Fact]
+    public void AStoreRatingPromptOncePassedStaysClosedAfterARestart()
+    {
+        SystemTests.BootLoaded();
+        Singleton<AppCmtGuideManager>.Instance.SavePassedState();
+        Singleton<AppCmtGuideManager>.Instance.Destroy();
+        ResetProgram();
+        SystemTests.BootLoaded();
+        Singleton<AppCmtGuideManager>.Instance.TryTrigger(1, 5);
+        Assert.Null(GameObject.Find("UIAppStoreCmt(Clone)"));
+    }
+
+    [Fact]
     public void ModelViewMovesItsModelsAwayAndFramesThemWithOneSharedOrthographicCamera()
     {
         SystemTests.BootLoaded();
