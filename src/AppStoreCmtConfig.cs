@@ -83,7 +83,7 @@ public class AppStoreCmtConfig : ConfigBase
                 bool isAdd = true;
 
                 AppStoreCmtData data = new AppStoreCmtData();
-                for (int j = 0; j < contents.Length; ++j)
+                for (int j = 0; j < contents.Length && j < rowContents.Length; ++j)
                 {
                     string key = rowContents[j];
                     string value = contents[j];

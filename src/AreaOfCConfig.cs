@@ -56,7 +56,7 @@ public class AreaOfCConfig : ConfigBase
             bool isAdd = true;
 
             AreaData area_data = new AreaData();
-            for (int j = 0, length2 = contents.Length; j < length2; ++j)
+            for (int j = 0, length2 = Math.Min(contents.Length, rowContents.Length); j < length2; ++j)
             {
                 string key = rowContents[j];
                 string value = contents[j];

@@ -62,7 +62,7 @@ public class ExperienceRoleConfig : ConfigBase
             // Stays true unless a cell is reported as commented, which discards the row; only rows
             // where it stays true are stored.
             bool isCommented = true;
-            for (int colIndex = 0, lenCol = value.Length; colIndex < lenCol; ++colIndex)
+            for (int colIndex = 0, lenCol = Math.Min(value.Length, propertys.Length); colIndex < lenCol; ++colIndex)
             {
                 uint id = 0;
                 string _property = propertys[colIndex];

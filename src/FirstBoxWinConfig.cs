@@ -57,7 +57,7 @@ public class FirstBoxWinConfig : ConfigBase
             // out of the list.
             bool isCommented = true;
             FirstWinEffectLevelInfo cnf = new FirstWinEffectLevelInfo();
-            for (int j = 0, max2 = values.Length; j < max2; j++)
+            for (int j = 0, max2 = Math.Min(values.Length, keys.Length); j < max2; j++)
             {
                 UInt32 temID = 0;
                 string key = keys[j];
@@ -128,7 +128,7 @@ public class FirstBoxWinConfig : ConfigBase
             string[] values = lines[i].Split(new string[] { "\t" }, StringSplitOptions.None);
             bool isCommented = true;
             FirstWinBoxData cnf = new FirstWinBoxData();
-            for (int j = 0, max2 = values.Length; j < max2; j++)
+            for (int j = 0, max2 = Math.Min(values.Length, keys.Length); j < max2; j++)
             {
                 UInt32 temID = 0;
                 string key = keys[j];

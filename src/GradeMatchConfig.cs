@@ -106,8 +106,7 @@ public class GradeCupConfig : ConfigBase
         }
 
         // Empty header cells are dropped, but data cells keep their empty entries, so an empty
-        // data cell still fills its column slot; a data row must have no more cells than the
-        // header has keys.
+        // data cell still fills its column slot; cells past the header's keys are ignored.
         string[] keyStr = strs[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);  //关键字,以tab为分隔符  
         for (int i = 1; i < strs.Length; i++)   //每一行，从第二行开始读
         {
@@ -115,7 +114,7 @@ public class GradeCupConfig : ConfigBase
 
             string[] lineStr = strs[i].Split(new string[] { "\t" }, StringSplitOptions.None);//第i行，分隔符为tab
             bool isFine = true;
-            for (int j = 0, l = lineStr.Length; j < l; j++)
+            for (int j = 0, l = Math.Min(lineStr.Length, keyStr.Length); j < l; j++)
             {
                 string value = lineStr[j];
 
@@ -195,7 +194,7 @@ public class GradeCupConfig : ConfigBase
             GradeCupGrade gcg = new GradeCupGrade();
             string[] lineStr = strs[i].Split(new string[] { "\t" }, StringSplitOptions.None);//第i行，分隔符为tab
             bool isFine = true;
-            for (int j = 0, l = lineStr.Length; j < l; j++)
+            for (int j = 0, l = Math.Min(lineStr.Length, keyStr.Length); j < l; j++)
             {
                 string value = lineStr[j];
 
@@ -306,7 +305,7 @@ public class GradeCupConfig : ConfigBase
             // keys by position, and a discarded row stores nothing.
             string[] lineStr = strs[i].Split(new string[] { "\t" }, StringSplitOptions.None);//第i行，分隔符为tab
             bool isFine = true;
-            for (int j = 0, l = lineStr.Length; j < l; j++)
+            for (int j = 0, l = Math.Min(lineStr.Length, keyStr.Length); j < l; j++)
             {
                 string value = lineStr[j];
 

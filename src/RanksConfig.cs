@@ -134,8 +134,7 @@ public class RanksConfig : ConfigBase
             Debug.LogErrorFormat("配置文件{0}，未读出内容！", name);
             return;
         }
-        // Each row cell j is named by head[j], so a row must not have more cells than the header
-        // has names, or the lookup throws IndexOutOfRangeException.
+        // Each row cell j is named by head[j]; cells past the header's names are ignored.
         string[] head = lines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
         for (int n = 1; n < lines.Length; n++)
         {
@@ -144,7 +143,7 @@ public class RanksConfig : ConfigBase
             var cols = lines[n].Split(new[] { '\t' });
             bool visible = true;
             RanksConfigData info = new RanksConfigData();
-            for (int j = 0; j < cols.Length; j++)
+            for (int j = 0; j < cols.Length && j < head.Length; j++)
             {
                 string colName = head[j];
                 string value = cols[j];
@@ -224,8 +223,7 @@ public class RanksConfig : ConfigBase
             Debug.LogErrorFormat("配置文件{0}，未读出内容！", name1);
             return;
         }
-        // The same header rule holds as in ReadConfig: a row needs no more cells than the header
-        // has names.
+        // The same header rule holds as in ReadConfig.
         string[] head = lines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
         for (int n = 1; n < lines.Length; n++)
         {
@@ -234,7 +232,7 @@ public class RanksConfig : ConfigBase
             var cols = lines[n].Split(new[] { '\t' });
             bool visible = true;
             RanksIconConfigData info = new RanksIconConfigData();
-            for (int j = 0; j < cols.Length; j++)
+            for (int j = 0; j < cols.Length && j < head.Length; j++)
             {
                 string colName = head[j];
                 string value = cols[j];

@@ -33,8 +33,7 @@ public class ResouceTipsConfig : ConfigBase {
 
         string[] tTitles = tLines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
 
-        // Cells pair with titles by position, so a row must not have more tab-separated cells than
-        // the header has titles.
+        // Cells pair with titles by position; cells past the header's titles are ignored.
         for (int i = 1, imax = tLines.Length; i < imax; i++) {
            
             ResourceTip tip = new ResourceTip();
@@ -43,7 +42,7 @@ public class ResouceTipsConfig : ConfigBase {
             // Stays true for rows to keep; any cell that Utils.IsCommented flags drops the whole
             // row.
             bool isComment = true;
-            for (int j = 0, jmax = tValues.Length; j < jmax; j++) {
+            for (int j = 0, jmax = Math.Min(tValues.Length, tTitles.Length); j < jmax; j++) {
                 string value = tValues[j];
                 string title = tTitles[j];
                 if (Utils.IsCommented(title, value)) {

@@ -67,9 +67,8 @@ public class ReturnBackConfig : ConfigBase
             string[] tValues = tLines[i].Split(new string[] { "\t" }, StringSplitOptions.None);
             bool isComment = true;
             ReturnBackActivity data = new ReturnBackActivity();
-            // Cells pair with titles by position, so a row with more cells than there are titles
-            // throws IndexOutOfRangeException.
-            for (int j = 0, jmax = tValues.Length; j < jmax; j++) {
+            // Cells pair with titles by position; cells past the titles are ignored.
+            for (int j = 0, jmax = Math.Min(tValues.Length, tTitles.Length); j < jmax; j++) {
                 uint tempInt = 0;
                 string title = tTitles[j];
                 string value = tValues[j];
@@ -145,7 +144,7 @@ public class ReturnBackConfig : ConfigBase
             string[] tValues = tLines[i].Split(new string[] { "\t" }, StringSplitOptions.None);
             bool isComment = true;
             ReturnLevel data = new ReturnLevel();
-            for (int j = 0, jmax = tValues.Length; j < jmax; j++) {
+            for (int j = 0, jmax = Math.Min(tValues.Length, tTitles.Length); j < jmax; j++) {
                 uint tempInt = 0;
                 string title = tTitles[j];
                 string value = tValues[j];

@@ -61,9 +61,9 @@ public class RoleShopConfig : ConfigBase
             string[] tValues = tLines[i].Split(new string[] { "\t" }, StringSplitOptions.None);
             bool isComment = true;
             RoleShopData data = new RoleShopData();
-            // Cells pair with titles by position, so a row needs no more cells than the header has
-            // titles; the ID column fills role_id.
-            for (int j = 0, jmax = tValues.Length; j < jmax; j++) 
+            // Cells pair with titles by position, and cells past the titles are ignored; the ID
+            // column fills role_id.
+            for (int j = 0, jmax = Math.Min(tValues.Length, tTitles.Length); j < jmax; j++) 
             {
                 uint tempInt = 0;
                 string title = tTitles[j];

@@ -76,9 +76,8 @@ public class RoleTaskConfig : ConfigBase
             string[] tValues = tLines[i].Split(new string[] { "\t" }, StringSplitOptions.None);
             bool isComment = true;
             RoleTaskData data = new RoleTaskData();
-            // Cells pair with titles by position, so a row with more cells than titles throws
-            // IndexOutOfRangeException.
-            for (int j = 0, jmax = tValues.Length; j < jmax; j++) {
+            // Cells pair with titles by position; cells past the titles are ignored.
+            for (int j = 0, jmax = Math.Min(tValues.Length, tTitles.Length); j < jmax; j++) {
                 string title = tTitles[j];
                 string value = tValues[j];
                 // Each numeric field is set only when TryParse succeeds, so an empty or

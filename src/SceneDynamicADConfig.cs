@@ -51,7 +51,7 @@ public class SceneDynamicADConfig : ConfigBase
             string[] tValues = tLines[i].Split(new string[] { "\t" }, StringSplitOptions.None);
             bool isComment = true;
             SceneDynamicADData config = new SceneDynamicADData();
-            for (int j = 0, jmax = tValues.Length; j < jmax; j++) {
+            for (int j = 0, jmax = Math.Min(tValues.Length, tTitles.Length); j < jmax; j++) {
                 string title = tTitles[j];
                 string value = tValues[j];
                 uint tempInt = 0;

@@ -57,8 +57,7 @@ public class VoteActivityConfig : ConfigBase
             Debug.LogErrorFormat("未读到配置文件{0}的数据！", name1);
         }
         // Empty header cells are dropped but data cells are not, so the data cell at position j is
-        // read under the j-th non-empty header name; each data line must have no more cells than
-        // there are header names, or the heads[j] lookup runs past the array.
+        // read under the j-th non-empty header name; cells past the header names are ignored.
         string[] heads = lines[0].Split(new string[] { "\t" }, System.StringSplitOptions.RemoveEmptyEntries);//去除表头的两侧空白字符
         // A trailing "\r\n" leaves an empty last line, which becomes a one-cell row; unless
         // Utils.IsCommented flags it, it is stored as a record with id 0.
@@ -70,7 +69,7 @@ public class VoteActivityConfig : ConfigBase
             // the row is then skipped and nothing from it is stored, not even cells already
             // parsed.
             bool haveTag = true;  //是否含有【】判断符
-            for (int j = 0, maxj = rows.Length; j < maxj; j++)
+            for (int j = 0, maxj = System.Math.Min(rows.Length, heads.Length); j < maxj; j++)
             {
                 string str = rows[j];
                 string head = heads[j];
@@ -179,7 +178,7 @@ public class VoteActivityConfig : ConfigBase
             VoteActivityContent inData = new VoteActivityContent();
             string[] rows = lines[i].Split(new string[] { "\t" }, System.StringSplitOptions.None);
             bool haveTag = true;  //是否含有【】判断符
-            for (int j = 0, maxj = rows.Length; j < maxj; j++)
+            for (int j = 0, maxj = System.Math.Min(rows.Length, heads.Length); j < maxj; j++)
             {
                 string str = rows[j];
                 string head = heads[j];
@@ -269,7 +268,7 @@ public class VoteActivityConfig : ConfigBase
             VoteActivityLottery inData = new VoteActivityLottery();
             string[] rows = lines[i].Split(new string[] { "\t" }, System.StringSplitOptions.None);
             bool haveTag = true;  //是否含有【】判断符
-            for (int j = 0, maxj = rows.Length; j < maxj; j++)
+            for (int j = 0, maxj = System.Math.Min(rows.Length, heads.Length); j < maxj; j++)
             {
                 string str = rows[j];
                 string head = heads[j];
@@ -327,7 +326,7 @@ public class VoteActivityConfig : ConfigBase
             VoteActivityExtend inData = new VoteActivityExtend();
             string[] rows = lines[i].Split(new string[] { "\t" }, System.StringSplitOptions.None);
             bool haveTag = true;  //是否含有【】判断符
-            for (int j = 0, maxj = rows.Length; j < maxj; j++)
+            for (int j = 0, maxj = System.Math.Min(rows.Length, heads.Length); j < maxj; j++)
             {
                 string str = rows[j];
                 string head = heads[j];
