@@ -37,7 +37,7 @@ public class AudioManager : Singleton<AudioManager>
 
     private bool _getvolumeFadeTimeConfig = false;
 
-    private float _volumeFadeTime = 0;
+    private float _volumeFadeTime = VOLUME_FADE_TIME;
 
     /// <summary>
     /// 所有音乐播放通道
@@ -225,7 +225,7 @@ public class AudioManager : Singleton<AudioManager>
             src.pitch = pitch;
             src.loop = loop;
             src.clip = clip;
-            src.volume = m_sources[uChannel].volume;
+            src.volume = m_sources[uChannel].volume * volume;
             src.Play();
         }
 #endif
