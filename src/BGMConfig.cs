@@ -100,7 +100,7 @@ public class BGMConfig : ConfigBase
             string BgmName = string.Empty;
             string bgmPath = string.Empty;
             // Cells are matched to header names by position, and unknown columns are ignored.
-            for (int j = 0, length2 = contents.Length; j < length2; ++j)
+            for (int j = 0, length2 = Math.Min(contents.Length, rowContents.Length); j < length2; ++j)
             {
                 string key = rowContents[j];
                 string value = contents[j];
