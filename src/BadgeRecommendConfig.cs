@@ -55,7 +55,7 @@ public class BadgeRecommendConfig : ConfigBase {
 			string[] tmp = lines [i].Split (new string[]{ "\t" }, StringSplitOptions.None);
 			bool isSuccess = true;
 			BadgeRecommendBaseConfig config = new BadgeRecommendBaseConfig ();
-			for (int j = 0, jmax = tmp.Length; j < jmax; j++) {
+			for (int j = 0, jmax = Math.Min (tmp.Length, commands.Length); j < jmax; j++) {
 				string command = commands [j];
 				string key = tmp [j];
 				if (Utils.IsCommented (command, key)) {
