@@ -28,6 +28,7 @@ public class BallView : ViewBase ,
     Vector3 _rotateAxis;
     Material m_matOrig;
     SparkEffect m_sparkEffect;
+    Material m_matSpark;
     bool m_bShootCurveKeysDirty;
     float _vertVel;
     float _gravity;
@@ -46,6 +47,7 @@ public class BallView : ViewBase ,
         m_matOrig = _gameObject.GetComponent<Renderer>().material;
         Shader shader = Shader.Find("Unlit/Color");
         Material material = new Material(shader);
+        m_matSpark = material;
 
         m_sparkEffect = new SparkEffect(material, this, 0.25f, -1);
 
@@ -556,6 +558,10 @@ public class BallView : ViewBase ,
         {
             UnityEngine.Object.Destroy(_gameObject);
         }
+        if (m_matOrig != null)
+            UnityEngine.Object.Destroy(m_matOrig);
+        if (m_matSpark != null)
+            UnityEngine.Object.Destroy(m_matSpark);
     }
 
     bool m_debugSuccess;
