@@ -74,8 +74,9 @@ public class BasketView : ViewBase, UBasket.IListener, GameScene.IListener
         // 兼容临时方案, 投篮释放完毕后castedSkill为null
         if (null == castedSkill && null != ball.m_actor)
         {
-            PlayerState_Skill srcState_Skill = (PlayerState_Skill)ball.m_actor.m_StateMachine.m_curState;
-            castedSkill = srcState_Skill.m_curExecSkill;
+            PlayerState_Skill srcState_Skill = ball.m_actor.m_StateMachine.m_curState as PlayerState_Skill;
+            if (null != srcState_Skill)
+                castedSkill = srcState_Skill.m_curExecSkill;
         }
 
         if (null != castedSkill)
@@ -188,7 +189,7 @@ public class BasketView : ViewBase, UBasket.IListener, GameScene.IListener
 
                 goTarget.name = curEffect.m_strEffect;
 
-                UEffectSelfDestroy autoDestroy = goTarget.AddComponent<UEffectSelfDestroy>();
+                UEffectSelfDestroy autoDestroy = goTarget.GetComponent<UEffectSelfDestroy>();
                 if(autoDestroy == null)
                     autoDestroy = goTarget.AddComponent<UEffectSelfDestroy>();
 
@@ -238,8 +239,8 @@ public class BasketView : ViewBase, UBasket.IListener, GameScene.IListener
         }
 
         IM.Vector3 vInAnchor = ball.position - _basket.m_rim.center;
-        vInAnchor.Normalize();
         vInAnchor.y = Number.zero;
+        vInAnchor.Normalize();
         IM.Vector3 vInPos = _basket.m_rim.center + vInAnchor * _basket.m_rim.radius;
         m_collisionSpark.transform.position = IM.Utils.Convert(vInPos);
         m_collisionSpark.Play();
