@@ -49,8 +49,8 @@ public class AnnouncementConfig : ConfigBase
             return;
         }
         // The first line is the header, and cells are matched to it by position. Empty header
-        // cells are dropped, so data columns line up only when the header has no blank cells.
-        var rowContens = lines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        // cells are kept like empty data cells, so data columns line up even with blank cells.
+        var rowContens = lines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
 
         for (int index = 1; index < lines.Length; index++)
         {

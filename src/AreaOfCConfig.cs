@@ -43,7 +43,7 @@ public class AreaOfCConfig : ConfigBase
             return;
         }
         //读出字段表
-        string[] rowContents = lines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        string[] rowContents = lines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
         for (int i = 1, length = lines.Length; i < length; ++i)
         {
             if (string.IsNullOrEmpty(lines[i]))

@@ -81,7 +81,7 @@ public class BGMConfig : ConfigBase
             return;
         }
         //读出字段表
-        string[] rowContents = lines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        string[] rowContents = lines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
         //逐行累加
         for (int i = 1, length = lines.Length; i < length; ++i)
         {

@@ -48,7 +48,7 @@ public class BadgeRecommendConfig : ConfigBase {
 		}
 		// Header cells name the columns. Data rows keep their empty cells, so cell j stays under
 		// header j.
-		string[] commands = lines [0].Split (new string[]{ "\t" }, StringSplitOptions.RemoveEmptyEntries);
+		string[] commands = lines [0].Split (new string[]{ "\t" }, StringSplitOptions.None);
 		for (int i = 1, imax = lines.Length; i < imax; i++) {
 			if (string.IsNullOrEmpty (lines [i]))
 				continue;

@@ -34,7 +34,7 @@ public class BuffOutFightConfig : ConfigBase {
 			Debug.LogErrorFormat ("配置文件{0}，未读出内容！", name);
 			return;
 		}
-		string[] commands = lines [0].Split (new string[]{ "\t" }, StringSplitOptions.RemoveEmptyEntries);
+		string[] commands = lines [0].Split (new string[]{ "\t" }, StringSplitOptions.None);
 		for (int i = 1, imax = lines.Length; i < imax; i++) {
 			if (string.IsNullOrEmpty (lines [i]))
 				continue;
@@ -44,7 +44,7 @@ public class BuffOutFightConfig : ConfigBase {
 			// The id lives only in this local and becomes the dictionary key. A row without a
 			// parsable id column is stored under 0.
 			uint id = 0;
-			for (int j = 0, jmax = tmp.Length; j < jmax; j++) {
+			for (int j = 0, jmax = Math.Min (tmp.Length, commands.Length); j < jmax; j++) {
 				string command = commands [j];
 				string key = tmp [j];
 				if (Utils.IsCommented (command, key)) {

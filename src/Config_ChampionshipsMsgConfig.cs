@@ -53,7 +53,7 @@ public class ChampionshipsMsgConfig : ConfigBase
         }
 
         // The first line is the header, and cell j of every later row is read under titles[j].
-        string[] titles = lines[0].Split(new string[] { "\t" }, System.StringSplitOptions.RemoveEmptyEntries);
+        string[] titles = lines[0].Split(new string[] { "\t" }, System.StringSplitOptions.None);
 
         for (int i = 1, count = lines.Length; i < count; i++)
         {

@@ -94,9 +94,9 @@ public class CorpsDataConfig : ConfigBase
             Debug.LogErrorFormat("配置文件{0}，未读出内容！", daily_name);
             return;
         }
-        // Header names drop empty entries while data cells keep them, so a blank data cell still
-        // holds its column and reads as 0 or empty.
-        string[] keys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        // Header names keep empty entries like data cells do, so a blank data cell still holds
+        // its column and reads as 0 or empty.
+        string[] keys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
         for (int i = 1, cnt = lines.Length; i < cnt; ++i)
         {
             // Blank lines, including the one after a trailing CRLF, are skipped.
@@ -180,7 +180,7 @@ public class CorpsDataConfig : ConfigBase
             Debug.LogErrorFormat("配置文件{0}，未读出内容！", task_name);
             return;
         }
-        string[] keys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        string[] keys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
         for (int i = 1, cnt = lines.Length; i < cnt; ++i)
         {
             if (string.IsNullOrEmpty(lines[i]))
@@ -248,7 +248,7 @@ public class CorpsDataConfig : ConfigBase
             Debug.LogErrorFormat("配置文件{0}，未读出内容！", rank_week_name);
             return;
         }
-        string[] keys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        string[] keys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
         for (int i = 1, cnt = lines.Length; i < cnt; ++i)
         {
             if (string.IsNullOrEmpty(lines[i]))
@@ -394,7 +394,7 @@ public class CorpsDataConfig : ConfigBase
             Debug.LogErrorFormat("配置文件{0}，未读出内容！", ranke_seasion_name);
             return;
         }
-        string[] keys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        string[] keys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
         for (int i = 1, cnt = lines.Length; i < cnt; ++i)
         {
             if (string.IsNullOrEmpty(lines[i]))
@@ -454,7 +454,7 @@ public class CorpsDataConfig : ConfigBase
             Debug.LogErrorFormat("配置文件{0}，未读出内容！", active_name);
             return;
         }
-        string[] keys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        string[] keys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
         for (int i = 1, cnt = lines.Length; i < cnt; ++i)
         {
             if (string.IsNullOrEmpty(lines[i]))
@@ -741,7 +741,7 @@ public class CorpsDataConfig : ConfigBase
             Debug.LogErrorFormat("配置文件{0}，未读出内容！", sign_name);
             return;
         }
-        string[] keys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        string[] keys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
         for (int i = 1, cnt = lines.Length; i < cnt; ++i)
         {
             if (string.IsNullOrEmpty(lines[i]))

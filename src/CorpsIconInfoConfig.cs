@@ -51,7 +51,7 @@ public class CorpsIconInfoConfig : ConfigBase
             Debug.LogErrorFormat("配置文件{0}，未读出内容！", name);
             return;
         }
-        string[] keys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        string[] keys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
         for (int i = 1, cnt = lines.Length; i < cnt; ++i)
         {
             if (string.IsNullOrEmpty(lines[i]))

@@ -76,7 +76,7 @@ public class CreditConfig : ConfigBase
             return;
         }
         string[] split01 = new string[] { "\t" };
-        string[] parames = lines[0].Split(split01, StringSplitOptions.RemoveEmptyEntries);
+        string[] parames = lines[0].Split(split01, StringSplitOptions.None);
         for (int i = 1; i < lines.Length; i++)
         {
             if (lines[i] == string.Empty)
@@ -189,7 +189,7 @@ public class CreditConfig : ConfigBase
             return;
         }
         string[] split01 = new string[] { "\t" };
-        string[] parames = lines[0].Split(split01, StringSplitOptions.RemoveEmptyEntries);
+        string[] parames = lines[0].Split(split01, StringSplitOptions.None);
         for (int i = 1; i < lines.Length; i++)
         {
             if (lines[i] == string.Empty)

@@ -49,7 +49,7 @@ public class ExperienceRoleConfig : ConfigBase
             return;
         }
 
-        string[] propertys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        string[] propertys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
         for (int lineIndex = 1, len = lines.Length; lineIndex < len; ++lineIndex)
         {
             if (string.IsNullOrEmpty(lines[lineIndex]))

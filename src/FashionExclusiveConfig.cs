@@ -35,9 +35,9 @@ public class FashionExclusiveConfig : ConfigBase
         {
             UnityEngine.Debug.LogErrorFormat("未读到配置文件{0}的数据！", name);
         }
-        // RemoveEmptyEntries drops blank header cells, so data columns line up with header
-        // positions only when the header has no empty cells.
-        string[] propertys = lines[0].Split(new string[] { "\t" }, System.StringSplitOptions.RemoveEmptyEntries);
+        // Blank header cells are kept like blank data cells, so data columns line up with header
+        // positions even when the header has empty cells.
+        string[] propertys = lines[0].Split(new string[] { "\t" }, System.StringSplitOptions.None);
         for (int lineIndex = 1, len = lines.Length; lineIndex < len; ++lineIndex)
         {
             FashionExclusive party = new FashionExclusive();

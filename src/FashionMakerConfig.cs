@@ -37,7 +37,7 @@ public class FashionMakerConfig : ConfigBase
         }
 
         string[] split = new string[] { "\t" };
-        string[] propertys = lines[0].Split(split, System.StringSplitOptions.RemoveEmptyEntries);
+        string[] propertys = lines[0].Split(split, System.StringSplitOptions.None);
         for (int i = 1; i < lines.Length; i++)
         {
             if (lines[i] == string.Empty)

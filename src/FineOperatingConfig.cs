@@ -47,8 +47,8 @@ public class FineOperatingConfig : ConfigBase
 		{
 			Debug.LogErrorFormat("未读到配置文件{0}的数据！", name1);//如果第一行这个不存在，说明这个配置文件没有数据或是没有读到，报错
 		}
-		// Empty header entries are dropped, so cell position j maps to the j-th non-empty title.
-		string[] titles = line[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);//按tab分割第一行，是列文件名
+		// Empty header entries are kept like empty cells, so cell position j maps to title j.
+		string[] titles = line[0].Split(new string[] { "\t" }, StringSplitOptions.None);//按tab分割第一行，是列文件名
 
 		for (int i = 1, len = (int)line.Length; i < len; i++)//逐行读每一行，第二行开始到最后就是配置文件的数据，第一行是列文件名称
 		{

@@ -45,9 +45,8 @@ public class FirstBoxWinConfig : ConfigBase
             Debug.LogErrorFormat("配置文件{0}，未读出内容！", "EffectLevel");
             return;
         }
-        // Column names drop empty entries while cells keep them, so empty cells hold their column
-        // place.
-        string[] keys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        // Column names keep empty entries like cells do, so empty cells hold their column place.
+        string[] keys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
         for (int i = 1, max1 = lines.Length; i < max1; i++)
         {
             if (string.IsNullOrEmpty(lines[i]))//头一行是数据类型，数据从第二行开始
@@ -120,7 +119,7 @@ public class FirstBoxWinConfig : ConfigBase
             Debug.LogErrorFormat("配置文件{0}，未读出内容！", "FirstBoxWin");
             return;
         }
-        string[] keys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        string[] keys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
         for (int i = 1, max1 = lines.Length; i < max1; i++)
         {
             if (string.IsNullOrEmpty(lines[i]))//头一行是数据类型，数据从第二行开始

@@ -58,9 +58,9 @@ public class FreeLimitTimeConfig : ConfigBase
             return;
         }
         string[] seps = { "\t" };
-        // Header names drop empty entries while data cells keep them, so an empty cell still holds
-        // its column position.
-        string[] keys = lines[0].Split(seps, StringSplitOptions.RemoveEmptyEntries);
+        // Header names keep empty entries like data cells do, so an empty cell still holds its
+        // column position.
+        string[] keys = lines[0].Split(seps, StringSplitOptions.None);
         for (int i = 1; i < lines.Length; i++) //从第二行读数据
         {
             string line = lines[i];

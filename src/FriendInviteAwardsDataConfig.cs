@@ -135,7 +135,7 @@ public class FriendInviteAwardsDataConfig : ConfigBase
             Debug.LogErrorFormat("配置文件{0}，未读出内容！", name);
             return;
         }
-        string[] keys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        string[] keys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
         for (int i = 1, max1 = lines.Length; i < max1; i++)
         {
             if (string.IsNullOrEmpty(lines[i])) //头一行是数据类型，数据从第二行开始

@@ -105,9 +105,9 @@ public class GradeCupConfig : ConfigBase
             Debug.LogErrorFormat("未读到配置文件{0}的数据！", name1);
         }
 
-        // Empty header cells are dropped, but data cells keep their empty entries, so an empty
-        // data cell still fills its column slot; cells past the header's keys are ignored.
-        string[] keyStr = strs[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);  //关键字,以tab为分隔符  
+        // Empty header cells are kept, as data cells keep their empty entries, so an empty cell
+        // still fills its column slot; cells past the header's keys are ignored.
+        string[] keyStr = strs[0].Split(new string[] { "\t" }, StringSplitOptions.None);  //关键字,以tab为分隔符  
         for (int i = 1; i < strs.Length; i++)   //每一行，从第二行开始读
         {
             GradeCupMatch gcm = new GradeCupMatch();
@@ -188,7 +188,7 @@ public class GradeCupConfig : ConfigBase
             Debug.LogErrorFormat("未读到配置文件{0}的数据！", name2);
         }
 
-        string[] keyStr = strs[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);  //关键字,以tab为分隔符  
+        string[] keyStr = strs[0].Split(new string[] { "\t" }, StringSplitOptions.None);  //关键字,以tab为分隔符  
         for (int i = 1; i < strs.Length; i++)   //每一行，从第二行开始读
         {
             GradeCupGrade gcg = new GradeCupGrade();
@@ -297,7 +297,7 @@ public class GradeCupConfig : ConfigBase
             Debug.LogErrorFormat("未读到配置文件{0}的数据！", name3);
         }
 
-        string[] keyStr = strs[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);  //关键字,以tab为分隔符  
+        string[] keyStr = strs[0].Split(new string[] { "\t" }, StringSplitOptions.None);  //关键字,以tab为分隔符  
         for (int i = 1; i < strs.Length; i++)   //每一行，从第二行开始读
         {
             GradeCupBet gcb = new GradeCupBet();

@@ -104,9 +104,9 @@ public class HeadIconConfig : ConfigBase
         }
 
         string[] key = { "\t" };
-        // Empty header cells are removed here while value rows keep theirs, so a blank header
-        // column shifts every later header one place left against the values.
-        string[] keyRow = lines[0].Split(key, StringSplitOptions.RemoveEmptyEntries);                  // 解析出 key 行
+        // Empty header cells are kept here as value rows keep theirs, so a blank header column
+        // leaves every later header over its own values.
+        string[] keyRow = lines[0].Split(key, StringSplitOptions.None);                  // 解析出 key 行
 
         // Row 0 is the header, so data starts at 1; blank lines, such as the one left after a
         // trailing CRLF, are skipped.
@@ -195,7 +195,7 @@ public class HeadIconConfig : ConfigBase
         }
 
         string[] key = { "\t" };
-        string[] keyRow = lines[0].Split(key, StringSplitOptions.RemoveEmptyEntries);                  // 解析出 key 行
+        string[] keyRow = lines[0].Split(key, StringSplitOptions.None);                  // 解析出 key 行
 
         for (int k = 1; k < lines.Length; k++)
         {
@@ -399,7 +399,7 @@ public class LimitTimeBoxConfig : ConfigBase
         }
 
         string[] key = { "\t" };
-        string[] keyRow = lines[0].Split(key, StringSplitOptions.RemoveEmptyEntries);
+        string[] keyRow = lines[0].Split(key, StringSplitOptions.None);
 
         for (int k = 1, lineMax = lines.Length; k < lineMax; k++)
         {

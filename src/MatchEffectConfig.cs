@@ -33,7 +33,7 @@ public class MatchEffectConfig : ConfigBase
 		{
 			"\t"
 		};
-		string[] array2 = array[0].Split(separator, StringSplitOptions.RemoveEmptyEntries);
+		string[] array2 = array[0].Split(separator, StringSplitOptions.None);
 		for (int i = 1; i < array.Length; i++)
 		{
 			if (!(array[i] == string.Empty))

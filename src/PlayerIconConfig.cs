@@ -46,9 +46,9 @@ public class PlayerIconConfig : ConfigBase
 
         //获取键值
         string[] colums = { "\t" };
-        // Empty header cells are dropped while data cells keep their empties, so a blank header
-        // cell would shift every later key onto the wrong column.
-        string[] keys = RowInfos[0].Split(colums, StringSplitOptions.RemoveEmptyEntries);
+        // Empty header cells are kept as data cells keep their empties, so a blank header cell
+        // leaves every later key on its own column.
+        string[] keys = RowInfos[0].Split(colums, StringSplitOptions.None);
 
         for (int i = 1; i < RowInfos.Length; i++)
         {

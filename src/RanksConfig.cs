@@ -135,7 +135,7 @@ public class RanksConfig : ConfigBase
             return;
         }
         // Each row cell j is named by head[j]; cells past the header's names are ignored.
-        string[] head = lines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        string[] head = lines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
         for (int n = 1; n < lines.Length; n++)
         {
             if (string.IsNullOrEmpty(lines[n]))
@@ -224,7 +224,7 @@ public class RanksConfig : ConfigBase
             return;
         }
         // The same header rule holds as in ReadConfig.
-        string[] head = lines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        string[] head = lines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
         for (int n = 1; n < lines.Length; n++)
         {
             if (string.IsNullOrEmpty(lines[n]))

@@ -31,7 +31,7 @@ public class ResouceTipsConfig : ConfigBase {
             Debug.LogErrorFormat("未读到配置文件{0}的数据！", name);
         }
 
-        string[] tTitles = tLines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        string[] tTitles = tLines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
 
         // Cells pair with titles by position; cells past the header's titles are ignored.
         for (int i = 1, imax = tLines.Length; i < imax; i++) {

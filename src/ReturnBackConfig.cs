@@ -57,7 +57,7 @@ public class ReturnBackConfig : ConfigBase
             return;
         }
 
-        string[] tTitles = tLines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        string[] tTitles = tLines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
 
         for (int i = 1, imax = tLines.Length; i < imax; i++) {
 
@@ -133,7 +133,7 @@ public class ReturnBackConfig : ConfigBase
             return;
         }
 
-        string[] tTitles = tLines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        string[] tTitles = tLines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
 
         for (int i = 1, imax = tLines.Length; i < imax; i++) {
 

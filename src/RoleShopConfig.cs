@@ -50,7 +50,7 @@ public class RoleShopConfig : ConfigBase
             return;
         }
 
-        string[] tTitles = tLines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        string[] tTitles = tLines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
 
         for (int i = 1, imax = tLines.Length; i < imax; i++) {
 

@@ -43,7 +43,7 @@ public class WheelSelectionConfig : ConfigBase
         }
 
         string[] split = { "\t" };
-        string[] titleSplits = lines[0].Split(split, StringSplitOptions.RemoveEmptyEntries);
+        string[] titleSplits = lines[0].Split(split, StringSplitOptions.None);
         for (int lineIndex = 1; lineIndex < lines.Length; ++lineIndex)
         {
             if (string.IsNullOrEmpty(lines[lineIndex])) continue;
