@@ -171,6 +171,8 @@ public class CGPlayer : MonoBehaviour
         catch (System.IndexOutOfRangeException)
         {
             Debug.LogError("请检查配置文件格式是否正确===>CGConfig");
+            _playCG = false;
+            return;
         }
 
         string readPath = string.Format("{0}/{1}", Application.persistentDataPath, _CGName);
