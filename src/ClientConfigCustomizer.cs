@@ -282,8 +282,9 @@ public class ClientConfigCustomizer : ConfigManager.ICustomizer, ConfigBase.ICon
     /// </summary>
     private static string GetMD5(TextAsset asset)
     {
-        MD5 md5 = MD5.Create();
-        byte[] hash = md5.ComputeHash(asset.bytes);
+        byte[] hash;
+        using (MD5 md5 = MD5.Create())
+            hash = md5.ComputeHash(asset.bytes);
         var sb = new StringBuilder();
         for (int i = 0; i < hash.Length; i++)
             sb.Append(hash[i].ToString("x2"));
