@@ -49,7 +49,7 @@ public class ConfigTest : MonoBehaviour
         if (Input.GetKeyDown(KeyCode.O))
         {
             // The report goes to ConfigMemory.txt under Application.persistentDataPath.
-            FileStream fs = new FileStream(Application.persistentDataPath + "/ConfigMemory.txt", FileMode.OpenOrCreate);
+            FileStream fs = new FileStream(Application.persistentDataPath + "/ConfigMemory.txt", FileMode.Create);
             StreamWriter sw = new StreamWriter(fs);
             ConfigManager.Instance.PrintMemoryUsage(sw);
             // The writer is flushed before the stream so its buffered text reaches the file.
