@@ -57,10 +57,12 @@ public class ChampionshipsMsgConfig : ConfigBase
 
         for (int i = 1, count = lines.Length; i < count; i++)
         {
+            if (string.IsNullOrEmpty(lines[i]))
+                continue;
             var msg = new ChampionshipsMsg();
             string[] infos = lines[i].Split(new string[] { "\t" }, System.StringSplitOptions.None);
             bool isCon = true;
-            for (int j = 0, max = infos.Length; j < max; j++)
+            for (int j = 0, max = System.Math.Min(infos.Length, titles.Length); j < max; j++)
             {
                 // One commented cell rejects the whole row; the break stops parsing, so the partly
                 // filled msg is discarded.
