@@ -107,7 +107,7 @@ public class CorpsDataConfig : ConfigBase
             bool valid = true;
 
             CorpsDailyInfo info = new CorpsDailyInfo();
-            for (var j = 0; j < values.Length; j++)
+            for (var j = 0; j < values.Length && j < keys.Length; j++)
             {
                 string key = keys[j];
                 string value = values[j];
@@ -190,7 +190,7 @@ public class CorpsDataConfig : ConfigBase
             bool valid = true;
 
             CorpsLevelInfo info = new CorpsLevelInfo();
-            for (var j = 0; j < values.Length; j++)
+            for (var j = 0; j < values.Length && j < keys.Length; j++)
             {
                 string key = keys[j];
                 string value = values[j];
@@ -258,7 +258,7 @@ public class CorpsDataConfig : ConfigBase
             bool valid = true;
 
             CorpsRankAwardsInfo info = new CorpsRankAwardsInfo();
-            for (var j = 0; j < values.Length; j++)
+            for (var j = 0; j < values.Length && j < keys.Length; j++)
             {
                 string key = keys[j];
                 string value = values[j];
@@ -404,7 +404,7 @@ public class CorpsDataConfig : ConfigBase
             bool valid = true;
 
             CorpChampionSeasonAwardsInfo info = new CorpChampionSeasonAwardsInfo();
-            for (var j = 0; j < values.Length; j++)
+            for (var j = 0; j < values.Length && j < keys.Length; j++)
             {
                 string key = keys[j];
                 string value = values[j];
@@ -464,7 +464,7 @@ public class CorpsDataConfig : ConfigBase
             bool valid = true;
 
             CorpsActivityInfo info = new CorpsActivityInfo();
-            for (var j = 0; j < values.Length; j++)
+            for (var j = 0; j < values.Length && j < keys.Length; j++)
             {
                 string key = keys[j];
                 string value = values[j];
@@ -570,10 +570,10 @@ public class CorpsDataConfig : ConfigBase
     }
 
     /// <summary>
-    /// Collects the awards for a weekly rank. Every row whose end_rank is at least ranking adds its
-    /// whole award pack, not just the first match. Example: with end_rank rows 3, 10 and 50,
-    /// ranking 5 matches 10 and 50, so both packs are concatenated; ranking 60 matches nothing and
-    /// gives an empty table. The list is converted with LuaTool.toLuaTable for Lua callers.
+    /// Collects the awards for a weekly rank: the whole award pack of the first row whose end_rank
+    /// is at least ranking. Example: with end_rank rows 3, 10 and 50, ranking 5 gives the pack of
+    /// the 10 row; ranking 60 matches nothing and gives an empty table. The list is converted with
+    /// LuaTool.toLuaTable for Lua callers.
     /// </summary>
     public LuaTable GetRankAwardsByRanking(uint ranking)
     {
@@ -591,7 +591,7 @@ public class CorpsDataConfig : ConfigBase
                     kv.value = data.award_value;
                     alist.Add(kv);
                 }
-                
+                break;
             }
         }
         return LuaTool.toLuaTable(alist);
@@ -751,7 +751,7 @@ public class CorpsDataConfig : ConfigBase
             bool valid = true;
 
             CorpsSignInfo info = new CorpsSignInfo();
-            for (var j = 0; j < values.Length; j++)
+            for (var j = 0; j < values.Length && j < keys.Length; j++)
             {
                 string key = keys[j];
                 string value = values[j];
