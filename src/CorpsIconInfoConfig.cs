@@ -64,7 +64,7 @@ public class CorpsIconInfoConfig : ConfigBase
             // Each parsed row gets an empty list before its cells are read, so
             // corps_ranking_unlock is never null for parsed rows.
             info.corps_ranking_unlock = new List<uint>();
-            for (var j = 0; j < values.Length; j++)
+            for (var j = 0; j < values.Length && j < keys.Length; j++)
             {
                 string key = keys[j];
                 string value = values[j];
