@@ -67,14 +67,13 @@ public class CryptographyHelper
             try
             {
                 fileDataInput = new FileStream(sInputFilename, FileMode.Open, FileAccess.Read);
-                outStreamDecrypted = new FileStream(sOutputFilename, FileMode.OpenOrCreate, FileAccess.Write);
-                outStreamDecrypted.SetLength(0);
+                MemoryStream decrypted = new MemoryStream();
 
                 //创建文件 大小
                 byte[] bytearrayinput = new byte[fileDataInput.Length];
                 //创建文件 des流
                 DESCryptoServiceProvider objDataEncrypter = new DESCryptoServiceProvider();
-                using (CryptoStream encStream = new CryptoStream(outStreamDecrypted, objDataEncrypter.CreateDecryptor(Key, IV), CryptoStreamMode.Write))
+                using (CryptoStream encStream = new CryptoStream(decrypted, objDataEncrypter.CreateDecryptor(Key, IV), CryptoStreamMode.Write))
                 {
                     int bytelen = fileDataInput.Read(bytearrayinput, 0, (int)fileDataInput.Length);
                     
@@ -82,6 +81,10 @@ public class CryptographyHelper
                     {
                         encStream.Write(bytearrayinput, 0, bytelen);
                         encStream.FlushFinalBlock();
+                        byte[] data = decrypted.ToArray();
+                        outStreamDecrypted = new FileStream(sOutputFilename, FileMode.OpenOrCreate, FileAccess.Write);
+                        outStreamDecrypted.SetLength(0);
+                        outStreamDecrypted.Write(data, 0, data.Length);
                     }
                     else
                     {
