@@ -128,17 +128,24 @@ public class DebuggerEx : Debugger
 		}
 
 		// Centres the cylinder halfway along the vector and aligns its axis with it: origin
-		// (0,0,0) and vector (0,4,0) give position (0,2,0) and, at range 0.1, scale (1,20,1).
+		// (0,0,0) and vector (0,4,0) give position (0,2,0) and, at range 0.1, scale (1,2,1).
 		master.transform.position = origin + vector/2f;
 		master.transform.up = vector.normalized;
-		master.transform.localScale = new Vector3(range, vector.magnitude/2f, range) * mult;
+		master.transform.localScale = new Vector3(range * mult, vector.magnitude/2f, range * mult);
 		master.GetComponent<Renderer>().material.color = color;
 	}
 
 	public override void Reset()
 	{
-		// Only drops the map entries, so later draws create new shapes; the streamer is enabled
-		// exactly when debug output is on.
+		// Destroys the shapes and drops the map entries, so later draws create new shapes; the
+		// streamer is enabled exactly when debug output is on.
+		foreach (GameObject shape in m_debugShapes.Values)
+		{
+			if (shape != null)
+			{
+				GameObject.Destroy(shape);
+			}
+		}
 		m_debugShapes.Clear();
 		_steamer.enabled = EnableDebugMsg;
 	}

@@ -191,7 +191,7 @@ public class MatchToolTests : MatchTest
         debugger.DrawVector("aim", IM.Vector3.zero, new IM.Vector3(0, 4, 0), PredefColor.yellow);
         Transform aim = GameObject.Find("aim").transform;
         Assert.Equal(new UnityEngine.Vector3(0, 2, 0), aim.position);
-        Assert.Equal(new UnityEngine.Vector3(1, 20, 1), aim.localScale);
+        Assert.Equal(new UnityEngine.Vector3(1, 2, 1), aim.localScale);
         Assert.Equal(UnityEngine.Vector3.up, aim.up);
 
         debugger.Reset();
