@@ -110,6 +110,10 @@ public class DirtyWordFilter
             }
             this.m_builder.Append(result[i]);
         }
+        for (; index < word.Length; ++index)
+        {
+            this.m_builder.Append(word[index]);
+        }
         return this.m_builder.ToString();
     }
     /// <summary>
@@ -124,9 +128,11 @@ public class DirtyWordFilter
         builder.Append("(");
         for (int i = 0; i != words.Count; ++i)
         {
-            if(i > 0)
-                builder.Append("|");
             string word = words[i];
+            if (word.Length == 0)
+                continue;
+            if(builder.Length > 1)
+                builder.Append("|");
             for (int j = 0; j != word.Length; ++j)
             {
                 char character = word[j];
@@ -146,12 +152,15 @@ public class DirtyWordFilter
                     case '*':
                     case '+':
                     case '\'':
+                    case '\\':
                         builder.Append('\\');
                         break;
                 }
                 builder.Append(character);
             }
         }
+        if (builder.Length == 1)
+            builder.Append("(?!)");
         builder.Append(')');
         this.m_regex = new Regex(builder.ToString());
     }
