@@ -40,12 +40,16 @@ public class FashionExclusiveConfig : ConfigBase
         string[] propertys = lines[0].Split(new string[] { "\t" }, System.StringSplitOptions.None);
         for (int lineIndex = 1, len = lines.Length; lineIndex < len; ++lineIndex)
         {
+            if (string.IsNullOrEmpty(lines[lineIndex]))
+            {
+                continue;
+            }
             FashionExclusive party = new FashionExclusive();
             string[] value = lines[lineIndex].Split(new string[] { "\t" }, System.StringSplitOptions.None);
             // Stays true unless a cell is judged commented; the break then abandons the row, and
             // only rows where the flag stays true are indexed.
             bool isCommented = true;
-            for (int colIndex = 0, lenCol = value.Length; colIndex < lenCol; ++colIndex)
+            for (int colIndex = 0, lenCol = Math.Min(value.Length, propertys.Length); colIndex < lenCol; ++colIndex)
             {
                 string _value = value[colIndex];
                 string _property = propertys[colIndex];
