@@ -52,12 +52,16 @@ public class FineOperatingConfig : ConfigBase
 
 		for (int i = 1, len = (int)line.Length; i < len; i++)//逐行读每一行，第二行开始到最后就是配置文件的数据，第一行是列文件名称
 		{
+			if (string.IsNullOrEmpty(line[i]))
+			{
+				continue;
+			}
 			var row = new FineOperatingStoreConfig();//配置对象
 			string[] words = line[i].Split(new string[] { "\t" }, StringSplitOptions.None);//数据行的数据按tab分离
 			// Stays true for rows to keep; it turns false, skipping the remaining cells, once
 			// Utils.IsCommented returns true for a cell.
 			bool IsCommented = true;
-			for (int j = 0, leng = (int)words.Length; j < leng; j++)//逐个读取每一个单元
+			for (int j = 0, leng = Math.Min(words.Length, titles.Length); j < leng; j++)//逐个读取每一个单元
 			{
 				string word = words[j];//单元的数据
 				string title = titles[j];//单元列的column名，即第一行的这一列

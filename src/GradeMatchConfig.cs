@@ -110,6 +110,8 @@ public class GradeCupConfig : ConfigBase
         string[] keyStr = strs[0].Split(new string[] { "\t" }, StringSplitOptions.None);  //关键字,以tab为分隔符  
         for (int i = 1; i < strs.Length; i++)   //每一行，从第二行开始读
         {
+            if (string.IsNullOrEmpty(strs[i]))
+                continue;
             GradeCupMatch gcm = new GradeCupMatch();
 
             string[] lineStr = strs[i].Split(new string[] { "\t" }, StringSplitOptions.None);//第i行，分隔符为tab
@@ -191,6 +193,8 @@ public class GradeCupConfig : ConfigBase
         string[] keyStr = strs[0].Split(new string[] { "\t" }, StringSplitOptions.None);  //关键字,以tab为分隔符  
         for (int i = 1; i < strs.Length; i++)   //每一行，从第二行开始读
         {
+            if (string.IsNullOrEmpty(strs[i]))
+                continue;
             GradeCupGrade gcg = new GradeCupGrade();
             string[] lineStr = strs[i].Split(new string[] { "\t" }, StringSplitOptions.None);//第i行，分隔符为tab
             bool isFine = true;
@@ -300,6 +304,8 @@ public class GradeCupConfig : ConfigBase
         string[] keyStr = strs[0].Split(new string[] { "\t" }, StringSplitOptions.None);  //关键字,以tab为分隔符  
         for (int i = 1; i < strs.Length; i++)   //每一行，从第二行开始读
         {
+            if (string.IsNullOrEmpty(strs[i]))
+                continue;
             GradeCupBet gcb = new GradeCupBet();
             // Bet rows follow the same scheme as the other tables: cells are matched to header
             // keys by position, and a discarded row stores nothing.

@@ -35,7 +35,9 @@ public class ResouceTipsConfig : ConfigBase {
 
         // Cells pair with titles by position; cells past the header's titles are ignored.
         for (int i = 1, imax = tLines.Length; i < imax; i++) {
-           
+            if (string.IsNullOrEmpty(tLines[i])) {
+                continue;
+            }
             ResourceTip tip = new ResourceTip();
 
             string[] tValues = tLines[i].Split(new string[] { "\t" }, StringSplitOptions.None);

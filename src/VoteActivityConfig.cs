@@ -56,13 +56,13 @@ public class VoteActivityConfig : ConfigBase
         {
             Debug.LogErrorFormat("未读到配置文件{0}的数据！", name1);
         }
-        // Empty header cells are dropped but data cells are not, so the data cell at position j is
-        // read under the j-th non-empty header name; cells past the header names are ignored.
-        string[] heads = lines[0].Split(new string[] { "\t" }, System.StringSplitOptions.RemoveEmptyEntries);//去除表头的两侧空白字符
-        // A trailing "\r\n" leaves an empty last line, which becomes a one-cell row; unless
-        // Utils.IsCommented flags it, it is stored as a record with id 0.
+        // Empty header cells are kept like empty data cells, so the data cell at position j is
+        // read under the j-th header name; cells past the header names are ignored.
+        string[] heads = lines[0].Split(new string[] { "\t" }, System.StringSplitOptions.None);
         for (int i = 1, max = lines.Length; i < max; ++i)
         {
+            if (string.IsNullOrEmpty(lines[i]))
+                continue;
             VoteActivity inData = new VoteActivity();
             string[] rows = lines[i].Split(new string[] { "\t" }, System.StringSplitOptions.None);
             // Starts true and turns false only when Utils.IsCommented flags a cell; the rest of
@@ -172,9 +172,11 @@ public class VoteActivityConfig : ConfigBase
         {
             Debug.LogErrorFormat("未读到配置文件{0}的数据！", name2);
         }
-        string[] heads = lines[0].Split(new string[] { "\t" }, System.StringSplitOptions.RemoveEmptyEntries);//去除表头的两侧空白字符
+        string[] heads = lines[0].Split(new string[] { "\t" }, System.StringSplitOptions.None);
         for (int i = 1, max = lines.Length; i < max; ++i)
         {
+            if (string.IsNullOrEmpty(lines[i]))
+                continue;
             VoteActivityContent inData = new VoteActivityContent();
             string[] rows = lines[i].Split(new string[] { "\t" }, System.StringSplitOptions.None);
             bool haveTag = true;  //是否含有【】判断符
@@ -262,9 +264,11 @@ public class VoteActivityConfig : ConfigBase
         {
             Debug.LogErrorFormat("未读到配置文件{0}的数据！", name2);
         }
-        string[] heads = lines[0].Split(new string[] { "\t" }, System.StringSplitOptions.RemoveEmptyEntries);//去除表头的两侧空白字符
+        string[] heads = lines[0].Split(new string[] { "\t" }, System.StringSplitOptions.None);
         for (int i = 1, max = lines.Length; i < max; ++i)
         {
+            if (string.IsNullOrEmpty(lines[i]))
+                continue;
             VoteActivityLottery inData = new VoteActivityLottery();
             string[] rows = lines[i].Split(new string[] { "\t" }, System.StringSplitOptions.None);
             bool haveTag = true;  //是否含有【】判断符
@@ -320,9 +324,11 @@ public class VoteActivityConfig : ConfigBase
         {
             Debug.LogErrorFormat("未读到配置文件{0}的数据！", name4);
         }
-        string[] heads = lines[0].Split(new string[] { "\t" }, System.StringSplitOptions.RemoveEmptyEntries);//去除表头的两侧空白字符
+        string[] heads = lines[0].Split(new string[] { "\t" }, System.StringSplitOptions.None);
         for (int i = 1, max = lines.Length; i < max; ++i)
         {
+            if (string.IsNullOrEmpty(lines[i]))
+                continue;
             VoteActivityExtend inData = new VoteActivityExtend();
             string[] rows = lines[i].Split(new string[] { "\t" }, System.StringSplitOptions.None);
             bool haveTag = true;  //是否含有【】判断符
