@@ -83,7 +83,7 @@ public class FriendInviteAwardsDataConfig : ConfigBase
                     UInt32.TryParse(ele.InnerText, out temId);
                     cnf.id = temId;
                 }
-                else if (ele.Name.Contains("invite_award_type"))
+                else if (ele.Name.Contains("invite_awards_type"))
                 {
                     string[] types = ele.InnerText.Split(',');
                     foreach (string type in types)
@@ -145,7 +145,7 @@ public class FriendInviteAwardsDataConfig : ConfigBase
             // which clears it and stops reading the row.
             bool isCommented = true;
             FriendInviteConfig cnf = new FriendInviteConfig();
-            for (int j = 0, max2 = values.Length; j < max2; j++)
+            for (int j = 0, max2 = Math.Min(values.Length, keys.Length); j < max2; j++)
             {
                 string key = keys[j];
                 string value = values[j];
