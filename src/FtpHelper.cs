@@ -23,6 +23,7 @@ public class FtpHelper {
     /// <returns></returns>
     private static FtpWebRequest GetRequest(string URI, string username, string password) {
         FtpWebRequest result = (FtpWebRequest)WebRequest.Create(URI);
+        result.Credentials = new NetworkCredential(username, password);
         // 是否要维持连接
         result.KeepAlive = false;
 
@@ -79,7 +80,6 @@ public class FtpHelper {
                     rs.Close();
                 }
 
-            } catch(Exception) {
             } finally {
                 fs.Close();
             }
@@ -97,10 +97,15 @@ public class FtpHelper {
         // The rename needs a fresh request because each FtpWebRequest carries a single command.
         try {
             FtpWebResponse response = (FtpWebResponse)request.GetResponse();
+            response.Close();
         } catch {
-            request = GetRequest(URI, username, password);
-            request.Method = WebRequestMethods.Ftp.DeleteFile;
-            FtpWebResponse response = (FtpWebResponse)request.GetResponse();
+            try {
+                request = GetRequest(URI, username, password);
+                request.Method = WebRequestMethods.Ftp.DeleteFile;
+                FtpWebResponse response = (FtpWebResponse)request.GetResponse();
+                response.Close();
+            } catch {
+            }
             throw;
         }
 

@@ -100,19 +100,9 @@ public class NetworkDownloadTests : EngineTest
         new Random(1).NextBytes(content);
         File.WriteAllBytes(local, content);
         int port = FreePort();
-        Process ftpd = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + port + " -w -d " + root)
-        {
-            RedirectStandardError = true,
-            RedirectStandardOutput = true,
-        });
+        Process ftpd = StartFtpd(port, root, "");
         try
         {
-            for (int i = 0; i < 100; i++)
-            {
-                try { new TcpClient("127.0.0.1", port).Close(); break; }
-                catch (SocketException) { Thread.Sleep(50); }
-            }
-
             FtpHelper.UploadFile(new FileInfo(local), "reports", "127.0.0.1:" + port, "anonymous", "");
 
             Assert.Equal(new[] { Path.Combine(root, "reports", "crash.log") }, Directory.GetFiles(Path.Combine(root, "reports")));
@@ -129,5 +119,44 @@ public class NetworkDownloadTests : EngineTest
             ftpd.WaitForExit();
             Directory.Delete(root, true);
         }
+    }
+
+    [Fact]
+    public void FtpUploadLogsInWithTheGivenUserAndPassword()
+    {
+        string root = Path.Combine(Path.GetTempPath(), "ftp-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(Path.Combine(root, "reports"));
+        string local = Path.Combine(root, "crash.log");
+        File.WriteAllText(local, "crash");
+        int port = FreePort();
+        Process ftpd = StartFtpd(port, root, " -u reporter -P secret");
+        try
+        {
+            FtpHelper.UploadFile(new FileInfo(local), "reports", "127.0.0.1:" + port, "reporter", "secret");
+
+            Assert.Equal("crash", File.ReadAllText(Path.Combine(root, "reports", "crash.log")));
+        }
+        finally
+        {
+            ftpd.Kill();
+            ftpd.WaitForExit();
+            Directory.Delete(root, true);
+        }
+    }
+
+    // Debian's pyftpdlib server, writable, serving root on loopback; returns once it accepts connections.
+    static Process StartFtpd(int port, string root, string login)
+    {
+        Process ftpd = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + port + " -w -d " + root + login)
+        {
+            RedirectStandardError = true,
+            RedirectStandardOutput = true,
+        });
+        for (int i = 0; i < 100; i++)
+        {
+            try { new TcpClient("127.0.0.1", port).Close(); break; }
+            catch (SocketException) { Thread.Sleep(50); }
+        }
+        return ftpd;
     }
 }
