@@ -393,7 +393,10 @@ namespace GameCore
             // Each record's element name is the class name cut at its last "Reference"; for
             // example, a class named ItemReference writes <Item> children.
             int pos = name.LastIndexOf("Reference");
-            name = name.Substring(0, pos);
+            if (pos >= 0)
+            {
+                name = name.Substring(0, pos);
+            }
             for (int i = 0; i < m_RecordSet.Count; ++i)
             {
                 XmlElement elem1 = xmlDoc.CreateElement(name);
