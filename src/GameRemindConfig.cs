@@ -49,11 +49,13 @@ public class GameRemindConfig : ConfigBase
         {
             Debug.LogErrorFormat("未读到配置文件{0}的数据！", name);
         }
-        // Header names drop empty entries, while row cells keep them so that each cell stays under
-        // its column.
-        string[] keys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        // Header names and row cells both keep empty entries so that each cell stays under its
+        // column.
+        string[] keys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
         for (int i = 1, max1 = lines.Length; i < max1; i++)
         {
+            if (string.IsNullOrEmpty(lines[i]))
+                continue;
             startDayList.Clear();
             endtDayList.Clear();
             GameRemind cnf = new GameRemind();
@@ -61,7 +63,7 @@ public class GameRemindConfig : ConfigBase
             // Stays true unless Utils.IsCommented flags a cell; a flagged cell stops reading the
             // row.
             bool isCommented = true;
-            for (int j = 0, max2 = values.Length; j < max2; j++)
+            for (int j = 0, max2 = Math.Min(values.Length, keys.Length); j < max2; j++)
             {
                 string value = values[j];
                 string key = keys[j];
@@ -113,18 +115,18 @@ public class GameRemindConfig : ConfigBase
                 {
                     cnf.end_des = value;
                 }
+            }
 
-                // A repeated id replaces the earlier record rather than throwing, as Add would.
-                if (isCommented)
+            // A repeated id replaces the earlier record rather than throwing, as Add would.
+            if (isCommented)
+            {
+                if (dicGameRemid.ContainsKey(cnf.id))
                 {
-                    if (dicGameRemid.ContainsKey(cnf.id))
-                    {
-                        dicGameRemid[cnf.id] = cnf;
-                    }
-                    else
-                    {
-                        dicGameRemid.Add(cnf.id, cnf);
-                    }
+                    dicGameRemid[cnf.id] = cnf;
+                }
+                else
+                {
+                    dicGameRemid.Add(cnf.id, cnf);
                 }
             }
         }
@@ -153,7 +155,7 @@ public class GameRemindConfig : ConfigBase
     {
         // Returns an empty list, never null, when nothing matches.
         List<GameRemind> tmpList = new List<GameRemind>();
-        for (UInt32 i = 0; i < dicGameRemid.Count; i++)
+        foreach (UInt32 i in dicGameRemid.Keys)
         {
             // A normal span matches when start_weekday <= day <= end_weekday, both ends included,
             // so start 2 and end 4 match days 2, 3 and 4.

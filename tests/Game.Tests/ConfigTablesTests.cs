@@ -101,6 +101,47 @@ public class ConfigTablesTests : EngineTest
         return rows.Contains(key) ? rows[key] : null;
     }
 
+    /// <summary>Hands out the shipped tables as edited.</summary>
+    private class EditedLoader : ConfigBase.IConfigLoader
+    {
+        private readonly ConfigBase.IConfigLoader shipped;
+        private readonly Func<string, string> edit;
+
+        public EditedLoader(ConfigBase.IConfigLoader shipped, Func<string, string> edit)
+        {
+            this.shipped = shipped;
+            this.edit = edit;
+        }
+
+        public KeyValuePair<string, string> LoadText(string file) { return new KeyValuePair<string, string>(edit(shipped.LoadText(file).Key), "edited"); }
+        public KeyValuePair<byte[], string> LoadBytes(string file) { return shipped.LoadBytes(file); }
+        public void Clear() { }
+    }
+
+    /// <summary>A new config of the type parsed from its shipped tables as edited; the errors logged meanwhile go to errors.</summary>
+    private static ConfigBase Reparsed(Type type, Func<string, string> edit, List<string> errors)
+    {
+        ConfigBase config = (ConfigBase)Activator.CreateInstance(type);
+        config.Loader = new EditedLoader(ConfigManager.Instance.GetConfigByType(type).Loader, edit);
+        Application.LogCallback onLog = (message, stack, logType) => { if (logType == LogType.Error) errors.Add(message); };
+        Application.logMessageReceived += onLog;
+        try { while (config.ParseNext()) { } }
+        finally { Application.logMessageReceived -= onLog; }
+        return config;
+    }
+
+    [Fact]
+    public void ATableEndingInALineBreakKeepsItsRowsAndAddsNoEmptyOne()
+    {
+        List<string> errors = new List<string>();
+        Func<string, string> lineBreak = text => text + "\r\n";
+        Assert.Equal(new List<uint> { 2, 3 }, ((ChampionshipsMsgConfig)Reparsed(typeof(ChampionshipsMsgConfig), lineBreak, errors)).chamMsg.winAward);
+        Assert.Null(((FineOperatingConfig)Reparsed(typeof(FineOperatingConfig), lineBreak, errors)).GetFineOperatingStoreConfigById(0));
+        Assert.Null(((FashionExclusiveConfig)Reparsed(typeof(FashionExclusiveConfig), lineBreak, errors)).GetFashionExclusiveCfg(0));
+        Assert.Equal("Lunch match", ((GameRemindConfig)Reparsed(typeof(GameRemindConfig), lineBreak, errors)).GetGameRemidByID(0).name);
+        Assert.Empty(errors);
+    }
+
     [Fact]
     public void CommonSettingsReadAsTextNumbersAndFixedPointWithZeroForUnknownKeys()
     {
