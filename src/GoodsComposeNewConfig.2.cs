@@ -60,7 +60,7 @@ public class GoodsComposeNewConfig : ConfigBase
             Debug.LogErrorFormat("配置文件{0}，未读出内容！", name);
             return;
         }
-        string[] keys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        string[] keys = lines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
         for (int i = 1, max1 = lines.Length; i < max1; i++)
         {
             if (string.IsNullOrEmpty(lines[i]))//头一行是数据类型，数据从第二行开始
@@ -71,7 +71,7 @@ public class GoodsComposeNewConfig : ConfigBase
             // Cleared by a cell that Utils.IsCommented flags, and such a row is never stored.
             bool isCommented = true;
             GoodsComposeBaseNewConfig cnf = new GoodsComposeBaseNewConfig();
-            for(int j = 0, max2 = values.Length; j < max2; j++)
+            for(int j = 0, max2 = Math.Min(values.Length, keys.Length); j < max2; j++)
             {
                 string key = keys[j];
                 string value = values[j];

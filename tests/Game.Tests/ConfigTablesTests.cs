@@ -130,6 +130,55 @@ public class ConfigTablesTests : EngineTest
         return config;
     }
 
+    [Theory]
+    [InlineData(typeof(AreaOfCConfig))]
+    [InlineData(typeof(BGMConfig))]
+    [InlineData(typeof(BadgeRecommendConfig))]
+    [InlineData(typeof(BuffOutFightConfig))]
+    [InlineData(typeof(ChampionshipsMsgConfig))]
+    [InlineData(typeof(CorpsDataConfig))]
+    [InlineData(typeof(CorpsIconInfoConfig))]
+    [InlineData(typeof(FashionExclusiveConfig))]
+    [InlineData(typeof(FineOperatingConfig))]
+    [InlineData(typeof(FriendInviteAwardsDataConfig))]
+    [InlineData(typeof(GameRemindConfig))]
+    [InlineData(typeof(GoodsComposeNewConfig))]
+    [InlineData(typeof(AppStoreCmtConfig))]
+    [InlineData(typeof(ExperienceRoleConfig))]
+    [InlineData(typeof(FirstBoxWinConfig))]
+    [InlineData(typeof(GradeCupConfig))]
+    [InlineData(typeof(RanksConfig))]
+    [InlineData(typeof(ResouceTipsConfig))]
+    [InlineData(typeof(ReturnBackConfig))]
+    [InlineData(typeof(RoleShopConfig))]
+    [InlineData(typeof(RoleTaskConfig))]
+    [InlineData(typeof(SceneDynamicADConfig))]
+    [InlineData(typeof(VoteActivityConfig))]
+    public void DataRowsWiderThanTheHeaderAreReadWithoutError(Type type)
+    {
+        List<string> errors = new List<string>();
+        // A trailing tab gives each data row one cell more than the header names.
+        Reparsed(type, text =>
+        {
+            int rows = text.IndexOf("\r\n") + 2;
+            return text.Substring(0, rows) + text.Substring(rows).Replace("\r\n", "\t\r\n") + "\t";
+        }, errors);
+        Assert.Empty(errors);
+    }
+
+    [Fact]
+    public void AnEmptyHeaderTitleKeepsTheLaterCellsUnderTheirOwnTitles()
+    {
+        List<string> errors = new List<string>();
+        // An empty first column, in the header as in every row.
+        Func<string, string> emptyColumn = text => "\t" + text.Replace("\r\n", "\r\n\t");
+        Assert.Equal(new List<uint> { 2, 3 }, ((ChampionshipsMsgConfig)Reparsed(typeof(ChampionshipsMsgConfig), emptyColumn, errors)).chamMsg.winAward);
+        Assert.NotNull(Row(Reparsed(typeof(FineOperatingConfig), emptyColumn, errors), "GetFineOperatingStoreConfigById", 1u));
+        Assert.NotNull(Row(Reparsed(typeof(ResouceTipsConfig), emptyColumn, errors), "GetResourceTipsConfigByID", 1u));
+        Assert.NotNull(Row(Reparsed(typeof(RoleTaskConfig), emptyColumn, errors), "GetConfig", 1u));
+        Assert.Empty(errors);
+    }
+
     [Fact]
     public void ATableEndingInALineBreakKeepsItsRowsAndAddsNoEmptyOne()
     {
