@@ -65,6 +65,7 @@ public class GoodsLotteryPopupEffect : MonoBehaviour
     IEnumerator PlayFlyEffect(float time)
     {
         yield return new WaitForSeconds(time);
+        if (this == null) yield break;
 
         // Reached when a click moved the index to the end before this step. It reports the final
         // count once and ends the chain.
@@ -75,10 +76,10 @@ public class GoodsLotteryPopupEffect : MonoBehaviour
         }
 
         Transform node = null;
-        // Because the branch above returns on equality, this normally adds one, so slots are
-        // visited from index 1. Example with three valid slots: the passes use nodes[1], nodes[2]
-        // and nodes[3], each flying from the slot before it, so nodes must hold validNodeCount + 1
-        // entries.
+        // Because the branch above returns on equality, this normally adds one, so the filled
+        // slots after nodes[0] are visited in order. Example with three valid slots: the passes
+        // use the first, second and third of them, each flying from the filled slot before it,
+        // the first from nodes[0].
         curIndexNode = curIndexNode < validNodeCount ? ++curIndexNode : validNodeCount;
         if (validNodeCount == 1)
         {
@@ -86,7 +87,7 @@ public class GoodsLotteryPopupEffect : MonoBehaviour
         }
         else
         {
-            node = nodes[curIndexNode].transform.GetChild(0);
+            node = nodes[SlotIndex(curIndexNode)].transform.GetChild(0);
         }
 
         // A child named s marks a rare item and gets the yellow effect.
@@ -109,7 +110,7 @@ public class GoodsLotteryPopupEffect : MonoBehaviour
         else
         {
             //得到位置计算差
-            effect.transform.position = nodes[curIndexNode - 1].transform.position;
+            effect.transform.position = nodes[SlotIndex(curIndexNode - 1)].transform.position;
             tween.from = effect.transform.localPosition;
         }
         // Local zero under node.parent is the target slot's own origin.
@@ -120,6 +121,7 @@ public class GoodsLotteryPopupEffect : MonoBehaviour
         ShowEffect(tween, true);
 
         yield return new WaitForSeconds(flyTime);
+        if (this == null) yield break;
 
         ShowEffect(tween, false);
         // After a click during the flight, this reports validNodeCount and the chain stops.
@@ -145,5 +147,15 @@ public class GoodsLotteryPopupEffect : MonoBehaviour
     public void OnClickCallBack(GameObject obj)
     {
         curIndexNode = validNodeCount;
+    }
+
+    private int SlotIndex(int order)
+    {
+        int seen = 0;
+        for (int i = 1; i < nodes.Count && order > 0; i++)
+        {
+            if (nodes[i].transform.childCount > 0 && ++seen == order) return i;
+        }
+        return order;
     }
 }

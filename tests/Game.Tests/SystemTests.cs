@@ -287,6 +287,22 @@ public class SystemTests : EngineTest
         Assert.Equal(new[] { 1, 2, 3 }, landed);
     }
 
+    [Fact]
+    public void RewardPopupFliesPastAnEmptySlotToTheNextFilledOne()
+    {
+        BootLoaded();
+        GameObject prefab = Resources.Load<GameObject>("Prefab/GUI/GoodsLotteryPopupEffect");
+        foreach (string slot in new[] { "Node1", "Node3" })
+            new GameObject("item").transform.SetParent(prefab.transform.Find(slot));
+        GameObject popup = CommonFunction.InstantiateObject(prefab, UIManager.Instance.m_uiRootBasePanel.transform);
+        List<int> landed = new List<int>();
+        popup.GetComponent<GoodsLotteryPopupEffect>().OnFlyOver = i => landed.Add(i);
+
+        Frames(110);
+        Assert.Equal(new[] { 1, 2 }, landed);
+        Assert.NotNull(popup.transform.Find("Node3/Blue(Clone)"));
+    }
+
     /// <summary>The clips the audio manager's sources are playing now.</summary>
     internal static List<string> PlayingClips()
     {
