@@ -44,10 +44,10 @@ public class HttpHelper
         ServicePointManager.ServerCertificateValidationCallback = CheckValidationResult;
 
         request = WebRequest.Create(url) as HttpWebRequest;
-        request.BeginGetResponse(ResponseCallback, null);
-
         response = null;
         op = new AsyncOp();
+        request.BeginGetResponse(ResponseCallback, null);
+
         return op;
     }
 
@@ -74,8 +74,12 @@ public class HttpHelper
                 return;
             }
 
-            string contentEncoding = response.ContentEncoding;
-            // A missing or empty header falls back to UTF-8 for decoding the body.
+            string contentEncoding = null;
+            if (response.ContentType != null && response.ContentType.IndexOf("charset", StringComparison.OrdinalIgnoreCase) >= 0)
+            {
+                contentEncoding = response.CharacterSet;
+            }
+            // A missing or empty charset in Content-Type falls back to UTF-8 for decoding the body.
             if (contentEncoding == null || contentEncoding.Length < 1)
             {
                 contentEncoding = "UTF-8";
@@ -84,7 +88,6 @@ public class HttpHelper
 
             op.Error = string.Empty;
             op.Content = reader.ReadToEnd();
-            response.Close();
             op.IsCompleted = true;
         }
         catch (Exception e)
@@ -93,6 +96,13 @@ public class HttpHelper
             op.Content = string.Empty;
             op.Buffer = null;
             op.IsCompleted = true;
+        }
+        finally
+        {
+            if (response != null)
+            {
+                response.Close();
+            }
         }
 
         if (_callback != null)
@@ -106,10 +116,10 @@ public class HttpHelper
     {
         ServicePointManager.ServerCertificateValidationCallback = CheckValidationResult;
         request = WebRequest.Create(url) as HttpWebRequest;
-        request.BeginGetResponse(ResponseBufferCallback, null);
-
         response = null;
         op = new AsyncOp();
+        request.BeginGetResponse(ResponseBufferCallback, null);
+
         return op;
     }
 
@@ -134,17 +144,36 @@ public class HttpHelper
 
             op.Error = string.Empty;
             Stream stream = response.GetResponseStream();
-            // The buffer is sized from the Content-Length header. The loop reads until that many
-            // bytes have arrived, because one Read may return fewer bytes than requested.
-            op.Buffer = new byte[response.ContentLength];
-            
-            int offset = 0;
-            while (offset < op.Buffer.Length)
+            // The buffer is sized from the Content-Length header when present; otherwise the body is
+            // read to its end. The loop reads until that many bytes have arrived, because one Read
+            // may return fewer bytes than requested.
+            if (response.ContentLength < 0)
             {
-                offset += stream.Read(op.Buffer, offset, op.Buffer.Length - offset);
+                MemoryStream memory = new MemoryStream();
+                byte[] chunk = new byte[8192];
+                int count;
+                while ((count = stream.Read(chunk, 0, chunk.Length)) > 0)
+                {
+                    memory.Write(chunk, 0, count);
+                }
+                op.Buffer = memory.ToArray();
+            }
+            else
+            {
+                op.Buffer = new byte[response.ContentLength];
+
+                int offset = 0;
+                while (offset < op.Buffer.Length)
+                {
+                    int read = stream.Read(op.Buffer, offset, op.Buffer.Length - offset);
+                    if (read == 0)
+                    {
+                        throw new EndOfStreamException("Connection closed before the full content arrived.");
+                    }
+                    offset += read;
+                }
             }
 
-            response.Close();
             op.IsCompleted = true;
         }
         catch (Exception e)
@@ -153,6 +182,13 @@ public class HttpHelper
             op.Content = string.Empty;
             op.Buffer = null;
             op.IsCompleted = true;
+        }
+        finally
+        {
+            if (response != null)
+            {
+                response.Close();
+            }
         }
 
         if (_callback != null)

@@ -16,6 +16,8 @@ public class NetworkDownloadTests : EngineTest
     public class LoopbackHttp : IDisposable
     {
         public readonly Dictionary<string, byte[]> files = new Dictionary<string, byte[]>();
+        /// <summary>When set, bodies go out chunked, without a Content-Length.</summary>
+        public bool chunked;
         public readonly string prefix = "http://127.0.0.1:" + FreePort() + "/";
         private readonly HttpListener listener = new HttpListener();
 
@@ -38,7 +40,8 @@ public class NetworkDownloadTests : EngineTest
                 ctx.Response.StatusCode = body != null ? 200 : 404;
                 if (body != null)
                 {
-                    ctx.Response.ContentLength64 = body.Length;
+                    if (chunked) ctx.Response.SendChunked = true;
+                    else ctx.Response.ContentLength64 = body.Length;
                     ctx.Response.OutputStream.Write(body, 0, body.Length);
                 }
                 ctx.Response.Close();
@@ -87,6 +90,9 @@ public class NetworkDownloadTests : EngineTest
             HttpHelper.AsyncOp missing = Wait(new HttpHelper().GetResponseAsync(http.prefix + "none.txt"));
             Assert.Contains("404", missing.Error);
             Assert.Equal(string.Empty, missing.Content);
+
+            http.chunked = true;
+            Assert.Equal(payload, Wait(new HttpHelper().GetResponseBufferAsync(http.prefix + "list.txt")).Buffer);
         }
     }
 
