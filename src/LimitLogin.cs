@@ -154,7 +154,7 @@ public class LimitLogin : Singleton<LimitLogin>
         {
             string txt = CommonFunction.GetConstString("LIMIT_LOGIN_COUNT_DOWN");
 
-            LuaComponent luaComp = CommonFunction.ShowPopupMsg(string.Format(txt, m_LimitLoginEndTime));
+            LuaComponent luaComp = CommonFunction.ShowPopupMsg(string.Format(txt, (int)(m_LimitLoginEndTime - Time.time)));
             if (luaComp && luaComp.transform)
             {
                 Transform messageTran = luaComp.transform.FindChild("Window/Message");
