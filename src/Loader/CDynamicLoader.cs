@@ -202,8 +202,19 @@ namespace Loader
                     if (!cachedBundleDic.ContainsKey(key))
                     {
                         BundleAccessInfo bundleData;
-                        path = string.Format("{0}/{1}/{2}.bundle", Application.persistentDataPath, GlobalConst.AssetBundlePath, key);
-                        bundleData.bundle = AssetBundle.LoadFromFile(path);
+                        path = getUpdatedPath(key);
+                        if (!File.Exists(path))
+                        {
+                            path = getInPackagePath(key);
+                        }
+                        if (PackUtils.IsEncryptedBundle(key))
+                        {
+                            bundleData.bundle = AssetBundle.LoadFromMemory(CryptographyHelper.DES.DESDecrypt(readAllBytes(path)));
+                        }
+                        else
+                        {
+                            bundleData.bundle = AssetBundle.LoadFromFile(path);
+                        }
                         bundleData.touchTime = Time.realtimeSinceStartup;
                         bundleData.isDependency = true;
                         cachedBundleDic.Add(key, bundleData);
@@ -306,9 +317,11 @@ namespace Loader
         {
             if(path.Contains("file://"))
             {
-                WWW www = new WWW(path);
-                while(!www.isDone) { }
-                return www.bytes;
+                using (WWW www = new WWW(path))
+                {
+                    while(!www.isDone) { }
+                    return www.bytes;
+                }
             }
             else
             {
