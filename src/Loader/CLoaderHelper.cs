@@ -81,18 +81,20 @@ namespace Loader
 
         private IEnumerator WWWLoadTexture(string path, Action<Texture> onFinish)
         {
-            WWW www = new WWW(path);
-            while (!www.isDone)
+            using (WWW www = new WWW(path))
             {
-                yield return www;
-            }
-            if (onFinish != null && www != null && string.IsNullOrEmpty(www.error))
-            {
-                onFinish(www.texture);
-            }
-            else
-            {
-                Debug.LogError("[Loader] 加载截图出错！" + www.error);
+                while (!www.isDone)
+                {
+                    yield return www;
+                }
+                if (onFinish != null && www != null && string.IsNullOrEmpty(www.error))
+                {
+                    onFinish(www.texture);
+                }
+                else
+                {
+                    Debug.LogError("[Loader] 加载截图出错！" + www.error);
+                }
             }
         }
 
