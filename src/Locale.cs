@@ -68,7 +68,7 @@ public class Locale
 
     public string GetLocaleString(string key)
     {
-        LocaleStringData data = mLocaleConfig.GetData(key);
+        LocaleStringData data = mLocaleConfig != null ? mLocaleConfig.GetData(key) : null;
         if (data != null)
         {
             return data.Value;
