@@ -186,10 +186,13 @@ public class LoginMsgHandler : MsgHandler
     
             string platIP = msg.plat_ip;
             uint platPort = msg.plat_port;
-            GameSystem.Instance.mNetworkManager.m_platConnType = msg.plat_protocol;
-            // Free flow is on only when is_freeflow is exactly 1; any other value, such as 2,
-            // turns it off.
-            GameSystem.Instance.mNetworkManager.m_freeFlow = (msg.is_freeflow == (uint)1);
+            if (GameSystem.Instance.mNetworkManager != null)
+            {
+                GameSystem.Instance.mNetworkManager.m_platConnType = msg.plat_protocol;
+                // Free flow is on only when is_freeflow is exactly 1; any other value, such as 2,
+                // turns it off.
+                GameSystem.Instance.mNetworkManager.m_freeFlow = (msg.is_freeflow == (uint)1);
+            }
 
         //  游客账号绑定判断
         if (MonoSingleton<USSDKManager>.Instance.loginTypeUs == LOGIN_TYPE_US.GUEST && msg.bind_channel == 0 && msg.zone_role_list != null)
