@@ -66,34 +66,34 @@ public static class LuaConfigMgr
     public static int GetConfigDataInt32(string typeName, string methodName, LuaTable param)
     {
         object result = CallConfigFunction(typeName, methodName, param);
-        return (int)result;
+        return result == null ? 0 : (int)result;
     }
 
     public static uint GetConfigDataUInt32(string typeName, string methodName, LuaTable param)
     {
         object result = CallConfigFunction(typeName, methodName, param);
-        return (uint)result;
+        return result == null ? 0u : (uint)result;
     }
 
     public static LuaTable GetConfigDataIEnumerable(string typeName, string methodName, LuaTable param)
     {
         object result = CallConfigFunction(typeName, methodName, param);
         IEnumerable list = (IEnumerable)result;
-        return LuaTool.toLuaTable(list);
+        return list == null ? null : LuaTool.toLuaTable(list);
     }
 
     public static LuaTable GetConfigDataIList(string typeName, string methodName, LuaTable param)
     {
         object result = CallConfigFunction(typeName, methodName, param);
         IList list = (IList)result;
-        return LuaTool.toLuaTable(list);
+        return list == null ? null : LuaTool.toLuaTable(list);
     }
 
     public static LuaTable GetConfigDataIDictionary(string typeName, string methodName, LuaTable param)
     {
         object result = CallConfigFunction(typeName, methodName, param);
         IDictionary dic = (IDictionary)result;
-        return LuaTool.toLuaTable(dic);
+        return dic == null ? null : LuaTool.toLuaTable(dic);
     }
 
     // 由于lua语言中table不分类型，而C#中分类型且uint无法在lua中进行运算，

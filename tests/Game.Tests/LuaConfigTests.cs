@@ -52,4 +52,13 @@ public class LuaConfigTests : EngineTest
                 LuaConfigMgr.GetConfigDataLuaTable('GoodsConfig', 'NoSuchMethod', {}) == nil,
                 LuaConfigMgr.GetConfigDataLuaTable('GoodsConfig', 'GetgoodsAttrConfig', { name = 'Jersey' }) == nil"));
     }
+
+    [Fact]
+    public void UnknownTypesGiveZeroForNumbersAndNilForCollections()
+    {
+        Assert.Equal(new object[] { true, true, true }, lua.DoString(@"
+            return LuaConfigMgr.GetConfigDataInt32('NoSuchConfig', 'GetConfig', {}) == 0,
+                LuaConfigMgr.GetConfigDataUInt32('GoodsConfig', 'NoSuchMethod', {}) == 0,
+                LuaConfigMgr.GetConfigDataIList('NoSuchConfig', 'GetConfig', {}) == nil"));
+    }
 }
