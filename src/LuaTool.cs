@@ -33,8 +33,8 @@ public static class LuaTool
     /// </summary>
     public static LuaTable ObjectToLuaTable(object obj)
     {
-        // Reads all public properties, then all public fields, each keyed by its name; a field
-        // sharing a property's name overwrites that entry.
+        // Reads all public non-indexed properties, then all public fields, each keyed by its name; a
+        // field sharing a property's name overwrites that entry.
         if (obj == null) return null;
         LuaTable params1 = CreateLuaTable();
         Type t = obj.GetType();
@@ -42,6 +42,7 @@ public static class LuaTool
         FieldInfo[] field = t.GetFields();
         for (int i = 0; i < PropertyList.Length; i++)
         {
+            if (PropertyList[i].GetIndexParameters().Length > 0) continue;
             params1.Set(PropertyList[i].Name, PropertyList[i].GetValue(obj, null));
         }
         for (int i = 0; i < field.Length; i++)
