@@ -28,6 +28,7 @@ public class MaskWordConfig : ConfigBase
 	private void ReadConfig(string text)
 	{
 		this.allMaskWord.Clear();
+		this.allMaskWordDic.Clear();
 		string[] array = CommonFunction.SplitLines(text);
 		for (int i = 0; i < array.Length; i++)
 		{

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.IO.Compression;
 using GameCore;
 using Loader;
 using UnityEngine;
@@ -81,6 +82,28 @@ public class ConfigTests : EngineTest
         Assert.Equal(new string[0], errors);
         Assert.Single(ConfigManager.Instance.GetConfig<RoleShopConfig>().GetRoleShopConfig());
         Assert.Single(GameSystem.Instance.matchCustomMsgConfig.matchMsgs);
+    }
+
+    [Fact]
+    public void ReloadingTheCommonGroupFromOtherFilesReplacesTheMaskWords()
+    {
+        BootLoaded();
+        string bundle = Path.Combine(Application.persistentDataPath, GlobalConst.AssetBundlePath, "maskconfig.bundle");
+        Directory.CreateDirectory(Path.GetDirectoryName(bundle));
+        using (ZipArchive zip = ZipFile.Open(bundle, ZipArchiveMode.Create))
+        using (StreamWriter writer = new StreamWriter(zip.CreateEntry("maskWord.txt").Open()))
+            writer.Write("badword&fresh");
+        Singleton<CLoaderHelper>.Instance.ConfigPath = "MaskConfig";
+        try
+        {
+            Singleton<CLoaderHelper>.Instance.LoadAbConfig();
+        }
+        finally
+        {
+            Singleton<CLoaderHelper>.Instance.ConfigPath = "Config";
+            File.Delete(bundle);
+        }
+        Assert.Equal(new List<string> { "badword", "fresh" }, ConfigManager.Instance.GetConfig<MaskWordConfig>().allMaskWord);
     }
 
     [Fact]
