@@ -1,8 +1,8 @@
 /*
  * Builds the list of in-match quick chat messages from a tab-separated table registered as
- * "MatchCustomMsg". The first line names the columns. Every later line becomes one MatchCustomMsg,
- * whose fields are filled by matching each cell to its column name, and rows are appended in file
- * order.
+ * "MatchCustomMsg". The first line names the columns. Every later non-empty line becomes one
+ * MatchCustomMsg, whose fields are filled by matching each cell to its column name, and rows are
+ * appended in file order.
  */
 using System;
 using System.Collections.Generic;
@@ -43,6 +43,7 @@ public class MatchCustomMsgConfig : ConfigBase
 	// Token: 0x06004798 RID: 18328 RVA: 0x001927B0 File Offset: 0x00190BB0
 	private void ReadConfig_txt(string text)
 	{
+		this.matchMsgs.Clear();
 		string[] array = text.Split(new string[]
 		{
 			"\r\n"
@@ -54,21 +55,25 @@ public class MatchCustomMsgConfig : ConfigBase
 				this.name1
 			});
 		}
-		// Header cells drop empty entries but data cells keep them, so a blank data cell still
-		// holds its column position; header and data cells are matched by the same index j.
+		// Header and data cells both keep empty entries, so a blank cell still holds its column
+		// position; header and data cells are matched by the same index j.
 		string[] array2 = array[0].Split(new string[]
 		{
 			"\t"
-		}, StringSplitOptions.RemoveEmptyEntries);
+		}, StringSplitOptions.None);
 		for (int i = 1; i < array.Length; i++)
 		{
+			if (string.IsNullOrEmpty(array[i]))
+			{
+				continue;
+			}
 			MatchCustomMsg matchCustomMsg = new MatchCustomMsg();
 			string[] array3 = array[i].Split(new string[]
 			{
 				"\t"
 			}, StringSplitOptions.None);
 			bool flag = true;
-			for (int j = 0; j < array3.Length; j++)
+			for (int j = 0; j < array3.Length && j < array2.Length; j++)
 			{
 				// A cell reported as commented out discards the whole row, including fields
 				// already parsed from earlier cells.
