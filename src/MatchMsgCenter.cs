@@ -572,6 +572,7 @@ public static class MatchMsgCenter
             sw.Write(sb.ToString());
             sw.Flush();
             fileStream.Flush();
+            sw.Close();
 
             CommonFunction.ShowPopupMsg(
                 "玩家属性不一致，不能进行联机比赛。参考：" + filename
@@ -978,6 +979,11 @@ public static class MatchMsgCenter
             }
             else if (leagueType == LeagueType.LT_QUALIFYING)
             {
+                if(resp.qualifying == null)
+                {
+                    Debug.LogWarning("ProcessGameResult resp.qualifying is null");
+                    return;
+                }
                 MainPlayer.Instance.QualifyingNewerPreScore = MainPlayer.Instance.QualifyingNewerScore;
                 int preScore = (int)(resp.qualifying.score - MainPlayer.Instance.QualifyingNewerScore);
 
