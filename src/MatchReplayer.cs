@@ -99,7 +99,7 @@ public class MatchReplayer : Singleton<MatchReplayer>
 
     public void Save()
     {
-        if (match != null)
+        if (match != null && replayData != null)
         {
             SaveReplayData();
         }

@@ -56,6 +56,7 @@ public class MatchReplayTests : MatchTest
 
         MatchReplayer.Instance.Close();
         Assert.Null(MatchReplayer.Instance.replayData);
+        MatchReplayer.Instance.Save(); // the match stays set, but nothing is left to save over the file
         MatchReplayer.Instance.Load();
         Assert.Equal((int)last, MatchReplayer.Instance.turns.Count);
         MatchReplayer.Instance.Replay();
