@@ -197,7 +197,7 @@ public class MatchSoundPlayer : Singleton<MatchSoundPlayer>
                     }
                     else
                     {
-                        Debug.LogWarningFormat("Sound file {0} not found", sound);
+                        Debug.LogWarningFormat("Sound file {0} not found", vPath);
                     }
                 }
             });
@@ -226,7 +226,7 @@ public class MatchSoundPlayer : Singleton<MatchSoundPlayer>
                     }
                     else
                     {
-                        Debug.LogWarningFormat("Sound file {0} not found", sound);
+                        Debug.LogWarningFormat("Sound file {0} not found", vPath);
                     }
                 }
             });
