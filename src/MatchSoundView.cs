@@ -94,7 +94,7 @@ Player.IListener
                 PlayWhistle(MatchSoundEvent.Equal);
             }
         }
-        else if (diff > -3)
+        else if (diff < 0 && diff > -3)
         {
             if (scoreFromMine && mine - delta < other)
             {
