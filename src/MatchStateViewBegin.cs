@@ -32,6 +32,11 @@ public class MatchStateViewBegin : MatchView.IMatchStateView
             if (m_goBeginUI == null)
             {
                 m_goBeginUI = _matchView.TryGetObject("Prefab/GUI/UIBeginCounter");
+                if (m_goBeginUI == null)
+                {
+                    Debug.LogFormat("Error -- can not find ui resource UIBeginCounter");
+                    return;
+                }
 
                 Transform tform = m_goBeginUI.transform.FindChild("Counter/Begin");
                 tform.GetComponent<UISprite>().spriteName = "gameInterface_tip_a-start2";
