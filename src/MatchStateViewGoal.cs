@@ -25,6 +25,7 @@ class MatchStateViewGoal : MatchView.IMatchStateView {
 
 	void MatchView.IMatchStateView.Enter() {
 		state = (MatchStateGoal)_matchView.match.m_stateMachine.m_curState;
+		m_goalOwnerViewer = null;
         if(state!=null && state.m_goalOwner!=null)
 		    m_goalOwnerViewer = _matchView.GetPlayerView( state.m_goalOwner.index );
 	}
