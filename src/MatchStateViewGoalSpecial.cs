@@ -9,6 +9,7 @@ public class MatchStateViewGoalSpecial : InputManager.IListener, MatchView.IMatc
 	private MatchStateGoalSpecial	state;
 	private GameObject					goalShow;
 	private Coroutine coroutine;
+	private Coroutine registerCoroutine;
 	
 	public MatchStateViewGoalSpecial() {
 	}
@@ -55,6 +56,11 @@ public class MatchStateViewGoalSpecial : InputManager.IListener, MatchView.IMatc
         if (coroutine != null)
         {
             _matchView.StopCoroutine(coroutine);
+        }
+        if (registerCoroutine != null)
+        {
+            _matchView.StopCoroutine(registerCoroutine);
+            registerCoroutine = null;
         }
 		
 	}
@@ -115,7 +121,7 @@ public class MatchStateViewGoalSpecial : InputManager.IListener, MatchView.IMatc
 		m_trackPlayer = new TrackPlayer2( _matchView );
 		m_trackPlayer.LoadTrack( goalShow );
 		m_trackPlayer.PlayGoalShow( m_goalOwnerViewer , state.animationData.type, state.m_teamMates, state.m_defenderTeamMates);
-		_matchView.StartCoroutine( RegisterListenerLater(1f));
+		registerCoroutine = _matchView.StartCoroutineWithReturn( RegisterListenerLater(1f));
 	}
 
 	private IEnumerator RegisterListenerLater(float seconds) {

@@ -5,6 +5,7 @@ public class MatchStateViewOpening : InputManager.IListener, MatchView.IMatchSta
 	private MatchView						_matchView;
 	private TrackPlayer2					m_trackPlayer;
 	private GameObject						goOpening;
+	private Coroutine registerCoroutine;
 	
 	public MatchStateViewOpening() {
 	}
@@ -37,7 +38,7 @@ public class MatchStateViewOpening : InputManager.IListener, MatchView.IMatchSta
 		m_trackPlayer.LoadTrack( goOpening );
 		m_trackPlayer.Play();
 
-		_matchView.StartCoroutine( RegisterListenerLater(1f) );
+		registerCoroutine = _matchView.StartCoroutineWithReturn( RegisterListenerLater(1f) );
 
      
     }
@@ -53,6 +54,8 @@ public class MatchStateViewOpening : InputManager.IListener, MatchView.IMatchSta
 	
 		
 		m_trackPlayer = null;
+		if (registerCoroutine != null)
+			_matchView.StopCoroutine(registerCoroutine);
 		_matchView.StartCoroutine( UnregisterListenerNextFrame() );
 		if( goOpening )
 			GameObject.Destroy( goOpening );
