@@ -63,13 +63,19 @@ public class MatchStateViewOver : MatchView.IMatchStateView {
 		if( Singleton<TurnController>.Instance.playMode == TurnController.PlayMode.Replay )
 			return; 
 			
-		GameSystem.Instance.mEngineFramework.StartCoroutine( DelayOver() );
+		coOver = DelayOver();
+		GameSystem.Instance.mEngineFramework.StartCoroutine( coOver );
 	}
 
 	void MatchView.IMatchStateView.Exit() {
 		_exited = true;
+		if ( coOver != null ) {
+			GameSystem.Instance.mEngineFramework.StopCoroutine( coOver );
+			coOver = null;
+		}
 		if ( m_GameOverTip != null ) {
 			_matchView.ReleaseObject(m_GameOverTip, "Prefab/GUI/UIGameOver");
+			m_GameOverTip = null;
 		}
 	}
 
@@ -187,8 +193,8 @@ public class MatchStateViewOver : MatchView.IMatchStateView {
 		Player mainRole = _matchView.mainRole;
         Debugger.Instance.Steamer.AppendMessage(
 			"Main role {0} statistics: \n rebound:{1} \n block:{2}\n steal:{3}\n assist:{4}\n skill:{5}\n shoot near:{6}\n shoot middle:{7}\n shoot far:{8} ",
+            mainRole.m_name,
             mainRole.mStatistics.success_rebound_times,
-            mainRole.mStatistics.success_block_times,
             mainRole.mStatistics.success_block_times,
             mainRole.mStatistics.success_steal_times,
             mainRole.mStatistics.secondary_attack,
@@ -208,10 +214,10 @@ public class MatchStateViewOver : MatchView.IMatchStateView {
 		anim.Stop();
 		anim.Play("UIGameOver");
 
+		isWin = _matchView.mainRole.m_team == m_winTeam;
 		if (!_skip) {
 			var endings = _matchView.sceneView.m_endings;
 			m_ending = endings[Random.Range(0, endings.Count)];
-			isWin = _matchView.mainRole.m_team == m_winTeam;
 			m_matchResultCamCtrl = new MatchResultCameraControl(_matchView, m_ending, isWin);
 
 			TeamEnding(m_winTeam, true, m_ending);
