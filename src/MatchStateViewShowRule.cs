@@ -35,7 +35,7 @@ public class MatchStateViewShowRule : MatchView.IMatchStateView {
 
 	void MatchView.IMatchStateView.Exit() {
 		if( _panel != null )
-			GameObject.Destroy( _panel );
+			GameObject.Destroy( _panel.gameObject );
 		_panel = null;
 	}
 
