@@ -1364,7 +1364,7 @@ public class MatchView : ViewBase, MatchStateMachine.IListener, UBasket.IListene
         if (match.m_config.isPVP)
             return mainRole.m_team;
 
-        if (mainRole.m_team == match.m_homeTeam)
+        if (mainRole.m_team == match.m_homeTeam && match.leagueType != LeagueType.kMatchPractise)
             return match.m_awayTeam;
 
         if (match.leagueType == LeagueType.kMatchPractise && !Singleton<MainPlayer>.Instance.IsPractisePveCompleted(1))

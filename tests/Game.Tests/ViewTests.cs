@@ -120,6 +120,16 @@ public class ViewTests : MatchTest
         Assert.True(Until(() => Playing(Singleton<AudioManager>.Instance.m_matchEffectChannel) == "3point_01,3point_01", 3));
     }
 
+    [Fact]
+    public void ATiedPractiseMatchTheUserHasNotYetCompletedEndsAsTheUsersWin()
+    {
+        GameMatch match = StartNormal(60);
+        match.GameOver();
+        Assert.True(Until(() => Find("UIGameOver(Clone)") != null, 3));
+        Assert.True(Find("Player_0").GetComponent<Animation>()["Winpos1"].enabled);
+        Assert.True(Find("Player_1").GetComponent<Animation>()["Losepos1"].enabled);
+    }
+
     // V3: the views of the ball, the players and the clock.
     [Fact]
     public void BallPlayerAndClockViewsFollowTheMatch()
