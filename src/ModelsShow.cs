@@ -69,6 +69,8 @@ public class ModelsShow : MonoBehaviour
 
         //这行代码非常核心，摄像机渲染的结果全部输出到RenderTexture中
         // 摄像机全部的渲染结果输出到renderTexture中
+        if (renderTexture == null)
+            renderTexture = new RenderTexture(Screen.width, Screen.height, 24);
         renderCamera.targetTexture = renderTexture;
 
         //将摄像机设置成正交镜头模式,使摄像机把3D图像渲染的和2D的NGUI一样，不让游戏物体产生近大远小的结果

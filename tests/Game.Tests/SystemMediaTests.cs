@@ -470,6 +470,8 @@ public class SystemMediaTests : EngineTest
         Assert.Equal(500f, camera.transform.position.x);
         Assert.Equal(-10.15f, camera.transform.position.z, 3);
         Assert.Equal(1280, view.GetComponent<UITexture>().width);
+        Assert.NotNull(camera.targetTexture);
+        Assert.Same(camera.targetTexture, view.GetComponent<UITexture>().mainTexture);
 
         view.SetActive(false);
         Assert.False(camera.gameObject.activeSelf);
