@@ -308,7 +308,11 @@ public class NetworkProfiler : Singleton<NetworkProfiler>
     /// </summary>
     protected void SendPlatHeartbeat()
     {
-        m_plat.BeginSend();
+        lock (m_plat)
+        {
+            if (!m_bPlatHeartBeatFlag) return;
+            m_plat.BeginSend();
+        }
         NetworkManager netMgr = GameSystem.Instance.mNetworkManager;
 
         if (netMgr.m_platConn == null)
@@ -321,7 +325,11 @@ public class NetworkProfiler : Singleton<NetworkProfiler>
 
     protected void SendGameHeartbeat()
     {
-        m_game.BeginSend();
+        lock (m_game)
+        {
+            if (!m_bGameHeartBeatFlag) return;
+            m_game.BeginSend();
+        }
         NetworkManager netMgr = GameSystem.Instance.mNetworkManager;
         if (netMgr.m_gameConn == null)
         {
@@ -397,13 +405,19 @@ public class NetworkProfiler : Singleton<NetworkProfiler>
 
         if (connType == NetworkConnType.ePlatformServer)
         {
-            m_plat.Stop();
-            m_bPlatHeartBeatFlag = false;
+            lock (m_plat)
+            {
+                m_bPlatHeartBeatFlag = false;
+                m_plat.Stop();
+            }
         }
         else if (connType == NetworkConnType.eGameServer)
         {
-            m_game.Stop();
-            m_bGameHeartBeatFlag = false;
+            lock (m_game)
+            {
+                m_bGameHeartBeatFlag = false;
+                m_game.Stop();
+            }
         }
     }
 
