@@ -122,8 +122,8 @@ public class ObjectPoolManager : MonoBehaviour
 
         /// <summary>
         /// Grows the pool by cloning the first cell whose object still exists, not the prefab, so
-        /// the new copy takes that instance's current state; returns null when no cell holds a live
-        /// object.
+        /// the new copy takes that instance's current state; when no cell holds a live object it
+        /// loads the prefab at vPath again, and returns null without a path.
         /// </summary>
         public GameObject New(bool isCreate = false, string vPath = "")
         {
@@ -157,7 +157,7 @@ public class ObjectPoolManager : MonoBehaviour
                     }
                 }
             }
-            else if (vPath.Length > 0)
+            if (go == null && vPath.Length > 0)
             {
                 GameObject obj = ResourceLoadManager.Instance.LoadPrefab(vPath, true, ResourceTag.etPoolCache);
                 if (obj != null)
@@ -387,6 +387,7 @@ public class ObjectPoolManager : MonoBehaviour
             // the scene-loaded callback is registered.
             if (value == true && value != _DoNotDestroy)
             {
+                _DoNotDestroy = true;
                 GameObject.DontDestroyOnLoad(gameObject);
                 if (subObjectGUI != null)
                 {
@@ -775,7 +776,7 @@ public class ObjectPoolManager : MonoBehaviour
     {
         // Destroys GameTime, then OneScene, then Free pools, one dictionary per stage, pausing
         // between caches whenever a scene is loading.
-        var e = GameTimeObjectCache.GetEnumerator();
+        var e = new List<cache>(GameTimeObjectCache.Values).GetEnumerator();
         while (e.MoveNext())
         {
             while (isLoadingScene == true)//特殊处理
@@ -783,13 +784,13 @@ public class ObjectPoolManager : MonoBehaviour
                 yield return null;
             }
             var item = e.Current;
-            item.Value.Remove(null);
+            item.Remove(null);
         }
         e.Dispose();
         GameTimeObjectCache.Clear();
         // A frame is yielded between dictionaries to spread the Destroy calls over several frames.
         yield return null;
-        e = OneSceneObjectCache.GetEnumerator();
+        e = new List<cache>(OneSceneObjectCache.Values).GetEnumerator();
         while (e.MoveNext())
         {
             while (isLoadingScene == true)//特殊处理
@@ -797,19 +798,19 @@ public class ObjectPoolManager : MonoBehaviour
                 yield return null;
             }
             var item = e.Current;
-            item.Value.Remove(null);
+            item.Remove(null);
         }
         e.Dispose();
         OneSceneObjectCache.Clear();
         yield return null;
-        e = FreeControlObjectCache.GetEnumerator();
+        e = new List<cache>(FreeControlObjectCache.Values).GetEnumerator();
         while (e.MoveNext())
         {
             while (isLoadingScene == true)//特殊处理
             {
                 yield return null;
             }
-            e.Current.Value.Remove(null);
+            e.Current.Remove(null);
         }
         e.Dispose();
 

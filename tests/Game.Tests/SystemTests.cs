@@ -430,6 +430,18 @@ public class SystemTests : EngineTest
     }
 
     [Fact]
+    public void APathWhoseCopiesASceneLoadDestroyedIsLoadedAgain()
+    {
+        BootLoaded();
+        ObjectPoolManager pool = ObjectPoolManager.Instance;
+        GameObject lost = pool.TryGetObject("Prefab/GUI/UIDownloadProgress", ObjectPoolManager.PoolLifeTime.GameTime);
+        UnitySceneManager.LoadScene("Court");
+        Frames(1);
+        Assert.True(lost == null);
+        Assert.NotNull(pool.TryGetObject("Prefab/GUI/UIDownloadProgress", ObjectPoolManager.PoolLifeTime.GameTime));
+    }
+
+    [Fact]
     public void PreCreatedCopiesWaitUnderThePoolAndEachPathIsReportedBack()
     {
         BootLoaded();
