@@ -85,8 +85,9 @@ public class PackUtils
 
     public static string GetMD5Str(string str)
     {
-        MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider();
-        byte[] hash = md5.ComputeHash(ASCIIEncoding.ASCII.GetBytes(str));
+        byte[] hash;
+        using (MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider())
+            hash = md5.ComputeHash(ASCIIEncoding.ASCII.GetBytes(str));
         StringBuilder sb = new StringBuilder();
         for (int i = 0; i < hash.Length; i += 1)
         {
@@ -97,8 +98,9 @@ public class PackUtils
 
     public static string GetMD5Str(Stream stream)
     {
-        MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider();
-        byte[] hash = md5.ComputeHash(stream);
+        byte[] hash;
+        using (MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider())
+            hash = md5.ComputeHash(stream);
         StringBuilder sb = new StringBuilder();
         for (int i = 0; i < hash.Length; i += 1)
         {
