@@ -80,6 +80,11 @@ public class Pack : CDisposable
             BodyBuffer.Dispose();
             BodyBuffer = null;
         }
+        if (EndBuffer != null)
+        {
+            EndBuffer.Dispose();
+            EndBuffer = null;
+        }
     }
 
     public T Deserialize<T>()
@@ -218,14 +223,14 @@ public class PackUDP : Pack
     {
         ulong packHeader = BitConverter.ToUInt64(HeaderBuffer.Bytes, 0);
         packHeader |= (byte)((encrypted) ? 1 : 0);
-        if (Length > 0x00800000) // 2 ^ 23
+        if (Length >= 0x00800000) // 2 ^ 23
             Debug.LogErrorFormat("PackUDP assemble failed: length {0} is out of range.", Length);
-        packHeader |= ((ulong)Length) << 1;
-        packHeader |= ((ulong)sn) << 24;
-        if (sn > 0x01000000) // 2 ^ 24
+        packHeader |= ((ulong)(Length & 0x007FFFFF)) << 1;
+        packHeader |= ((ulong)(sn & 0x00FFFFFF)) << 24;
+        if (sn >= 0x01000000) // 2 ^ 24
             Debug.LogErrorFormat("PackUDP assemble failed: sn {0} is out of range.", sn);
-        packHeader |= ((ulong)MessageID) << 48;
-        if (MessageID > 0x00010000) // 2 ^ 16
+        packHeader |= ((ulong)(MessageID & 0xFFFF)) << 48;
+        if (MessageID >= 0x00010000) // 2 ^ 16
             Debug.LogErrorFormat("PackUDP assemble failed: MessageID {0} is out of range.", MessageID);
         byte[] headerBytes = BitConverter.GetBytes(packHeader);
         HeaderBuffer.Fill(headerBytes, headerBytes.Length);
