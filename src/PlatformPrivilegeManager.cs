@@ -483,9 +483,9 @@ public static class PlatformPrivilegeManager
         DateTime updateDateTime = origin.AddSeconds(GameSystem.mTime);
 
         ////红点是昨天的   
-        if ((oriDateTime.DayOfYear == updateDateTime.DayOfYear && oriDateTime.Hour >= 4) ||    //现在的时间大于4点了存储的还是今天的
-          (oriDateTime.DayOfYear + 1 == updateDateTime.DayOfYear && updateDateTime.Hour < 4) || //现在的时间小于4点了存储的还是昨天的 
-          (oriDateTime.DayOfYear == updateDateTime.DayOfYear && updateDateTime.Hour < 4)        //现在的时间小于4点了存储的是今天的 
+        if ((oriDateTime.Date == updateDateTime.Date && oriDateTime.Hour >= 4) ||    //现在的时间大于4点了存储的还是今天的
+          (oriDateTime.Date.AddDays(1) == updateDateTime.Date && updateDateTime.Hour < 4) || //现在的时间小于4点了存储的还是昨天的 
+          (oriDateTime.Date == updateDateTime.Date && updateDateTime.Hour < 4)        //现在的时间小于4点了存储的是今天的 
           )
         {
             return false;
