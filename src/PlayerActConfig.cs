@@ -25,7 +25,7 @@ public class PlayerActConfig : Singleton<PlayerActConfig>
 
         try
         {
-            fSteam = new FileStream(strConfigPath, FileMode.Open);
+            fSteam = new FileStream(strConfigPath, FileMode.Open, FileAccess.Read);
             txtReader = new StreamReader(fSteam);
 
             while (true)
