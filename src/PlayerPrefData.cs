@@ -2,9 +2,9 @@
  * Stores one account's typed settings as key/value cells in memory and writes them as a binary
  * list under the app's persistent data folder. SetAccid must run first to fix the file path. Read
  * then loads the list, and the Get and Set methods work on it in memory. save writes it back only
- * when a Set call has marked it changed. Reading goes through a binder that admits only the cell,
- * list, int, float and string types, and any other type, a missing file or unreadable data leaves
- * an empty list.
+ * when a Set call or deleteKey has marked it changed. Reading goes through a binder that admits
+ * only the cell, list, int, float and string types, and any other type, a missing file or
+ * unreadable data leaves an empty list.
  */
 using System;
 using System.Collections.Generic;
@@ -22,8 +22,8 @@ internal class PlayerPrefData
   private string playerprefPath;
   private List<PrefCell> list;
   /// <summary>
-  /// Raised by SetInt, SetFloat and SetString and cleared by save, so save skips the disk when
-  /// nothing was set since the last write.
+  /// Raised by SetInt, SetFloat, SetString and deleteKey and cleared by save, so save skips the
+  /// disk when nothing changed since the last write.
   /// </summary>
   private bool dataChanged;
 
@@ -172,6 +172,7 @@ internal class PlayerPrefData
         if (list[i].key == key)
         {
           list.RemoveAt(i);
+          dataChanged = true;
           return;
         }
   }
