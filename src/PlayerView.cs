@@ -737,7 +737,7 @@ public class PlayerView : ViewBase, PlayerActionEventHandler.IListener, MatchSta
     {
         base.OnDestroy();
 
-        Renderer renderer = gameObject.GetComponent<Renderer>();
+        Renderer renderer = gameObject != null ? gameObject.GetComponent<Renderer>() : null;
         if (renderer != null && renderer.material != null)
         {
             UnityEngine.Object.Destroy(renderer.sharedMaterial.mainTexture);
