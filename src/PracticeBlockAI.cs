@@ -349,7 +349,7 @@ public class AI_PractiseBlock_Positioning : AIState
 
     public override void ArriveAtMoveTarget()
     {
-        if (!atMoveTarget)
+        if (!atMoveTarget && timer != null)
         {
             timer.stop = false;
             atMoveTarget = true;
