@@ -196,7 +196,7 @@ public class PractiseBehaviourShootHard : PractiseBehaviour, PlayerActionEventHa
         else
         {
             dis /= 10;
-            var angleGap = (IM.Number)(360 / count);
+            var angleGap = (IM.Number)360 / count;
             for (int i = 0; i < count; i++)
             {
                 IM.Vector3 pos = IM.Vector3.zero;
@@ -359,6 +359,8 @@ public class PractiseBehaviourShootHard : PractiseBehaviour, PlayerActionEventHa
             toBasketCenter.x = IM.Math.Sin(angle2);
             toBasketCenter.Normalize();
             pos = toBasketCenter * dis + basketCenter;
+            z = IM.Math.Abs(pos.x);
+            angle = IM.Vector3.Angle(IM.Vector3.right, toBasketCenter);
             zone = curzone;
         }
         if (curzone == zone)
