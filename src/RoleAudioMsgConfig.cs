@@ -32,15 +32,19 @@ public class RoleAudioMsgConfig : ConfigBase
     }
     private void ReadConfig(string text) { }
     private void ReadConfig_txt(string text) {
+        roleAudioMsgs.Clear();
         string[] tLines = text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
 
         if (tLines.Length < 1) {
             Debug.LogErrorFormat("未读到配置文件{0}的数据！", name1);
         }
 
-        string[] tTitles = tLines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        string[] tTitles = tLines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
 
         for (int i = 1, imax = tLines.Length; i < imax; i++) {
+            if (string.IsNullOrEmpty(tLines[i])) {
+                continue;
+            }
 
             RoleAudioMsg roleData = new RoleAudioMsg();
 
@@ -48,7 +52,7 @@ public class RoleAudioMsgConfig : ConfigBase
             bool isComment = true;
             // Cells pair with titles by position; ID, MatchMsgId and AudioSrc are read, and an
             // unparseable number leaves 0.
-            for (int j = 0, jmax = tValues.Length; j < jmax; j++) {
+            for (int j = 0, jmax = Math.Min(tValues.Length, tTitles.Length); j < jmax; j++) {
                 string value = tValues[j];
                 string title = tTitles[j];
                 if (Utils.IsCommented(title, value)) {
@@ -79,9 +83,8 @@ public class RoleAudioMsgConfig : ConfigBase
             }
         }
 
-        // The count log indexes role 1 directly, so the table must contain a row with ID 1 or the
-        // indexer throws KeyNotFoundException after loading.
-        Debug.Log("RoleAudioMsgConfig load Finish   roleAudioMsgs.count = " + roleAudioMsgs.Count +  "    roleAudioMsgs[1].count = " + roleAudioMsgs[1].Count);
+        // The count log reports role 1, showing 0 when the table has no row with ID 1.
+        Debug.Log("RoleAudioMsgConfig load Finish   roleAudioMsgs.count = " + roleAudioMsgs.Count +  "    roleAudioMsgs[1].count = " + (roleAudioMsgs.ContainsKey(1) ? roleAudioMsgs[1].Count : 0));
 
     }
 
