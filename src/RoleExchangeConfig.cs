@@ -24,13 +24,14 @@ public class RoleExchangeConfig : ConfigBase
     }
 
     private void ReadRoleExchange(string text) {
+        roleExchangeDatas.Clear();
         string[] tLines = text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
         if (tLines.Length < 1) {
             Debug.LogError("[WheelSelectionData] 出错 -> Null Infomation");
             return;
         }
         string[] tSplit = new string[] { "\t" };
-        string[] tTitles = tLines[0].Split(tSplit, StringSplitOptions.RemoveEmptyEntries);
+        string[] tTitles = tLines[0].Split(tSplit, StringSplitOptions.None);
         for (int i = 1; i < tLines.Length; i++) {
             if (string.IsNullOrEmpty(tLines[i])) {
                 continue;
@@ -71,12 +72,10 @@ public class RoleExchangeConfig : ConfigBase
                         }
                     }
                 }
-                // Runs after every cell. An existing key is never replaced, and fields parsed
-                // later still land on the same stored object.
-                if (!roleExchangeDatas.ContainsKey(exchangeData.Role_id)) {
-                    roleExchangeDatas.Add(exchangeData.Role_id, exchangeData);
-                }
-
+            }
+            // Runs once per row, after every cell. An existing key is never replaced.
+            if (isConfigUse && !roleExchangeDatas.ContainsKey(exchangeData.Role_id)) {
+                roleExchangeDatas.Add(exchangeData.Role_id, exchangeData);
             }
 
         }
