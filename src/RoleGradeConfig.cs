@@ -44,13 +44,14 @@ public class RoleGradeConfig : ConfigBase
 
     [NoToLua]
     void ReadConfig(string text) {
+        _dataDict.Clear();
         string[] tLines = text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
         if (tLines.Length <= 1) {
             Debug.LogErrorFormat("配置文件{0}，未读出内容！", this.name);
             return;
         }
 
-        string[] tTitles = tLines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        string[] tTitles = tLines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
 
         for (int i = 1, imax = tLines.Length; i < imax; i++) {
             if (string.IsNullOrEmpty(tLines[i])) {
@@ -60,7 +61,7 @@ public class RoleGradeConfig : ConfigBase
             bool isComment = true;
             RoleGradeData data = new RoleGradeData();
             // Numeric cells that fail to parse stay 0, while name and icon are kept as raw text.
-            for (int j = 0, jmax = tValues.Length; j < jmax; j++) {
+            for (int j = 0, jmax = Math.Min(tValues.Length, tTitles.Length); j < jmax; j++) {
                 string title = tTitles[j];
                 string value = tValues[j];
                 uint tempInt = 0;
