@@ -67,6 +67,7 @@ namespace SDKManager
                     if (!WGPlatform.Instance.WGIsPlatformInstalled(ePlatform.ePlatform_QQ))
                     {
                         CommonFunction.ShowTip(CommonFunction.GetConstString("QQ_NOT_INSTALL"));
+                        Singleton<ShareManager>.Instance.OnShare -= callback;
                         return;
                     }
 
@@ -90,6 +91,7 @@ namespace SDKManager
                     if (!WGPlatform.Instance.WGIsPlatformInstalled(ePlatform.ePlatform_Weixin))
                     {
                         CommonFunction.ShowTip(CommonFunction.GetConstString("WX_NOT_INSTALL"));
+                        Singleton<ShareManager>.Instance.OnShare -= callback;
                         return;
                     }
                     if (!WGPlatform.Instance.WGSendToWXGameFriend(share.openid, share.title, share.summary, share.url, share.imageUrl, share.tag.ToString(), share.ext))
