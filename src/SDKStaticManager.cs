@@ -182,6 +182,11 @@ public class SDKStaticManager
                         plat = eSharePlat.WechatScene_Session;
                     }
                     ShareInfo shareInfo = GameSystem.Instance.ShareConfig.GetShareInfo(id, plat);
+                    if (shareInfo == null)
+                    {
+                        Debug.LogErrorFormat("ShareInfo for id {0} does not exist!", id);
+                        return;
+                    }
 
                     string[] infoArr = info.Split('|');
                     if (infoArr == null || infoArr.Length < 1)
@@ -196,12 +201,11 @@ public class SDKStaticManager
                         ext = string.Format("{0}{1}{2}", shareInfo.ext,'|', infoArr[1]);
                     }
 
-                    shareInfo.ext = ext;
                     string desc = string.Format(shareInfo.desc, infoArr[0]);
-                    shareInfo.title = string.Format(shareInfo.title, Singleton<MainPlayer>.Instance.Name);
+                    string title = string.Format(shareInfo.title, Singleton<MainPlayer>.Instance.Name);
 
                     Debug.LogFormat("Share Desc:{0}", desc);
-                    Debug.LogFormat("Share Title:{0}", shareInfo.title);
+                    Debug.LogFormat("Share Title:{0}", title);
 
 
                     ShareManager.ShareCallBack shareCallBack = (suc, shareext) =>
@@ -230,11 +234,11 @@ public class SDKStaticManager
                         }
 
                         Debug.LogFormat("Share url:{0}", url);
-                        SDKManager.ShareManager.SendToQQWithUrl(Msdk.eQQScene.QQScene_Session, url, shareInfo.title, desc, shareInfo.icon, shareCallBack);
+                        SDKManager.ShareManager.SendToQQWithUrl(Msdk.eQQScene.QQScene_Session, url, title, desc, shareInfo.icon, shareCallBack);
                     }
                     else
                     {
-                        SDKManager.ShareManager.SendToWeiXin((ShareTag)shareInfo.tag, shareInfo.icon, shareInfo.title, desc, shareInfo.ext, shareCallBack);
+                        SDKManager.ShareManager.SendToWeiXin((ShareTag)shareInfo.tag, shareInfo.icon, title, desc, ext, shareCallBack);
                     }
                 }
                 break;
@@ -394,14 +398,19 @@ public class SDKStaticManager
             return;
         }
         ShareInfo shareInfo= GameSystem.Instance.ShareConfig.GetShareInfo(id, plat);
+        if (shareInfo == null)
+        {
+            Debug.LogErrorFormat("ShareInfo for id {0} does not exist!", id);
+            return;
+        }
         switch (plat)
         {
             case eSharePlat.QQScene_Session:
                 string desc = string.Format(shareInfo.desc, announce);
-                 shareInfo.title = string.Format(shareInfo.title, Singleton<MainPlayer>.Instance.Name);
+                 string title = string.Format(shareInfo.title, Singleton<MainPlayer>.Instance.Name);
 
                 Debug.LogFormat("Share Desc:{0}", desc);
-                Debug.LogFormat("Share Title:{0}", shareInfo.title);
+                Debug.LogFormat("Share Title:{0}", title);
 
                 ShareManager.ShareCallBack shareCallBack = (suc, ext) =>
                 {
@@ -418,14 +427,14 @@ public class SDKStaticManager
                 }
                 string url = string.Format(shareInfo.url, platform, SDKManager.LoginManager.Instance.GetOpenId());
                 Debug.LogFormat("Share url:{0}", url);
-                ShareManager.SendToQQWithUrl(Msdk.eQQScene.QQScene_Session, url, shareInfo.title, desc, shareInfo.icon, shareCallBack);
+                ShareManager.SendToQQWithUrl(Msdk.eQQScene.QQScene_Session, url, title, desc, shareInfo.icon, shareCallBack);
                 break;
             case eSharePlat.WechatScene_Session:
                 string desc2 = string.Format(shareInfo.desc, announce);
-                 shareInfo.title = string.Format(shareInfo.title, Singleton<MainPlayer>.Instance.Name);
+                 string title2 = string.Format(shareInfo.title, Singleton<MainPlayer>.Instance.Name);
 
                 Debug.LogFormat("Share Desc:{0}", desc2);
-                Debug.LogFormat("Share Title:{0}", shareInfo.title);
+                Debug.LogFormat("Share Title:{0}", title2);
 
                 ShareManager.ShareCallBack shareCallBack2 = (suc, ext) =>
                 {
@@ -442,7 +451,7 @@ public class SDKStaticManager
                 }
                 string url2 = string.Format(shareInfo.url, platform2, SDKManager.LoginManager.Instance.GetOpenId());
                 Debug.LogFormat("Share url:{0}", url2);
-                ShareManager.SendToWXGroup(1, 1, unionId + string.Empty, shareInfo.title, desc2, (ShareTag)shareInfo.tag, url2, shareInfo.ext, string.Empty, shareCallBack2);
+                ShareManager.SendToWXGroup(1, 1, unionId + string.Empty, title2, desc2, (ShareTag)shareInfo.tag, url2, shareInfo.ext, string.Empty, shareCallBack2);
                 break;
         }
 
@@ -590,7 +599,7 @@ public class SDKStaticManager
             return;
         }
 
-        for (int i = 0; i < table.Count; i++)
+        for (int i = 1; i <= table.Count; i++)
         {
             try
             {
