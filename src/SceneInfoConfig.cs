@@ -36,6 +36,7 @@ public class SceneInfoConfig : ConfigBase
     [NoToLuaAttribute]
     void ParseFile_txt(string text)
     {
+        SceneInfos.Clear();
         string[] textLines = text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
 
         // Split always returns at least one line, so this stops on text that holds only a header
@@ -46,9 +47,9 @@ public class SceneInfoConfig : ConfigBase
             return;
         }
 
-        // Header names drop empty entries while data cells keep them, so cell i pairs with
-        // names[i] purely by position.
-        string[] names = textLines[0].Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+        // Header names keep empty entries like data cells do, so cell i pairs with names[i]
+        // purely by position.
+        string[] names = textLines[0].Split(new string[] { "\t" }, StringSplitOptions.None);
 
         //从第1行读取
         for (int j = 1, len = textLines.Length; j < len; ++j)
@@ -63,7 +64,7 @@ public class SceneInfoConfig : ConfigBase
             bool bCommented = true;
             SceneData config = new SceneData();
 
-            for (int i = 0, len2 = blocks.Length; i < len2; ++i)
+            for (int i = 0, len2 = Math.Min(blocks.Length, names.Length); i < len2; ++i)
             {
                 string name = names[i];
                 string block = blocks[i];
@@ -129,8 +130,8 @@ public class Fix
 public class ScreenFixConfig : ConfigBase
 {
     /// <summary>
-    /// Never cleared; each parse appends, and GetFixInfoList returns this same list, so changes
-    /// made by callers show up in lookups.
+    /// Cleared by each parse; GetFixInfoList returns this same list, so changes made by callers
+    /// show up in lookups.
     /// </summary>
     private List<Fix> list = new List<Fix>();
     private string name = "ScreenFix";
@@ -142,22 +143,27 @@ public class ScreenFixConfig : ConfigBase
 
     public void ReadConfig_txt(string text)
     {
+        list.Clear();
         string[] textLines = text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
         if (textLines.Length < 1)
         {
             Debug.LogErrorFormat("未读到配置文件{0}的数据！", name);
         }
 
-        string[] names = textLines[0].Split(new string[] {"\t"}, StringSplitOptions.RemoveEmptyEntries);
+        string[] names = textLines[0].Split(new string[] {"\t"}, StringSplitOptions.None);
 
         //从第1行读取
         for (int j = 1, len = textLines.Length; j < len; ++j)
         {
+            if (string.IsNullOrEmpty(textLines[j]))
+            {
+                continue;
+            }
             var fix = new Fix();
             string[] blocks = textLines[j].Split(new string[] { "\t" }, StringSplitOptions.None);
             bool bCommented = true;
 
-            for (int i = 0, len2 = blocks.Length; i < len2; ++i)
+            for (int i = 0, len2 = Math.Min(blocks.Length, names.Length); i < len2; ++i)
             {
                 string block = blocks[i];
                 string name = names[i];
