@@ -58,7 +58,7 @@ public class SceneLoading : MonoBehaviour
             itemList.Add(new System.Collections.Generic.KeyValuePair<int, string>(fenzhi, atlasNum));
         }
 
-        int random = UnityEngine.Random.Range(1, fenzhi);
+        int random = UnityEngine.Random.Range(1, fenzhi + 1);
 
         for (int i = 0; i < itemList.Count; ++i)
         {

@@ -144,7 +144,7 @@ public class UILoading : MonoBehaviour
                     bgSearchList.Add(num);
                 }
             }
-            int index = UnityEngine.Random.Range(1, num);
+            int index = UnityEngine.Random.Range(1, num + 1);
             int Sindex = -1;
             for (int i = 0; i < bgSearchList.Count; i++)
             {
