@@ -107,7 +107,7 @@ public static class ScreenShotUtil
         var width = Screen.width * ratio;
         var height = Screen.height * ratio;
 
-        ScreenshotAndSave(UIManager.Instance.m_uiCamera.GetComponent<Camera>(), 0, 0, width, height, (int)width, (int)height);
+        path = ScreenshotAndSave(UIManager.Instance.m_uiCamera.GetComponent<Camera>(), 0, 0, width, height, (int)width, (int)height);
 
         time = 0;
 
