@@ -51,7 +51,7 @@ public class ShareActivityConfig : ConfigBase
         }
 
         string[] splitStr = new string[] { "\t" };
-        string[] names = textLines[0].Split(splitStr, StringSplitOptions.RemoveEmptyEntries);
+        string[] names = textLines[0].Split(splitStr, StringSplitOptions.None);
         for (int j = 1, len = textLines.Length; j < len; ++j)
         {
             if (string.IsNullOrEmpty(textLines[j]))
@@ -62,7 +62,7 @@ public class ShareActivityConfig : ConfigBase
             string[] blocks = textLines[j].Split(new string[] { "\t" }, StringSplitOptions.None);
             bool iscommented = true;
             ShareActivity shareActivity = new ShareActivity();
-            for (int i = 0, len2 = blocks.Length; i < len2; ++i)
+            for (int i = 0, len2 = Math.Min(blocks.Length, names.Length); i < len2; ++i)
             {
                 // u is reset to 0 for every cell and copied only after a successful parse, so a
                 // non-numeric id keeps the field at 0.
