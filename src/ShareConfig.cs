@@ -26,7 +26,7 @@ public class ShareRes
 
     public override string ToString()
     {
-        return string.Format("[shareRes] id:{0},pic:{1} > {2},fontPic:{3} > {4},position", id, pic, picAtlas, pic, fontAtlas, fontPic, position);
+        return string.Format("[shareRes] id:{0},pic:{1} > {2},fontPic:{3} > {4},position:{5}", id, pic, picAtlas, fontPic, fontAtlas, position);
     }
 }
 
@@ -110,9 +110,9 @@ public class ShareConfig : ConfigBase
         }
 
         string[] splitStr = new string[] { "\t" };
-        // Header names drop empty entries while cells keep theirs, so cell j pairs with names[j]
-        // by position.
-        var names = textLines[0].Split(splitStr, StringSplitOptions.RemoveEmptyEntries);
+        // Header names keep empty entries like cells do, so cell j pairs with names[j] by
+        // position.
+        var names = textLines[0].Split(splitStr, StringSplitOptions.None);
         for (int i = 1; i < textLines.Length; ++i)
         {
             // Only fully empty lines are skipped, such as the one left after a trailing CRLF.
@@ -200,7 +200,7 @@ public class ShareConfig : ConfigBase
         }
 
         string[] splitStr = new string[] { "\t" };
-        var names = textLines[0].Split(splitStr, StringSplitOptions.RemoveEmptyEntries);
+        var names = textLines[0].Split(splitStr, StringSplitOptions.None);
         for (int i = 1; i < textLines.Length; ++i)
         {
             if (textLines[i] == string.Empty)
@@ -281,7 +281,7 @@ public class ShareConfig : ConfigBase
         }
 
         string[] splitStr = new string[] { "\t" };
-        var names = textLines[0].Split(splitStr, StringSplitOptions.RemoveEmptyEntries);
+        var names = textLines[0].Split(splitStr, StringSplitOptions.None);
         for (int i = 1; i < textLines.Length; ++i)
         {
             if (textLines[i] == string.Empty)
