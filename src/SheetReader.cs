@@ -37,7 +37,9 @@ public class SheetReader {
             }
             else if (text[offset] == '#') {
                 // a comment line
-                offset += 1;
+                _parseLine(text, ref offset,
+                    delegate(string value) {
+                    });
             }
             else if (text[offset] == '%') {
                 // header indicator
@@ -86,6 +88,9 @@ public class SheetReader {
                 try {
                     _parseLine(text, ref offset,
                         delegate(string value) {
+                            if (index >= keys.Count) {
+                                throw new InvalidFormatException(string.Format("Too many fields at column {0}", index));
+                            }
                             row.ParseField(keys[index], value);
                             ++index;
                         });
@@ -95,6 +100,12 @@ public class SheetReader {
                     Debug.LogErrorFormat("[SheetReader] Failed to parse data of {0} : {1}", sheetName, e.Message);
                     return false;
                 }
+            }
+            else {
+                // a line before any header
+                _parseLine(text, ref offset,
+                    delegate(string value) {
+                    });
             }
         }
 

@@ -239,6 +239,10 @@ public class ConfigTests : EngineTest
         Assert.Equal("Checking the version...\nPlease wait", Locale.Instance["CHECK_VERSOIN_TIPS"]);
         Assert.Equal("NOPE", Locale.Instance.GetLocaleString("NOPE"));
         Assert.False(new LocaleStringConfig().ParseConfig("%Key\tKey\r\nA\tB\r\n"));
+        LocaleStringConfig sheet = new LocaleStringConfig();
+        Assert.True(sheet.ParseConfig("%Key\tValue\r\n# old\r\nA\tB\r\n"));
+        Assert.Equal("B", sheet.GetData("A").Value);
+        Assert.Null(sheet.GetData(" old"));
     }
 
     [Fact]
