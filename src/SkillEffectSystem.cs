@@ -407,23 +407,22 @@ public class SEBoneGenerator : SkillEffectGenerator
 {
     public override bool Generate(PlayerView playerView, Transform tr, SkillEffect effect)
     {
-        for(int i=0 ; i!= effect.data.tagPoints.Count ; ++i)
+		var goEffect = _CreateEffect(effect);
+        if (goEffect == null)
+            return false;
+        
+        if(effect.data.moveWithTagPoint != (uint)eMoveMode.WithPlayer)
         {
-			var goEffect = _CreateEffect(effect);
-            
-            if(effect.data.moveWithTagPoint != (uint)eMoveMode.WithPlayer)
-            {
-                goEffect.transform.position = tr.position;
-                goEffect.transform.forward = playerView.player.dirToBasket.Convert();
-            }
-			
-            if (!goEffect.activeInHierarchy)
-            {
-                goEffect.SetActive(true);
-            }
-			
-            effect.AddEffect(goEffect, tr);
+            goEffect.transform.position = tr.position;
+            goEffect.transform.forward = playerView.player.dirToBasket.Convert();
         }
+		
+        if (!goEffect.activeInHierarchy)
+        {
+            goEffect.SetActive(true);
+        }
+		
+        effect.AddEffect(goEffect, tr);
 
         return true;
     }
@@ -438,6 +437,8 @@ public class SEBasketGenerator : SkillEffectGenerator
     {
         Transform rootTransform = tr.FindChildRecursive("ballRoot");
         var goEffect = _CreateEffect(effect);
+        if (goEffect == null)
+            return false;
 
         if (effect.data.moveWithTagPoint != (uint)eMoveMode.WithPlayer)
         {
@@ -462,6 +463,8 @@ public class SEBallGenerator : SkillEffectGenerator
     public override bool Generate(PlayerView playerView, Transform tr, SkillEffect effect)
     {
         var goEffect = _CreateEffect(effect);
+        if (goEffect == null)
+            return false;
         goEffect.transform.position = tr.position;
         if (!goEffect.activeInHierarchy)
         {

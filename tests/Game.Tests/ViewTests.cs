@@ -345,6 +345,25 @@ public class ViewTests : MatchTest
     }
 
     [Fact]
+    public void ABoneEffectShowsOnceAtEachPointItLists()
+    {
+        LuaScriptMgr.Instance.DoString("LuaHelper.MatchPlayerEffectEnable = true");
+        try
+        {
+            GameSystem.Instance.SkillConfig.skillEffectItems[1].tagPoints.Add("Pelvis");
+            GameMatch match = Start(Drill(6, (2u, 1u, false)));
+            match.playerMgr.GetPlayerByIndex(0).position = new Vec(5, 0, 6);
+            Assert.True(Until(() => Find("prefab/effect/fx_dunk") != null, 5));
+            Frames(1);
+            Assert.Equal(2, Object.FindObjectsOfType<GameObject>().Count(g => g.name == "prefab/effect/fx_dunk"));
+        }
+        finally
+        {
+            LuaScriptMgr.Instance.DoString("LuaHelper.MatchPlayerEffectEnable = false");
+        }
+    }
+
+    [Fact]
     public void CentreTipsTellTheUsersSideOfTheLeadTakenAndTheEqualiser()
     {
         GameMatch match = StartNormal(0);
