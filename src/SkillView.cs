@@ -107,6 +107,7 @@ public class SkillView : ViewBase, PlayerStateMachine.IListener, Player.IListene
     protected override void UnregisterListeners()
     {
         _playerView.player.m_StateMachine.RemoveListener(this);
+        _playerView.player.RemoveListener(this);
     }
 
     #endregion
