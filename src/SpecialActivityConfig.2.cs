@@ -73,10 +73,9 @@ public class SpecialActivityConfig : ConfigBase
         }
 
         string[] splitElements = { "\t" };
-        // The header drops empty cells but data rows keep them, so the j-th cell of a row pairs
-        // with the j-th non-empty header name; an empty header cell shifts every later name one
-        // column left.
-        string[] titles = contents[0].Split(splitElements, StringSplitOptions.RemoveEmptyEntries);
+        // The header keeps empty cells like data rows do, so the j-th cell of a row pairs with
+        // the j-th header cell; an empty header cell matches no field.
+        string[] titles = contents[0].Split(splitElements, StringSplitOptions.None);
 
         // Row 0 is the header; blank lines are skipped, including the empty line left after a
         // final "\r\n".
@@ -212,7 +211,7 @@ public class SpecialActivityConfig : ConfigBase
         }
 
         string[] splitElements = { "\t" };
-        string[] titles = contents[0].Split(splitElements, StringSplitOptions.RemoveEmptyEntries);
+        string[] titles = contents[0].Split(splitElements, StringSplitOptions.None);
 
         for (int i = 1; i < contents.Length; i++)
         {
@@ -290,7 +289,7 @@ public class SpecialActivityConfig : ConfigBase
         }
 
         string[] splitElements = { "\t" };
-        string[] titles = contents[0].Split(splitElements, StringSplitOptions.RemoveEmptyEntries);
+        string[] titles = contents[0].Split(splitElements, StringSplitOptions.None);
 
         for (int i = 1; i < contents.Length; i++)
         {
@@ -353,7 +352,7 @@ public class SpecialActivityConfig : ConfigBase
         }
 
         string[] splitElements = { "\t" };
-        string[] titles = contents[0].Split(splitElements, StringSplitOptions.RemoveEmptyEntries);
+        string[] titles = contents[0].Split(splitElements, StringSplitOptions.None);
 
         for (int i = 1; i < contents.Length; i++)
         {
