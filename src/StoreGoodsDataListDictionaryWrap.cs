@@ -249,7 +249,7 @@ public class StoreGoodsDataListDictionaryWrap
 		}
 		catch (Exception e)
 		{
-			UnityEngine.Debug.LogException(e);
+			LuaDLL.luaL_error(L, e.Message);
 		}
 
 		return 1;

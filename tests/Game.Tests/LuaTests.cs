@@ -76,6 +76,7 @@ public class LuaTests : EngineTest
         Assert.Equal("invalid arguments to method: List<string>.New", LuaError(lua, "StringList.New('x', 2)"));
         Assert.Equal("unknown member name Count", LuaError(lua, "return StringList.Count"));
         Assert.Equal("Screen class does not have a constructor function", LuaError(lua, "UnityEngine.Screen.New()"));
+        Assert.Contains("not present in the dictionary", LuaError(lua, "return StoreGoodsDataListDictionary.New():get_Item(5)"));
         object[] caught = lua.DoString("return pcall(function() return StringList.Capacity end)");
         Assert.Equal(new object[] { false, "unknown member name Capacity" }, caught);
         Assert.Equal(new object[] { 0.0 }, lua.DoString("return StringList.New().Count"));
