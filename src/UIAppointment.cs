@@ -74,6 +74,13 @@ public class UIAppointment : MonoBehaviour
     
     }
 
+    void OnDestroy()
+    {
+        Singleton<AppointMsgHandle>.Instance.onMatchUiMsgResq -= AppointBtnHandler;
+        Singleton<AppointMsgHandle>.Instance.onAppointedOver -= OnCloseAppointBox;
+        Singleton<AppointMsgHandle>.Instance.onAppointedBan -= OnAppointedBan;
+    }
+
     void OnToggle(GameObject go)
     {
         // Switch on sends 0 and switch off sends 1, matching AppointToggleMSG, where 0 opens
