@@ -431,7 +431,7 @@ public class UIMatchLoading: MonoBehaviour
         Singleton<AudioManager>.Instance.m_bgmPlayer.Stop();
 
         int tipCount = 28;
-        int tipId = UnityEngine.Random.Range(1, tipCount);
+        int tipId = UnityEngine.Random.Range(1, tipCount + 1);
         string tipKey = "STR_LOADING_TIPS_" + tipId;
         LblNarrowTip.text = CommonFunction.GetConstString(tipKey);
 
