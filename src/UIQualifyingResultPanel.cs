@@ -392,10 +392,7 @@ public class UIQualifyingResultPanel : MonoBehaviour
         }
         _starGrid.repositionNow = true;
 
-        if (isMaxScore)
-        {
-            AdjustLeagueIconAndXnPostion(isMaxScore);
-        }
+        AdjustLeagueIconAndXnPostion(isMaxScore);
     }
     #endregion
 
@@ -445,7 +442,7 @@ public class UIQualifyingResultPanel : MonoBehaviour
             {
                 animQueue.Enqueue(Stage.REMOVE_STAR);
             }
-            if (i <= 0)
+            if (i <= 0 && _qualifyingNewerScore < _qualifyingNewerPreScore)
             {
                 animQueue.Enqueue(Stage.REDUCE);
             }

@@ -89,6 +89,15 @@ public class ViewUiResultTests : ViewUiTest
         Assert.False(shield.isPlaying);
         Assert.False(screen.transform.Find("Window/Middle/Middle/diao_duan").gameObject.activeSelf);
         Assert.Equal((70u, "match_qualifying_ii"), (MainPlayer.Instance.QualifyingNewerScore, Find<UISprite>(screen.transform, "Window/Middle/Middle/Point/danLevel").spriteName));
+        Object.Destroy(screen);
+        Frames(1);
+
+        // A loss at 0, a grade without stars, leaves the score and the dan as they were.
+        Result(0, 0, 0, 0, 0, new ScreamScoreInfo());
+        screen = UIManager.Instance.CreateUI("UIQualifyingNewerResultPanel");
+        button = Find<UISprite>(screen.transform, "Window/Middle/Grid/1/Sprite");
+        Assert.True(Until(() => button.spriteName == "com_button_top1", 20));
+        Assert.False(screen.transform.Find("Window/Middle/Middle/diao_duan").gameObject.activeSelf);
     }
 
     [Fact]
