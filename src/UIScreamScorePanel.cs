@@ -133,7 +133,7 @@ public class UIScreamScorePanel : MonoBehaviour
         {
             float nextPreSocre = Mathf.Lerp(preScore, curScore, Time.deltaTime * 2);
 
-            if ((curScore - nextPreSocre) < 1.0f)
+            if (Mathf.Abs(curScore - nextPreSocre) < 1.0f)
             {
                 _UpdateProcess(curScore, _maxScore);
                 _UpdateScoreLabel(curScore, _maxScore);
