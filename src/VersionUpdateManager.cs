@@ -1251,7 +1251,7 @@ public class VersionUpdateManager:Singleton<VersionUpdateManager>
 
     public float GetUpdateResSize()
     {
-        var _size = GetNeedDownloadSize() / 1024 / 1024;
+        var _size = GetNeedDownloadSize() / 1024f / 1024f;
         return _size;
     }
 
