@@ -1,6 +1,6 @@
-// Login (network N3 with the login screen): the login screen signs in and logs in to the stand-in
+// Login: the login screen signs in and logs in to the stand-in
 // server that the LoginServer.txt setting names, LoginMsgHandler handles the replies; the server
-// list, binding the account, and appointment notices on the platform connection (N8).
+// list, binding the account, and appointment notices on the platform connection.
 using System;
 using System.Collections.Generic;
 using System.IO;

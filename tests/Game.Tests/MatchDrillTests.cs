@@ -1,5 +1,5 @@
-// The practice drills: their computer partners' AI (M2) and the drills' rules, steps and counts
-// (M3), each drill started through the client like any match.
+// The practice drills: their computer partners' AI and the drills' rules, steps and counts,
+// each drill started through the client like any match.
 using System;
 using System.Collections.Generic;
 using IM;

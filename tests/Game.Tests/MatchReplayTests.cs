@@ -1,4 +1,4 @@
-// Replays (M5: the replayer, its debug menu, the replay manager) and spectating (M6: the watch
+// Replays (the replayer, its debug menu, the replay manager) and spectating (the watch
 // manager), through the client's matches.
 using System;
 using System.Collections.Generic;

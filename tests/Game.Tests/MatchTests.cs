@@ -1,6 +1,6 @@
-// The match as the client runs it (M1): each match type made with its view, the frames that run
+// The match as the client runs it: each match type made with its view, the frames that run
 // it, the rules of play (goals, shot clock, rebounds, time up), the mass-ball mode's balls; and the
-// guided one-on-one (M4).
+// guided one-on-one.
 using System;
 using System.Collections.Generic;
 using IM;

@@ -1,5 +1,5 @@
-// The match's tools: frame tables and the debug scene toggles (M7), the shot-simulation settings
-// panels, debug markers, section timing and the recall state kept for Lua from the platform's notices (M8).
+// The match's tools: frame tables and the debug scene toggles, the shot-simulation settings
+// panels, debug markers, section timing and the recall state kept for Lua from the platform's notices.
 using System;
 using System.Collections.Generic;
 using System.IO;

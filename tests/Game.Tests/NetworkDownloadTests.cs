@@ -1,4 +1,4 @@
-// Network job N6: HTTP GET as text and bytes against a loopback HTTP server, and the FTP upload
+// HTTP GET as text and bytes against a loopback HTTP server, and the FTP upload
 // with rename against Debian's pyftpdlib server on loopback (.ci/run installs python3-pyftpdlib).
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Network jobs N3 and N8 in a match: the platform's game start through MatchMsgCenter and
+// The network in a match: the platform's game start through MatchMsgCenter and
 // GameMsgHandler to a match the stand-in game server runs and to its result screen, a refused
 // session, and the replay of missed frames after a reconnect (from the stand-in, in chunks).
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Network jobs N1-N5: framing, TCP and UDP connections against the stand-in server, resend after
+// The network: framing, TCP and UDP connections against the stand-in server, resend after
 // (re)connect, and the virtual in-process game server.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Network jobs N6 (CDN image downloads) and N7 (version update: version compare, update list,
+// CDN image downloads and the version update (version compare, update list,
 // bundle download with MD5 check, zip extraction) against a loopback HTTP server; the start's
 // version update serves the stand-in update server's folder on it.
 using System;

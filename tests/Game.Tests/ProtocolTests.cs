@@ -1,4 +1,4 @@
-// P1: wire messages through protobuf-net; P2: Converter between the wire messages and their core forms.
+// Wire messages through protobuf-net, and Converter between the wire messages and their core forms.
 using System;
 using System.Collections;
 using System.IO;

@@ -1,4 +1,4 @@
-// SDK area (K1, K2, Y3): payment through the store stand-in (unpaid) and receipt handling, the
+// The SDKs: payment through the store stand-in (unpaid) and receipt handling, the
 // update check, sharing, platform privileges, the voice toolbar's volume caps, the start screen's
 // version check, and the Lua bindings of SDKStaticManager and PlatformPrivilegeManager.
 using System;

@@ -1,4 +1,4 @@
-// System area in a match: the credit watch on the user's input (Y5) and the result the client
+// In a match: the credit watch on the user's input and the result the client
 // sends at a match's end (ResultHelperEx).
 using System.Collections.Generic;
 using IM;

@@ -1,5 +1,5 @@
-// System area: audio (Y3), per-account settings and new roles (Y4), filters, cryptography, quality,
-// screenshots, movie players, labels and the store-rating prompt (Y5).
+// Audio, per-account settings and new roles, filters, cryptography, quality,
+// screenshots, movie players, labels and the store-rating prompt.
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,4 +1,4 @@
-// System area: UI panels opened through UIManager (Y1), pools, scene loading and scene ads (Y2).
+// UI panels opened through UIManager, pools, scene loading and scene ads.
 using System.Collections.Generic;
 using System.IO;
 using telnorix.proto.msg;

@@ -1,4 +1,4 @@
-// The match views (V1-V4) as the client shows a running match: the match screen and its mode
+// The match views as the client shows a running match: the match screen and its mode
 // views, the state views, the views of the ball, the players and the clock, and the match sounds.
 using System.Linq;
 using telnorix.proto.msg;
@@ -61,7 +61,7 @@ public class ViewTests : MatchTest
         return match;
     }
 
-    // V1: the match screen and a mode view.
+    // The match screen and a mode view.
     [Fact]
     public void MatchScreenShowsEachSidesScoreAndThePointsOfAGoal()
     {
@@ -93,7 +93,7 @@ public class ViewTests : MatchTest
         Assert.Equal("gray,gray,gray", signal());
     }
 
-    // V2: the state views.
+    // The state views.
     [Fact]
     public void StateViewsShowTheOpeningTheCountAndTheGameOver()
     {
@@ -153,7 +153,7 @@ public class ViewTests : MatchTest
         Assert.InRange(Vector3.Distance(moved, viewMoved), 0f, 0.4f);
     }
 
-    // V4: the match sounds (and the tip of the same goal).
+    // The match sounds (and the tip of the same goal).
     [Fact]
     public void ADecisiveGoalGetsTheFinalTipAndItsCommentaryAfterTheNet()
     {

@@ -1,4 +1,4 @@
-// The small view components (V7): the number tween, the result screens' star, the Bezier mover,
+// The small view components: the number tween, the result screens' star, the Bezier mover,
 // the impact receiver, the label flash and the week award pool's hide-on-touch.
 using System;
 using LuaInterface;

@@ -1,4 +1,4 @@
-// The qualifying result screens (V5): the scores the match result left in MainPlayer play out as
+// The qualifying result screens: the scores the match result left in MainPlayer play out as
 // dan, stars and scream score, the newer-qualifying reason screen replays the grades from zero.
 using System.Linq;
 using telnorix.proto.msg;

@@ -1,4 +1,4 @@
-// The match loading screen (V5): the client opens it for each new match; it loads the court's scene,
+// The match loading screen: the client opens it for each new match; it loads the court's scene,
 // builds the players and the match UI while each player's card counts up, and then begins the match
 // (or asks the game server to). Also the start that the views' tests share.
 using System.Collections.Generic;

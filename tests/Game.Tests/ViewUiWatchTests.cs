@@ -1,4 +1,4 @@
-// The watch screens (V6): a watched match opens the watch screen when its loading is over, with the
+// The watch screens: a watched match opens the watch screen when its loading is over, with the
 // watched player's board, the play bar that runs the watch server's frames, the box score of both
 // teams and the notice of a match that ended abnormally.
 using System.Collections.Generic;
