@@ -193,7 +193,7 @@ public class AnnouncementManager : Singleton<AnnouncementManager>
         ChatContent info = new ChatContent();
         info.content = content;
         resp.info = info;
-        resp.type = (uint)2;
+        resp.type = 2;
 
         Singleton<MainPlayer>.Instance.WorldChatList.Add(resp);
 

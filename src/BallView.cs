@@ -40,7 +40,7 @@ public class BallView : ViewBase ,
 	{
         _ball = ball;
         _matchView = sceneView.matchView;
-        _gameObject = GameObject.Instantiate(Singleton<ResourceLoadManager>.Instance.LoadPrefab("Prefab/DynObject/basketBall")) as GameObject;
+        _gameObject = GameObject.Instantiate(Singleton<ResourceLoadManager>.Instance.LoadPrefab("Prefab/DynObject/basketBall"));
         _gameObject.SetActive(true);
 		_shadow = GameUtils.FindChildRecursive(_gameObject.transform, "Shadow");
 
@@ -678,7 +678,7 @@ public class BallView : ViewBase ,
         var vMoveDir = vTarget / distance;
         var vMoveDis = Mathf.Min(distance / deltaTime, (float)_ball.m_passSpeed);
         var vMove =
-            new Vector3(vMoveDir.x * vMoveDis, (float)_vertVel, vMoveDir.z * vMoveDis);
+            new Vector3(vMoveDir.x * vMoveDis, _vertVel, vMoveDir.z * vMoveDis);
         vPos = vPos + vMove * deltaTime
             + 0.5f * new Vector3(0, _gravity, 0) * deltaTime * deltaTime;
         gameObject.transform.position = vPos;

@@ -185,14 +185,14 @@ public class GameMatch_Guide1ON1 : GameMatch ,
       }
 
       homePlayer.m_team.m_role = MatchRole.MatchCoach;
-      homePlayer.eventHandler.AddListener((PlayerActionEventHandler.IListener)this, 0);
+      homePlayer.eventHandler.AddListener(this, 0);
 
       if (awayPlayer != null) {
         awayPlayer.m_team.m_role = MatchRole.MatchReferee;
-        awayPlayer.eventHandler.AddListener((PlayerActionEventHandler.IListener)this, 0);
+        awayPlayer.eventHandler.AddListener(this, 0);
       }
 
-      m_stateMachine.AddListener((MatchStateMachine.IListener)this, 0);
+      m_stateMachine.AddListener(this, 0);
 
       // Ball grabs drive step 2 to step 3 only in guided mode.
       if (enableGuide) {
@@ -233,8 +233,8 @@ public class GameMatch_Guide1ON1 : GameMatch ,
       mustCross.mustCollide = true;
       mustCross.dontFall = true;
 
-      homePlayer.m_StateMachine.AddListener((PlayerStateMachine.IListener)this, 0);
-      awayPlayer.m_StateMachine.AddListener((PlayerStateMachine.IListener)this, 0);
+      homePlayer.m_StateMachine.AddListener(this, 0);
+      awayPlayer.m_StateMachine.AddListener(this, 0);
       m_stateMachine.SetState(MatchState.State.GameReady);
     }
 

@@ -92,14 +92,14 @@ public class GoodsLotteryPopupEffect : MonoBehaviour
 
         // A child named s marks a rare item and gets the yellow effect.
         bool rare = node.name == "s" ? true : false;
-        GameObject effect = rare ? GameObject.Instantiate(yellowEffect) as GameObject : GameObject.Instantiate(blueEffect) as GameObject;
+        GameObject effect = rare ? GameObject.Instantiate(yellowEffect) : GameObject.Instantiate(blueEffect);
         effect.transform.SetParent(node.parent);
         effect.transform.localScale = Vector3.one;
         // The copy starts at the template's position. With several slots it is then moved to the
         // previous slot before its start is read.
         effect.transform.position = yellowEffect.transform.position;
 
-        TweenPosition tween = effect.GetComponent<TweenPosition>() as TweenPosition;
+        TweenPosition tween = effect.GetComponent<TweenPosition>();
         tween.duration = flyTime;
 
         //如果只有一个 那么不需要2个节点之间的差，单纯的表示出现出现

@@ -470,8 +470,8 @@ public static class MatchMsgCenter
         {
             BuglyAgent.PrintLog(LogSeverity.LogWarning, string.Format("GMH is not Rejion"));
             Debug.LogFormat("1927 -  not rejoin game return"); 
-            MatchType matchType = (MatchType)notifyGameStart.match_data.match_type;
-            LeagueType leagueType = (LeagueType)notifyGameStart.match_data.league_type;
+            MatchType matchType = notifyGameStart.match_data.match_type;
+            LeagueType leagueType = notifyGameStart.match_data.league_type;
 
             if (UnityEngine.SceneManagement.SceneManager.GetActiveScene().name == "Hall" || notifyGameStart.match_data.match_type == MatchType.MT_NEWPLAYER)
             {
@@ -1038,7 +1038,7 @@ public static class MatchMsgCenter
                 }
 
                 uint trainingId = resp.practice.id;
-                if (GameSystem.Instance.PractiseConfig.GetConfig((uint)trainingId).is_activity == 1)
+                if (GameSystem.Instance.PractiseConfig.GetConfig(trainingId).is_activity == 1)
                 {
                     MainPlayer.Instance.SetPractiseCompleted(trainingId, resp.practice.finish == 1);
                     if (!MainPlayer.Instance.IsFirstPractiseCompleted(trainingId))

@@ -770,7 +770,7 @@ Player.IListener
 
     private IEnumerator OnOver()
     {
-        yield return new UnityEngine.WaitForSeconds((float)MatchStateOver.DELAY_TIME + 0.1f);
+        yield return new UnityEngine.WaitForSeconds(MatchStateOver.DELAY_TIME + 0.1f);
         Singleton<MatchSoundPlayer>.Instance.PlaySound(MatchSoundEvent.MatchOverPose, true, true);
         Singleton<MatchSoundPlayer>.Instance.PlaySound(MatchSoundEvent.GameOver, false);
         Singleton<AudioManager>.Instance.m_bgmPlayer.Stop();

@@ -111,7 +111,7 @@ public class MatchStateViewGoalSpecial : InputManager.IListener, MatchView.IMatc
 
 		string		gShowID			= state.animationData.id;
 		GameObject	gShow			= Singleton<ResourceLoadManager>.Instance.LoadPrefab("Prefab/Camera/" + gShowID, true, ResourceTag.MATCH_RESOURCE );
-		goalShow				= (GameObject) GameObject.Instantiate(gShow);
+		goalShow				= GameObject.Instantiate(gShow);
 
         
 		if( goalShow == null ) {

@@ -29,7 +29,7 @@ public class MatchStateViewOpening : InputManager.IListener, MatchView.IMatchSta
 	
 		string		openingShow		= _matchView.sceneView.mSceneInfo.openingShows[_matchView.match.openingShowIndex].id;
 	    GameObject  gom             = Singleton<ResourceLoadManager>.Instance.LoadPrefab("Prefab/Camera/" + openingShow, true, ResourceTag.MATCH_RESOURCE);
-		goOpening					= (GameObject) GameObject.Instantiate(gom);
+		goOpening					= GameObject.Instantiate(gom);
 		
 		if (goOpening == null) {
 			Debug.LogError("can not find opening prefab.");

@@ -24,7 +24,7 @@ public class MatchView_GrabPoint : MatchView, GameMatch_GrabPoint.IListener
         GameObject go = new GameObject("Point");
         go.transform.localPosition = IM.Utils.Convert(position);
 
-        GameObject indicator = GameObject.Instantiate(Singleton<ResourceLoadManager>.Instance.LoadPrefab("Prefab/Indicator/Position", true, ResourceTag.MATCH_RES)) as GameObject;
+        GameObject indicator = GameObject.Instantiate(Singleton<ResourceLoadManager>.Instance.LoadPrefab("Prefab/Indicator/Position", true, ResourceTag.MATCH_RES));
         indicator.transform.parent = go.transform;
         indicator.transform.localPosition = new Vector3(0.0f, 0.01f, 0.0f);
         curPoint = go;

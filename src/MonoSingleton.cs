@@ -19,10 +19,10 @@ public abstract class MonoSingleton<T> : MonoBehaviour where T : MonoSingleton<T
     public static T Instance {
         get
         {
-            if ((UnityEngine.Object)m_Instance == (UnityEngine.Object)null)
+            if (m_Instance == null)
             {
                 m_Instance = (T)UnityEngine.Object.FindObjectOfType(typeof(T));
-                if ((UnityEngine.Object)m_Instance == (UnityEngine.Object)null)
+                if (m_Instance == null)
                 {
                     m_Instance = new GameObject(typeof(T).ToString(), typeof(T)).GetComponent<T>();
                 }

@@ -92,7 +92,7 @@ public class Pack : CDisposable
         T m;
         using (MemoryStream stream = new MemoryStream(BodyBuffer.Bytes, 0, BodyBuffer.BufSize))
         {
-            m = Serializer.Deserialize<T>((Stream)stream);
+            m = Serializer.Deserialize<T>(stream);
         }
         return m;
     }

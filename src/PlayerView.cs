@@ -50,7 +50,7 @@ public class PlayerView : ViewBase, PlayerActionEventHandler.IListener, MatchSta
         Debug.LogFormat("PlayerView.ctor, {0}", player);
 
         model = new PlayerModel(_player);
-        RoleShape roleShape = GameSystem.Instance.RoleShapeConfig.GetConfig((uint)player.m_shapeID);
+        RoleShape roleShape = GameSystem.Instance.RoleShapeConfig.GetConfig(player.m_shapeID);
         if (null == roleShape)
         {
             Debug.LogErrorFormat("No role shape data found for player: {0}", player.m_shapeID);
@@ -1233,7 +1233,7 @@ public class PlayerView : ViewBase, PlayerActionEventHandler.IListener, MatchSta
         }
         if (poseInfo.withBall == true)
         {
-            _poseBall = (GameObject)UnityEngine.Object.Instantiate(Singleton<ResourceLoadManager>.Instance.LoadPrefab("Prefab/DynObject/basketBall"));
+            _poseBall = UnityEngine.Object.Instantiate(Singleton<ResourceLoadManager>.Instance.LoadPrefab("Prefab/DynObject/basketBall"));
             _poseBall.transform.parent = model.ball;
             _poseBall.transform.localPosition = Vector3.zero;
             _poseBall.transform.localScale = Vector3.one;

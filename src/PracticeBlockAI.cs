@@ -38,7 +38,7 @@ public class AI_PractiseBlock_Dunk : AIState
             m_player.m_toSkillInstance = m_player.m_skillSystem.GetBasicSkillsByCommand(Command.Dunk)[0];
             return;
         }
-        var config = GameSystem.Instance.NPCConfigData.GetConfigData((uint)m_player.m_id);
+        var config = GameSystem.Instance.NPCConfigData.GetConfigData(m_player.m_id);
         m_player.m_toSkillInstance = m_player.m_skillSystem
             .GetValidSkillInMatch(Command.Dunk, Const.DIR_TO_OPPONENT_BASKET, 
             skillInstance =>
@@ -154,7 +154,7 @@ public class AI_PractiseBlock_Layup : AIState
             m_player.m_toSkillInstance = m_player.m_skillSystem.GetBasicSkillsByCommand(Command.Layup)[0];
             return;
         }
-        var config = GameSystem.Instance.NPCConfigData.GetConfigData((uint)m_player.m_id);
+        var config = GameSystem.Instance.NPCConfigData.GetConfigData(m_player.m_id);
         m_player.m_toSkillInstance = m_player.m_skillSystem
          .GetValidSkillInMatch(Command.Layup, Const.DIR_TO_OPPONENT_BASKET,
          skillInstance =>

@@ -54,7 +54,7 @@ public class PractiseBehaviourGuide : PractiseBehaviour
         foreach (Player player in match.playerMgr)
         {
             AISystem_PractiseGuide system = player.m_aiMgr as AISystem_PractiseGuide;
-            if (system != null) system.index = (int)player.index;
+            if (system != null) system.index = player.index;
         }
         StartCoroutine(RunSteps());
     }
@@ -80,7 +80,7 @@ public class PractiseBehaviourGuide : PractiseBehaviour
         foreach (Player player in match.playerMgr)
         {
             AISystem_PractiseGuide system = player.m_aiMgr as AISystem_PractiseGuide;
-            PractiseStepBehaviour behaviour = GetBehaviour((int)player.index);
+            PractiseStepBehaviour behaviour = GetBehaviour(player.index);
             if (system == null || behaviour.type != PractiseStepBehaviourType.Run2WayPoint || behaviour.parameters.Count == 0) continue;
             ((AI_PractiseGuide_Run2WayPoint)system.GetState(AIState.Type.PracticeGuide_Run2WayPoint)).targetPos = (IM.Vector3)behaviour.parameters[0];
         }

@@ -265,7 +265,7 @@ public class SceneView : ViewBase, MatchStateMachine.IListener, GameScene.IListe
             GameObject goRes = Singleton<ResourceLoadManager>.Instance.LoadPrefab("Prefab/DynObject/Audience/" + scenePointInfo.id, true);
             if (goRes == null) continue;
 
-            GameObject goAudience = UnityEngine.Object.Instantiate(goRes) as GameObject;//特殊处理观众
+            GameObject goAudience = UnityEngine.Object.Instantiate(goRes);//特殊处理观众
             GameUtils.RepalceToonShader(goAudience, false, false);//关掉观众描边
             GameUtils.AdjustAnimationCullingType(goAudience);
 
@@ -275,7 +275,7 @@ public class SceneView : ViewBase, MatchStateMachine.IListener, GameScene.IListe
             }
 
             //阴影
-            GameObject goShadow = UnityEngine.Object.Instantiate(Singleton<ResourceLoadManager>.Instance.LoadPrefab("prefab/effect/shadow", true)) as GameObject;
+            GameObject goShadow = UnityEngine.Object.Instantiate(Singleton<ResourceLoadManager>.Instance.LoadPrefab("prefab/effect/shadow", true));
             Vector3 fixVector = tPoint.transform.position;
             fixVector.y += 0.04f;
             goShadow.transform.position = fixVector;
@@ -467,7 +467,7 @@ public class SceneView : ViewBase, MatchStateMachine.IListener, GameScene.IListe
 
                 if (ending != null)
                 {
-                    goEnding = UnityEngine.Object.Instantiate(ending) as GameObject;
+                    goEnding = UnityEngine.Object.Instantiate(ending);
                 }
             }
             if (goEnding != null)

@@ -855,7 +855,7 @@ public class VersionUpdateManager:Singleton<VersionUpdateManager>
 
     private bool IsJsonHasKey(JsonData jd, string keyCheck)
     {
-        System.Collections.IDictionary tmptabel = jd as System.Collections.IDictionary;
+        System.Collections.IDictionary tmptabel = jd;
         foreach (string key in tmptabel.Keys)
         {
             if (key == keyCheck)

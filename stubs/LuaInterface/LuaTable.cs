@@ -95,7 +95,7 @@ namespace LuaInterface
             get
             {
                 PushSelf();
-                int count = (int)lua.RawLen(-1);
+                int count = lua.RawLen(-1);
                 lua.Pop(1);
                 return count;
             }

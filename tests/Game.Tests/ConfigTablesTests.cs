@@ -365,7 +365,7 @@ public class ConfigTablesTests : EngineTest
             new telnorix.proto.config.EntertainmentConfig { sequence = 2 },
             new telnorix.proto.config.EntertainmentConfig { sequence = 1 },
         });
-        Assert.Equal(new[] { 1u, 2u }, entertainment.GetAllConfig().ConvertAll(c => (uint)c.sequence));
+        Assert.Equal(new[] { 1u, 2u }, entertainment.GetAllConfig().ConvertAll(c => c.sequence));
     }
 
     [Fact]

@@ -45,7 +45,7 @@ public class MatchReplayTests : MatchTest
         Assert.True(Until(() => turns.curExecTurnID == last, 1));
         game.mClient.pause = true;
         string end = Snapshot(match);
-        Assert.Equal((int)last, MatchReplayer.Instance.turns.Count);
+        Assert.Equal(last, MatchReplayer.Instance.turns.Count);
         Assert.Contains(MatchReplayer.Instance.turns, f => f.inputs.Count > 0);
         MatchReplayer.Instance.Save();
         Assert.True(File.Exists(Path.Combine(persistent, "ReplayData.bytes")));
@@ -58,7 +58,7 @@ public class MatchReplayTests : MatchTest
         Assert.Null(MatchReplayer.Instance.replayData);
         MatchReplayer.Instance.Save(); // the match stays set, but nothing is left to save over the file
         MatchReplayer.Instance.Load();
-        Assert.Equal((int)last, MatchReplayer.Instance.turns.Count);
+        Assert.Equal(last, MatchReplayer.Instance.turns.Count);
         MatchReplayer.Instance.Replay();
         GameMatch replayed = game.mClient.mCurMatch;
         Assert.NotSame(match, replayed);
