@@ -218,10 +218,10 @@ public class ConfigTablesTests : EngineTest
     public void ComboBonusIsTheRowOfTheMatchTypeWithTheMostCombosReached()
     {
         GameModeConfig modes = GameSystem.Instance.GameModeConfig;
-        Assert.Equal(0f, modes.GetComboBonus((MatchType)5, 2));
-        Assert.Equal(0.1f, modes.GetComboBonus((MatchType)5, 4));
-        Assert.Equal(0.2f, modes.GetComboBonus((MatchType)5, 9));
-        Assert.Equal(0.3f, modes.GetComboBonus((MatchType)6, 3));
+        Assert.Equal(0f, modes.GetComboBonus(MatchType.MT_ULTIMATE21, 2));
+        Assert.Equal(0.1f, modes.GetComboBonus(MatchType.MT_ULTIMATE21, 4));
+        Assert.Equal(0.2f, modes.GetComboBonus(MatchType.MT_ULTIMATE21, 9));
+        Assert.Equal(0.3f, modes.GetComboBonus(MatchType.MT_MASSBALL, 3));
     }
 
     [Fact]
@@ -445,7 +445,7 @@ public class ConfigTablesTests : EngineTest
         PlatformPrivilegeConfig privileges = GameSystem.Instance.PlatformPrivilegeConfig;
         PlatformPrivilegeData vip = privileges.GetPlatformPrivilegeDataByID(1);
         Assert.Equal(new KeyValuePair<uint, uint>(2, 5), vip.Additions[1]);
-        Assert.Contains((MatchType)4, vip.Matchs);
+        Assert.Contains(MatchType.MT_BLOCK_STORM, vip.Matchs);
         Assert.Equal(20u, vip.Renew);
         Assert.Equal("http://127.0.0.1/migrate", privileges.GetPlatformLinkDataByID(8).Link);
         Assert.Null(privileges.GetPlatformPrivilegeDataByID(1001));
@@ -550,7 +550,7 @@ public class ConfigTablesTests : EngineTest
     [Fact]
     public void WheelSelectionIsFoundByLeague()
     {
-        WheelSelectionData data = Cfg<WheelSelectionConfig>().GetWheelSelectionData((LeagueType)1);
+        WheelSelectionData data = Cfg<WheelSelectionConfig>().GetWheelSelectionData(LeagueType.LT_PRACTISE);
         Assert.Equal(new List<uint> { 1, 2 }, data.WheelType);
         Assert.Equal(30u, data.SelectTime);
     }

@@ -466,7 +466,7 @@ public class SystemMediaTests : EngineTest
         Camera camera = GameObject.Find("RenderCamera").GetComponent<Camera>();
         Assert.Equal(new Vector3(500f, 0f, -5f), view.transform.Find("Model/Body").position);
         Assert.True(camera.orthographic);
-        Assert.Equal(1 << 8, camera.cullingMask);
+        Assert.Equal(1 << LayerMask.NameToLayer("GUI"), camera.cullingMask);
         Assert.Equal(500f, camera.transform.position.x);
         Assert.Equal(-10.15f, camera.transform.position.z, 3);
         Assert.Equal(1280, view.GetComponent<UITexture>().width);
