@@ -203,8 +203,7 @@ public class CheckVersion : MonoBehaviour
     {
         DateTime startTime = DateTime.Now;
         DateTime unixStartTime = TimeZone.CurrentTimeZone.ToLocalTime(new System.DateTime(1970, 1, 1));
-        long result = (long)(startTime - unixStartTime).TotalMilliseconds;
-        return result;
+        return (long)(startTime - unixStartTime).TotalMilliseconds;
     }
     void OnDestroy()
     {

@@ -165,8 +165,7 @@ public class SceneView : ViewBase, MatchStateMachine.IListener, GameScene.IListe
     /// <returns></returns>
     public BallView GetBallView(uint id)
     {
-        var ballView = this.GetChild<BallView>((int)ViewType.Ball + (int)id);
-        return ballView;
+        return this.GetChild<BallView>((int)ViewType.Ball + (int)id);
     }
 
     /// <summary>

@@ -80,9 +80,7 @@ public class Spline
         float a3 = ttt - 2.0f * tt + t;
         float a4 = ttt - tt;
 
-        Vector3 vResult = a1 * p0 + a2 * p1 + a3 * m1 + a4 * m2;
-
-        return vResult;
+        return a1 * p0 + a2 * p1 + a3 * m1 + a4 * m2;
     }
 
     public Vector3[] arPos;

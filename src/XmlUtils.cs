@@ -48,8 +48,7 @@ public class XmlUtils  {
 		}
 		// Parsing with the invariant culture means the decimal point is always '.', so "1.5" reads
 		// as 1.5 whatever the device locale.
-		float value = float.Parse (strVal, CultureInfo.InvariantCulture);
-		return value;
+		return float.Parse (strVal, CultureInfo.InvariantCulture);
 	}
 
     public static IM.Number XmlGetAttr_Number(XmlElement el, string sAttrName, IM.Number defaultValue) {
@@ -58,8 +57,7 @@ public class XmlUtils  {
         {
             return defaultValue;
         }
-        IM.Number value = IM.Number.Parse(strVal);
-        return value;
+        return IM.Number.Parse(strVal);
     }
 
 	public static float XmlGetAttr_Float(XmlElement el, string sAttrName) {

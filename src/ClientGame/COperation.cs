@@ -86,8 +86,7 @@ public class COperation
 
       internal FrameInfo _MakeFrame()
       {
-        FrameInfo fi = new FrameInfo();
-        return fi;
+        return new FrameInfo();
       }
       #endregion
   }

@@ -41,8 +41,7 @@ namespace Msdk
             {
                 // ToObject maps JSON keys onto public fields and writable properties by name;
                 // malformed text or a type mismatch throws and is caught below.
-                RealNameAuthRet retObj = LitJson.JsonMapper.ToObject<RealNameAuthRet>(json);
-                return retObj;
+                return LitJson.JsonMapper.ToObject<RealNameAuthRet>(json);
             }
             catch (Exception e)
             {
@@ -83,8 +82,7 @@ namespace Msdk
         {
             try
             {
-                ShareRet retObj = LitJson.JsonMapper.ToObject<ShareRet>(json);
-                return retObj;
+                return LitJson.JsonMapper.ToObject<ShareRet>(json);
             }
             catch (Exception e)
             {
@@ -136,8 +134,7 @@ namespace Msdk
         {
             try
             {
-                CardRet retObj = LitJson.JsonMapper.ToObject<CardRet>(json);
-                return retObj;
+                return LitJson.JsonMapper.ToObject<CardRet>(json);
             }
             catch (Exception e)
             {
@@ -294,8 +291,7 @@ namespace Msdk
         {
             try
             {
-                GroupRet retObj = LitJson.JsonMapper.ToObject<GroupRet>(json);
-                return retObj;
+                return LitJson.JsonMapper.ToObject<GroupRet>(json);
             }
             catch (Exception e)
             {
