@@ -130,7 +130,7 @@ public class ViewTests : MatchTest
         Assert.True(Find("Player_1").GetComponent<Animation>()["Losepos1"].enabled);
     }
 
-    // V3: the views of the ball, the players and the clock.
+    // The views of the ball, the players and the clock.
     [Fact]
     public void BallPlayerAndClockViewsFollowTheMatch()
     {
