@@ -50,7 +50,7 @@ public class FineOperatingConfig : ConfigBase
 		// Empty header entries are kept like empty cells, so cell position j maps to title j.
 		string[] titles = line[0].Split(new string[] { "\t" }, StringSplitOptions.None);//按tab分割第一行，是列文件名
 
-		for (int i = 1, len = (int)line.Length; i < len; i++)//逐行读每一行，第二行开始到最后就是配置文件的数据，第一行是列文件名称
+		for (int i = 1, len = line.Length; i < len; i++)//逐行读每一行，第二行开始到最后就是配置文件的数据，第一行是列文件名称
 		{
 			if (string.IsNullOrEmpty(line[i]))
 			{

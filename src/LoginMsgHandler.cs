@@ -191,7 +191,7 @@ public class LoginMsgHandler : MsgHandler
                 GameSystem.Instance.mNetworkManager.m_platConnType = msg.plat_protocol;
                 // Free flow is on only when is_freeflow is exactly 1; any other value, such as 2,
                 // turns it off.
-                GameSystem.Instance.mNetworkManager.m_freeFlow = (msg.is_freeflow == (uint)1);
+                GameSystem.Instance.mNetworkManager.m_freeFlow = (msg.is_freeflow == 1);
             }
 
         //  游客账号绑定判断
