@@ -77,9 +77,9 @@ public class GoodsLotteryPopupEffect : MonoBehaviour
 
         Transform node = null;
         // Because the branch above returns on equality, this normally adds one, so the filled
-        // slots after nodes[0] are visited in order. Example with three valid slots: the passes
-        // use the first, second and third of them, each flying from the filled slot before it,
-        // the first from nodes[0].
+        // slots are visited in order. Example with three valid slots: the passes use the first,
+        // second and third of them, each flying from the filled slot before it, the first from
+        // nodes[0].
         curIndexNode = curIndexNode < validNodeCount ? ++curIndexNode : validNodeCount;
         if (validNodeCount == 1)
         {
@@ -152,7 +152,7 @@ public class GoodsLotteryPopupEffect : MonoBehaviour
     private int SlotIndex(int order)
     {
         int seen = 0;
-        for (int i = 1; i < nodes.Count && order > 0; i++)
+        for (int i = 0; i < nodes.Count && order > 0; i++)
         {
             if (nodes[i].transform.childCount > 0 && ++seen == order) return i;
         }

@@ -301,6 +301,16 @@ public class SystemTests : EngineTest
         Frames(110);
         Assert.Equal(new[] { 1, 2 }, landed);
         Assert.NotNull(popup.transform.Find("Node3/Blue(Clone)"));
+
+        // With every listed slot filled, the first pass lands on the first slot and the last on the last.
+        foreach (string slot in new[] { "Node0", "Node2" })
+            new GameObject("item").transform.SetParent(prefab.transform.Find(slot));
+        popup = CommonFunction.InstantiateObject(prefab, UIManager.Instance.m_uiRootBasePanel.transform);
+        landed.Clear();
+        popup.GetComponent<GoodsLotteryPopupEffect>().OnFlyOver = i => landed.Add(i);
+        Frames(140);
+        Assert.Equal(new[] { 1, 2, 3, 4 }, landed);
+        Assert.NotNull(popup.transform.Find("Node0/Blue(Clone)"));
     }
 
     /// <summary>The clips the audio manager's sources are playing now.</summary>
