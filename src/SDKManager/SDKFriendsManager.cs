@@ -405,11 +405,11 @@ namespace SDKManager
                     DateTime nextShareDate = shareDate.AddDays(1.0f);
                     if (nextShareDate.Ticks < System.DateTime.Now.Ticks)
                     {
-                        state = false;
+                        state = true;
                     }
                     else
                     {
-                        state = true;
+                        state = false;
                     }
                 }
                 else

@@ -114,6 +114,21 @@ public class SdkTests : EngineTest
             "local f = PlatGameFriendsData.friends return f[1].nickName, f[1].isFriend, f[2].nickName, PlatGameFriendsData.sent"));
     }
 
+    [Fact]
+    public void AFriendSharedWithIsOfferedForSharingAgainOnlyADayLater()
+    {
+        LuaScriptMgr lua = Boot().mLuaScriptMgr;
+        Singleton<MainPlayer>.Instance.AccountID = "1001";
+        lua.DoString("SDKStaticManager.UpdateFriendsShareState({ 'f1' })");
+        Singleton<SDKFriendsManager>.Instance.OnFriendShare("f1");
+        lua.DoString("SDKStaticManager.UpdateFriendsShareState({ 'f1' })");
+        Assert.Equal(0.0, lua.DoString("return SDKStaticManager.CanShare('f1')")[0]);
+
+        CustomPlayerPrefs.SetString("1001", "f1", System.DateTime.Now.AddDays(-2).Ticks.ToString());
+        lua.DoString("SDKStaticManager.UpdateFriendsShareState({ 'f1' })");
+        Assert.Equal(1.0, lua.DoString("return SDKStaticManager.CanShare('f1')")[0]);
+    }
+
     private static LimitLogin FreshLimitLogin()
     {
         LimitLogin limit = Singleton<LimitLogin>.Instance;
