@@ -3,7 +3,8 @@
  * first '%' line as the column keys. It turns every later line into a new RowType, fills each
  * field through ParseField with the key of the same column, and hands the row to the caller's
  * functor. _parseLine splits one line at tabs and stops after its CRLF, so the header and the
- * values both go through it. A bad header stops parsing and returns false.
+ * values both go through it. A bad header, or a field that its row rejects, stops parsing and
+ * returns false.
  */
 using UnityEngine;
 using System.Collections.Generic;
@@ -91,7 +92,9 @@ public class SheetReader {
                             if (index >= keys.Count) {
                                 throw new InvalidFormatException(string.Format("Too many fields at column {0}", index));
                             }
-                            row.ParseField(keys[index], value);
+                            if (!row.ParseField(keys[index], value)) {
+                                throw new InvalidFormatException(string.Format("Bad value at column {0}", index));
+                            }
                             ++index;
                         });
                     functor(row);
