@@ -202,9 +202,9 @@ public class UIServerList : MonoBehaviour
 				{
 					GameObject tmpGO = CommonFunction.InstantiateObject(m_ServerItemPrefab,m_ServerItemGridTrans);
 					item = tmpGO.AddComponent<UIServerItem>();
-					item.areadata = GameSystem.Instance.AreaOfCConfig.GetListByKey(m_PreSelectedUIAreaGroupItem.AreaInfoList[i].AreaID,m_PreSelectedUIAreaGroupItem.AreaInfoList[i].Zone);
 					m_UIAreaInfoList.Add(item);
 				}
+				item.areadata = GameSystem.Instance.AreaOfCConfig.GetListByKey(m_PreSelectedUIAreaGroupItem.AreaInfoList[i].AreaID,m_PreSelectedUIAreaGroupItem.AreaInfoList[i].Zone);
 				item.SetServerInfo(m_PreSelectedUIAreaGroupItem.AreaInfoList[i]);
 				float x = (i % maxCount) * cellWidth;
 				float y = (i / maxCount) * cellHeight;
