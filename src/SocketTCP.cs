@@ -44,6 +44,7 @@ public class SocketTCP : IClientSocket
             m_ip = host;
             m_port = port;
             m_state = State.connecting;
+            m_connectTime = 0;
             m_socket.BeginConnect(_ipAddress, port, TCPConnectCallback, null);
         }
         catch (Exception ex)
@@ -91,9 +92,11 @@ public class SocketTCP : IClientSocket
             m_socket.Close();
             m_state = State.closed;
         }
-        catch (SocketException ex)
+        catch (Exception ex)
         {
             Debug.LogWarningFormat("Shutdown socket, {0}", ex.Message);
+            m_socket.Close();
+            m_state = State.closed;
         }
     }
 
@@ -232,6 +235,7 @@ public class SocketTCP : IClientSocket
         {
             Debug.LogWarningFormat("Socket connect failed={0} \r\n {1}", m_Parent.name, e.Message);
         }
+        if (m_state != State.connecting) return;
         if (m_socket.Connected)
         {
             m_state = SocketTCP.State.established;
@@ -257,6 +261,7 @@ public class SocketTCP : IClientSocket
                 m_connectTime = 0;
                 m_Parent.OnConnectFailed();
                 m_state = SocketTCP.State.none;
+                m_socket.Close();
             }
         }
     }
@@ -301,6 +306,11 @@ public class SocketTCP : IClientSocket
         }
         catch (SocketException ex)
         {
+            if (m_state == State.established)
+            {
+                m_state = State.closed;
+                m_Parent.OnDisconnected();
+            }
             Debug.LogWarningFormat("Socket Exception={0} \r\n {1}", m_Parent.name, ex.ErrorCode);
         }
         catch (Exception ex)

@@ -204,6 +204,60 @@ public class NetworkTests : EngineTest
     }
 
     [Fact]
+    public void AServerThatResetsTheConnectionDisconnectsTheClient()
+    {
+        System.Net.Sockets.TcpListener resetting = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+        resetting.Start();
+        try
+        {
+            NetworkManager net = Boot().mNetworkManager;
+            List<NetworkConn.NetworkEvent> events = new List<NetworkConn.NetworkEvent>();
+            net.ConnectToPS("127.0.0.1", ((IPEndPoint)resetting.LocalEndpoint).Port);
+            net.m_platConn.onNetworkEvent += (conn, evt) => events.Add(evt);
+            Assert.True(FramesUntil(() => net.connPlat));
+            System.Net.Sockets.Socket accepted = resetting.AcceptSocket();
+            accepted.LingerState = new System.Net.Sockets.LingerOption(true, 0);
+            accepted.Close();
+            Assert.True(FramesUntil(() => events.Contains(NetworkConn.NetworkEvent.disconnected)));
+        }
+        finally
+        {
+            resetting.Stop();
+        }
+    }
+
+    [Fact]
+    public void AConnectThatTimedOutIsNotReportedConnectedWhenTheServerTakesItLate()
+    {
+        System.Net.Sockets.TcpListener full = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+        full.Start(0);
+        int port = ((IPEndPoint)full.LocalEndpoint).Port;
+        try
+        {
+            NetworkManager net = Boot().mNetworkManager;
+            List<NetworkConn.NetworkEvent> events = new List<NetworkConn.NetworkEvent>();
+            // Connections fill the backlog until one waits, so the client's connect goes unanswered.
+            System.Net.Sockets.TcpClient filler;
+            while ((filler = new System.Net.Sockets.TcpClient()).BeginConnect(IPAddress.Loopback, port, null, null).AsyncWaitHandle.WaitOne(200)) { }
+            filler.Dispose();
+            net.ConnectToPS("127.0.0.1", port);
+            net.m_platConn.onNetworkEvent += (conn, evt) => events.Add(evt);
+            Frames(70);
+            Assert.Equal(new[] { NetworkConn.NetworkEvent.connectFailed }, events);
+
+            // The server then takes the waiting connections, so a connect still trying would complete.
+            while (full.Pending()) full.AcceptSocket();
+            Thread.Sleep(1500);
+            Frames(1);
+            Assert.Equal(new[] { NetworkConn.NetworkEvent.connectFailed }, events);
+        }
+        finally
+        {
+            full.Stop();
+        }
+    }
+
+    [Fact]
     public void TheWifiButtonShowsThePlatformsLatencyInTheColourOfItsBand()
     {
         GameSystem game = Boot();
